@@ -1,0 +1,715 @@
+using System;
+using System.Windows.Forms;
+using PCNW_M3;
+
+namespace AnalysisPCNW_Model3
+{
+    public partial class AnalysisPCNW3Main : Form
+    {
+
+        /// <summary>
+        /// Each press flips zoom mode for the third sensor's graph and resets its range to the full
+        /// recording at magnification 1, so zoom always starts from the whole data set.
+        /// </summary>
+        private void buttonGraphBoxMagnification2_Click(object sender, System.EventArgs e)
+        {
+            MagnifMode[2] ^= true;
+            PCNW_A3Parameter.PointRange[2].StartPoint = 0;
+            PCNW_A3Parameter.PointRange[2].EndPoint = PCNW_A3Parameter.CurrentTop;
+            PCNW_A3Parameter.PointRange[2].Magnification = 1;
+            // Entering zoom only relabels the button with the current rate and does not redraw.
+            // Leaving zoom redraws, because the range was just reset to full.
+            if (MagnifMode[2])
+            {
+                buttonGraphBoxMagnification2.Text = String.Format(NamegraphButtonMagRate, PCNW_A3Parameter.PointRange[2].Magnification);
+            }
+            else
+            {
+                buttonGraphBoxMagnification2.Text = NamegraphButtonMag;
+                Show_Graph2();
+            }
+        }
+
+        private void buttonGraphBoxDateStartTime2_MouseHover(object sender, System.EventArgs e)
+        {
+            if (PCNW_A3Parameter.ControlParam.ShowComment) toolTipMain.Show("", buttonGraphBoxDateStartTime2);
+        }
+
+        /// <summary>
+        /// The StartDateChoice flag is flipped only after the branch runs. So true here means the
+        /// picker is open and this press commits its value.
+        /// </summary>
+        private void buttonGraphBoxDateStartTime2_Click(object sender, System.EventArgs e)
+        {
+            if (StartDateChoice[2])
+            {
+                // Only the hour, minute and second of the picked value appear on the button, but
+                // the full DateTime is kept in StartTime.
+                StartTime = DateTimePickerStartTime2.Value;
+                buttonGraphBoxDateStartTime2.Text = String.Format(NamegraphButtonStartPut, StartTime.Hour, StartTime.Minute, StartTime.Second);
+                // The button moves between y=337 and y=362 so there is room for the picker while
+                // it is open. The closed position must match the one Reset_Graphfunction2
+                // restores.
+                buttonGraphBoxDateStartTime2.Location = new System.Drawing.Point(120, 337);
+                DateTimePickerStartTime2.Visible = false;
+            }
+            else
+            {
+                buttonGraphBoxDateStartTime2.Text = NamegraphButtonStartSet;
+                buttonGraphBoxDateStartTime2.Location = new System.Drawing.Point(120, 362);
+                // The picker opens seeded with MeasuredTime[2], so the offered start is that
+                // stored time, not the previous choice.
+                DateTimePickerStartTime2.Value = PCNW_A3Parameter.AnalyticalData.MeasuredTime[2];
+                DateTimePickerStartTime2.Visible = true;
+            }
+            StartDateChoice[2] ^= true;
+        }
+
+        private void DateTimePickerStartTime2_MouseHover(object sender, System.EventArgs e)
+        {
+            if (PCNW_A3Parameter.ControlParam.ShowComment) toolTipMain.Show("", DateTimePickerStartTime2);
+        }
+
+        private void buttonGraphBoxOnlyNormal2_MouseHover(object sender, System.EventArgs e)
+        {
+            if (PCNW_A3Parameter.ControlParam.ShowComment) toolTipMain.Show("", buttonGraphBoxOnlyNormal2);
+        }
+
+        /// <summary>
+        /// Toggles normal-only display for the third sensor. Readings with status 0 are packed to
+        /// the front of DispData.CalculatedData3, and EndPoint becomes their count.
+        /// </summary>
+        private void buttonGraphBoxOnlyNormal2_Click(object sender, System.EventArgs e)
+        {
+            // j counts the normal readings copied so far and is also the next write slot. It never
+            // passes i, so it only overwrites entries already read.
+            ulong j = 0;
+            OnlyNormal[2] ^= true;
+            PCNW_A3Parameter.PointRange[2].StartPoint = 0;
+            PCNW_A3Parameter.PointRange[2].Magnification = 1;
+            // When the sensor is inactive, the flag is still flipped but nothing is copied,
+            // relabelled or redrawn.
+            if (OnlyNormal[2])
+            {
+                if (PCNW_A3Parameter.AnalyticalRemote.Sensor3.Active)
+                {
+                    for (ulong i = 0; i < PCNW_A3Parameter.CurrentTop; i++)
+                    {
+                        // After packing, a display index no longer matches a MeasuredTime index.
+                        // For example, if statuses are 0,1,0, display point 1 is reading 2.
+                        if (PCNW_A3Parameter.AnalyticalData.MeasuredStatus[i] == 0)
+                        {
+                            PCNW_A3Parameter.DispData.CalculatedData3[j++] = PCNW_A3Parameter.AnalyticalData.CalculatedData3[i];
+                        }
+                    }
+                    // EndPoint is the packed count, so drawing stops before the stale tail left
+                    // over from the full copy.
+                    PCNW_A3Parameter.PointRange[2].EndPoint = j;
+                    buttonGraphBoxOnlyNormal2.Text = NamegraphButtonOnlyNormal;
+                    Show_Graph2();
+                }
+            }
+            else
+            {
+                PCNW_A3Parameter.PointRange[2].Magnification = 1;
+                for (ulong i = 0; i < PCNW_A3Parameter.CurrentTop; i++)
+                {
+                    PCNW_A3Parameter.DispData.CalculatedData3[i] = PCNW_A3Parameter.AnalyticalData.CalculatedData3[i];
+                }
+                PCNW_A3Parameter.PointRange[2].EndPoint = PCNW_A3Parameter.CurrentTop;
+                buttonGraphBoxOnlyNormal2.Text = NamegraphButtonAllData;
+                Show_Graph2();
+            }
+        }
+
+        /// <summary>
+        /// Only the first sensor's graph honours PointRange. The other two always draw
+        /// 0..CurrentTop.
+        /// </summary>
+        private void graphBoxSensor0_Paint(object sender, PaintEventArgs e)
+        {
+            // CurrentTop is compared as unsigned here, so this only skips painting when nothing
+            // has been recorded.
+            if (PCNW_A3Parameter.CurrentTop <= 0) return;
+            // Calcul_Rect must run before drawing because the draw calls and the click handler use
+            // the scale it sets in Rect.
+            Calcul_Rect(PCNW_A3Parameter.PointRange[0].StartPoint, PCNW_A3Parameter.PointRange[0].EndPoint);
+            System.Drawing.Graphics g = e.Graphics;
+            Draw_LimitLineSnesor0(g);
+            Draw_GraphSensor0(g, PCNW_A3Parameter.PointRange[0].StartPoint, PCNW_A3Parameter.PointRange[0].EndPoint);
+        }
+
+        /// <summary>
+        /// Pos names the one control to keep (0 zoom, 1 start time, 2 normal-only). Every other
+        /// control is cleared, so only one graph function is active at a time.
+        /// </summary>
+        private void Reset_Graphfunction0(int Pos)
+        {
+            if (Pos != 0)
+            {
+                MagnifMode[0] = false;
+                buttonGraphBoxMagnification0.Text = NamegraphButtonMag;
+                buttonGraphBoxMagnification0.BackColor = System.Drawing.SystemColors.Control;
+            }
+            if (Pos != 1)
+            {
+                StartDateChoice[0] = false;
+                buttonGraphBoxDateStartTime0.Text = NamegraphButtonStart;
+                // This must be the closed-picker position that the start-time click handler also
+                // uses.
+                buttonGraphBoxDateStartTime0.Location = new System.Drawing.Point(120, 337);
+                buttonGraphBoxDateStartTime0.BackColor = System.Drawing.SystemColors.Control;
+                DateTimePickerStartTime0.Visible = false;
+            }
+            if (Pos != 2)
+            {
+                OnlyNormal[0] = false;
+                buttonGraphBoxOnlyNormal0.Text = NamegraphButtonAllData;
+                buttonGraphBoxOnlyNormal0.BackColor = System.Drawing.SystemColors.Control;
+            }
+        }
+
+        /// <summary>
+        /// Returns the first sensor's view to the whole recording at magnification 1.
+        /// </summary>
+        private void Reset_PointRange0()
+        {
+            PCNW_A3Parameter.PointRange[0].Magnification = 1;
+            PCNW_A3Parameter.PointRange[0].StartPoint = 0;
+            PCNW_A3Parameter.PointRange[0].EndPoint = PCNW_A3Parameter.CurrentTop;
+        }
+
+        /// <summary>
+        /// Rebuilds only the current StartPoint..EndPoint slice of the display buffer. Entries
+        /// outside that slice keep whatever they held.
+        /// </summary>
+        private void Reset_DispData0()
+        {
+            if (PCNW_A3Parameter.ControlParam.UseCalData)
+            {
+                for (ulong i = PCNW_A3Parameter.PointRange[0].StartPoint; i < PCNW_A3Parameter.PointRange[0].EndPoint; i++)
+                {
+                    PCNW_A3Parameter.DispData.CalculatedData1[i] = PCNW_A3Parameter.AnalyticalData.CalculatedData1[i];
+                }
+            }
+            else
+            {
+                // Without stored calculated values, each raw reading is converted linearly as ADCA
+                // * raw + ADCB. For example, ADCA 0.5, raw 200 and ADCB 10 give 110.
+                for (ulong i = PCNW_A3Parameter.PointRange[0].StartPoint; i < PCNW_A3Parameter.PointRange[0].EndPoint; i++)
+                {
+                    PCNW_A3Parameter.DispData.CalculatedData1[i] = PCNW_A3Parameter.AnalyticalRemote.Sensor1.ADCA * PCNW_A3Parameter.AnalyticalData.MeasuredData1[i] + PCNW_A3Parameter.AnalyticalRemote.Sensor1.ADCB;
+                }
+            }
+        }
+
+        private void graphBoxSensor0_MouseHover(object sender, System.EventArgs e)
+        {
+            if (PCNW_A3Parameter.ControlParam.ShowComment) toolTipMain.Show(ToolTipContentgraphBoxSensor0, graphBoxSensor0);
+        }
+
+        /// <summary>
+        /// Converts the click's X pixel to a reading index using the horizontal scale from the last
+        /// Calcul_Rect. For example, X=100 with Coef_SX=2.5 gives reading 40.
+        /// </summary>
+        private void graphBoxSensor0_MouseClick(object sender, MouseEventArgs e)
+        {
+            ulong Fix = (ulong)(e.X / PCNW_S3Parameter.Rect[0].Coef_SX);
+            string Msg = String.Format("測定値：開始より {0}回目\n", Fix);
+            // Unsigned Fix cannot be below zero, so in practice only clicks past the last reading
+            // take this branch.
+            if (Fix < 0 || Fix >= PCNW_A3Parameter.CurrentTop)
+            {
+                Msg = "測定値外です";
+            }
+            else
+            {
+                Msg += String.Format("{0}時{1}分{2}秒\n", PCNW_A3Parameter.AnalyticalData.MeasuredTime[Fix].Hour, PCNW_A3Parameter.AnalyticalData.MeasuredTime[Fix].Minute, PCNW_A3Parameter.AnalyticalData.MeasuredTime[Fix].Second);
+                // The value comes from AnalyticalData, not DispData, so the tooltip shows the
+                // stored reading whatever the display filtering is.
+                Msg += String.Format("{0:0.00} {1}", PCNW_A3Parameter.AnalyticalData.CalculatedData1[Fix], PCNW_S3Constant.EnumName_Unit(PCNW_A3Parameter.AnalyticalRemote.Sensor1.Kind));
+            }
+            toolTipMain.Show(Msg, graphBoxSensor0);
+        }
+
+        private void graphBoxSensor0_DoubleClick(object sender, EventArgs e)
+        {
+
+        }
+
+        private void graphBoxSensor1_Paint(object sender, PaintEventArgs e)
+        {
+            if (PCNW_A3Parameter.CurrentTop <= 0) return;
+            // This graph ignores its PointRange and always scales and draws the whole recording.
+            Calcul_Rect(0, PCNW_A3Parameter.CurrentTop);
+            System.Drawing.Graphics g = e.Graphics;
+            Draw_LimitLineSnesor1(g);
+            Draw_GraphSensor1(g, 0, PCNW_A3Parameter.CurrentTop);
+        }
+
+        private void Reset_Graphfunction1(int Pos)
+        {
+            if (Pos != 0)
+            {
+                MagnifMode[1] = false;
+                buttonGraphBoxMagnification1.Text = NamegraphButtonMag;
+                buttonGraphBoxMagnification1.BackColor = System.Drawing.SystemColors.Control;
+            }
+            if (Pos != 1)
+            {
+                StartDateChoice[1] = false;
+                buttonGraphBoxDateStartTime1.Text = NamegraphButtonStart;
+                buttonGraphBoxDateStartTime1.Location = new System.Drawing.Point(120, 337);
+                buttonGraphBoxDateStartTime1.BackColor = System.Drawing.SystemColors.Control;
+                DateTimePickerStartTime1.Visible = false;
+            }
+            if (Pos != 2)
+            {
+                OnlyNormal[1] = false;
+                buttonGraphBoxOnlyNormal1.Text = NamegraphButtonAllData;
+                buttonGraphBoxOnlyNormal1.BackColor = System.Drawing.SystemColors.Control;
+            }
+        }
+
+        private void Reset_PointRange1()
+        {
+            PCNW_A3Parameter.PointRange[1].Magnification = 1;
+            PCNW_A3Parameter.PointRange[1].StartPoint = 0;
+            PCNW_A3Parameter.PointRange[1].EndPoint = PCNW_A3Parameter.CurrentTop;
+        }
+
+        /// <summary>
+        /// Same slice-only rebuild as for the first sensor, using the second sensor's coefficients.
+        /// </summary>
+        private void Reset_DispData1()
+        {
+            if (PCNW_A3Parameter.ControlParam.UseCalData)
+            {
+                for (ulong i = PCNW_A3Parameter.PointRange[1].StartPoint; i < PCNW_A3Parameter.PointRange[1].EndPoint; i++)
+                {
+                    PCNW_A3Parameter.DispData.CalculatedData2[i] = PCNW_A3Parameter.AnalyticalData.CalculatedData2[i];
+                }
+            }
+            else
+            {
+                for (ulong i = PCNW_A3Parameter.PointRange[1].StartPoint; i < PCNW_A3Parameter.PointRange[1].EndPoint; i++)
+                {
+                    PCNW_A3Parameter.DispData.CalculatedData2[i] = PCNW_A3Parameter.AnalyticalRemote.Sensor2.ADCA * PCNW_A3Parameter.AnalyticalData.MeasuredData2[i] + PCNW_A3Parameter.AnalyticalRemote.Sensor2.ADCB;
+                }
+            }
+        }
+
+        private void graphBoxSensor1_MouseHover(object sender, System.EventArgs e)
+        {
+            if (PCNW_A3Parameter.ControlParam.ShowComment) toolTipMain.Show("第２センサーのグラフ\nクリックでデータ表示\nダブルクリックで拡大", graphBoxSensor1);
+        }
+
+        private void graphBoxSensor1_MouseClick(object sender, MouseEventArgs e)
+        {
+            // Uses Rect[1]. Because this graph always spans the full recording, the index maps
+            // directly to a stored reading.
+            ulong Fix = (ulong)(e.X / PCNW_S3Parameter.Rect[1].Coef_SX);
+            string Msg = String.Format("測定値：開始より {0}回目\n", Fix);
+            if (Fix < 0 || Fix >= PCNW_A3Parameter.CurrentTop)
+            {
+                Msg = "測定値外です";
+            }
+            else
+            {
+                Msg += String.Format("{0}時{1}分{2}秒\n", PCNW_A3Parameter.AnalyticalData.MeasuredTime[Fix].Hour, PCNW_A3Parameter.AnalyticalData.MeasuredTime[Fix].Minute, PCNW_A3Parameter.AnalyticalData.MeasuredTime[Fix].Second);
+                Msg += String.Format("{0:0.00} {1}", PCNW_A3Parameter.AnalyticalData.CalculatedData2[Fix], PCNW_S3Constant.EnumName_Unit(PCNW_A3Parameter.AnalyticalRemote.Sensor2.Kind));
+            }
+            toolTipMain.Show(Msg, graphBoxSensor1);
+        }
+
+        private void graphBoxSensor1_DoubleClick(object sender, EventArgs e)
+        {
+        }
+
+        private void graphBoxSensor2_Paint(object sender, PaintEventArgs e)
+        {
+            if (PCNW_A3Parameter.CurrentTop <= 0) return;
+            // This graph also ignores PointRange, so the packed normal-only count set in EndPoint
+            // is not used here.
+            Calcul_Rect(0, PCNW_A3Parameter.CurrentTop);
+            System.Drawing.Graphics g = e.Graphics;
+            Draw_LimitLineSnesor2(g);
+            Draw_GraphSensor2(g, 0, PCNW_A3Parameter.CurrentTop);
+        }
+
+        private void Reset_Graphfunction2(int Pos)
+        {
+            if (Pos != 0)
+            {
+                MagnifMode[2] = false;
+                buttonGraphBoxMagnification2.Text = NamegraphButtonMag;
+                buttonGraphBoxMagnification2.BackColor = System.Drawing.SystemColors.Control;
+            }
+            if (Pos != 1)
+            {
+                StartDateChoice[2] = false;
+                buttonGraphBoxDateStartTime2.Text = NamegraphButtonStart;
+                buttonGraphBoxDateStartTime2.Location = new System.Drawing.Point(120, 337);
+                buttonGraphBoxDateStartTime2.BackColor = System.Drawing.SystemColors.Control;
+                DateTimePickerStartTime2.Visible = false;
+            }
+            if (Pos != 2)
+            {
+                OnlyNormal[2] = false;
+                buttonGraphBoxOnlyNormal2.Text = NamegraphButtonAllData;
+                buttonGraphBoxOnlyNormal2.BackColor = System.Drawing.SystemColors.Control;
+            }
+        }
+
+        private void Reset_PointRange2()
+        {
+            PCNW_A3Parameter.PointRange[2].Magnification = 1;
+            PCNW_A3Parameter.PointRange[2].StartPoint = 0;
+            PCNW_A3Parameter.PointRange[2].EndPoint = PCNW_A3Parameter.CurrentTop;
+        }
+
+        /// <summary>
+        /// Same slice-only rebuild as for the first sensor, using the third sensor's coefficients.
+        /// </summary>
+        private void Reset_DispData2()
+        {
+            if (PCNW_A3Parameter.ControlParam.UseCalData)
+            {
+                for (ulong i = PCNW_A3Parameter.PointRange[2].StartPoint; i < PCNW_A3Parameter.PointRange[2].EndPoint; i++)
+                {
+                    PCNW_A3Parameter.DispData.CalculatedData3[i] = PCNW_A3Parameter.AnalyticalData.CalculatedData3[i];
+                }
+            }
+            else
+            {
+                for (ulong i = PCNW_A3Parameter.PointRange[2].StartPoint; i < PCNW_A3Parameter.PointRange[2].EndPoint; i++)
+                {
+                    PCNW_A3Parameter.DispData.CalculatedData3[i] = PCNW_A3Parameter.AnalyticalRemote.Sensor3.ADCA * PCNW_A3Parameter.AnalyticalData.MeasuredData3[i] + PCNW_A3Parameter.AnalyticalRemote.Sensor3.ADCB;
+                }
+            }
+        }
+        private void graphBoxSensor2_MouseHover(object sender, System.EventArgs e)
+        {
+            if (PCNW_A3Parameter.ControlParam.ShowComment) toolTipMain.Show("第３センサーのグラフ\nクリックでデータ表示\nダブルクリックで拡大", graphBoxSensor2);
+        }
+
+        private void graphBoxSensor2_MouseClick(object sender, MouseEventArgs e)
+        {
+            // The index maps onto AnalyticalData even after normal-only packing, because the
+            // lookup never goes through DispData.
+            ulong Fix = (ulong)(e.X / PCNW_S3Parameter.Rect[2].Coef_SX);
+            string Msg = String.Format("測定値：開始より {0}回目\n", Fix);
+            if (Fix < 0 || Fix >= PCNW_A3Parameter.CurrentTop)
+            {
+                Msg = "測定値外です";
+            }
+            else
+            {
+                Msg += String.Format("{0}時{1}分{2}秒\n", PCNW_A3Parameter.AnalyticalData.MeasuredTime[Fix].Hour, PCNW_A3Parameter.AnalyticalData.MeasuredTime[Fix].Minute, PCNW_A3Parameter.AnalyticalData.MeasuredTime[Fix].Second);
+                Msg += String.Format("{0:0.00} {1}", PCNW_A3Parameter.AnalyticalData.CalculatedData3[Fix], PCNW_S3Constant.EnumName_Unit(PCNW_A3Parameter.AnalyticalRemote.Sensor3.Kind));
+            }
+            toolTipMain.Show(Msg, graphBoxSensor2);
+        }
+
+        private void graphBoxSensor2_DoubleClick(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// A data box button is enabled only when Show is true and its sensor is active. An
+        /// inactive sensor's four buttons stay disabled.
+        /// </summary>
+        private void Show_DataBoxButtons(bool Show)
+        {
+            buttonDataBoxSensor0Data.Enabled = Show && PCNW_A3Parameter.AnalyticalRemote.Sensor1.Active;
+            buttonDataBoxSensor0Stat.Enabled = Show && PCNW_A3Parameter.AnalyticalRemote.Sensor1.Active;
+            buttonDataBoxSensor0Abno.Enabled = Show && PCNW_A3Parameter.AnalyticalRemote.Sensor1.Active;
+            buttonDataBoxSensor0Calc.Enabled = Show && PCNW_A3Parameter.AnalyticalRemote.Sensor1.Active;
+            buttonDataBoxSensor1Data.Enabled = Show && PCNW_A3Parameter.AnalyticalRemote.Sensor2.Active;
+            buttonDataBoxSensor1Stat.Enabled = Show && PCNW_A3Parameter.AnalyticalRemote.Sensor2.Active;
+            buttonDataBoxSensor1Abno.Enabled = Show && PCNW_A3Parameter.AnalyticalRemote.Sensor2.Active;
+            buttonDataBoxSensor1Calc.Enabled = Show && PCNW_A3Parameter.AnalyticalRemote.Sensor2.Active;
+            buttonDataBoxSensor2Data.Enabled = Show && PCNW_A3Parameter.AnalyticalRemote.Sensor3.Active;
+            buttonDataBoxSensor2Stat.Enabled = Show && PCNW_A3Parameter.AnalyticalRemote.Sensor3.Active;
+            buttonDataBoxSensor2Abno.Enabled = Show && PCNW_A3Parameter.AnalyticalRemote.Sensor3.Active;
+            buttonDataBoxSensor2Calc.Enabled = Show && PCNW_A3Parameter.AnalyticalRemote.Sensor3.Active;
+        }
+
+        private void panelRemoteDaySearch_MouseHover(object sender, System.EventArgs e)
+        {
+            if (PCNW_A3Parameter.ControlParam.ShowComment) toolTipMain.Show("クリックで係数リセット", panelRemoteDaySearch);
+        }
+
+        private void panelRemoteDaySearch_Click(object sender, System.EventArgs e)
+        {
+            Show_Remote();
+        }
+
+        private void panelRemoteDaySearch_DoubleClick(object sender, EventArgs e)
+        {
+
+        }
+
+        private void panelDataBoxSensor0_MouseHover(object sender, System.EventArgs e)
+        {
+            if (PCNW_A3Parameter.ControlParam.ShowComment) toolTipMain.Show("第１センサーのデータを表示します", panelDataBoxSensor0);
+        }
+
+        /// <summary>
+        /// The last BringToFront call ends up topmost, so the order matters. The first sensor's
+        /// graph panel finishes on top, with its data panel under it.
+        /// </summary>
+        private void panelDataBoxSensor0_Click(object sender, System.EventArgs e)
+        {
+            panelDataBoxSensor1.BringToFront();
+            panelDataBoxSensor0.BringToFront();
+            panelGraphBoxSensor1.BringToFront();
+            panelGraphBoxSensor0.BringToFront();
+        }
+
+        private void panelDataBoxSensor0_DoubleClick(object sender, EventArgs e)
+        {
+
+        }
+
+        private void panelDataBoxSensor1_MouseHover(object sender, System.EventArgs e)
+        {
+            if (PCNW_A3Parameter.ControlParam.ShowComment) toolTipMain.Show("第２センサーのデータを表示します", panelDataBoxSensor1);
+        }
+
+        /// <summary>
+        /// The second sensor's panels are raised last, so they cover whatever was brought forward
+        /// before.
+        /// </summary>
+        private void panelDataBoxSensor1_Click(object sender, System.EventArgs e)
+        {
+            panelDataBoxSensor1.BringToFront();
+            panelGraphBoxSensor1.BringToFront();
+        }
+
+        private void panelDataBoxSensor1_DoubleClick(object sender, EventArgs e)
+        {
+
+        }
+
+        private void panelDataBoxSensor2_MouseHover(object sender, System.EventArgs e)
+        {
+            if (PCNW_A3Parameter.ControlParam.ShowComment) toolTipMain.Show("第３センサーのデータを表示します", panelDataBoxSensor2);
+        }
+
+        /// <summary>
+        /// The second sensor's panels are raised first so that the third sensor's panels are then
+        /// placed above them.
+        /// </summary>
+        private void panelDataBoxSensor2_Click(object sender, System.EventArgs e)
+        {
+            panelDataBoxSensor1.BringToFront();
+            panelDataBoxSensor2.BringToFront();
+            panelGraphBoxSensor1.BringToFront();
+            panelGraphBoxSensor2.BringToFront();
+        }
+
+        private void panelDataBoxSensor2_DoubleClick(object sender, EventArgs e)
+        {
+
+        }
+
+        private void dataBoxSensor0_MouseHover(object sender, System.EventArgs e)
+        {
+            if (PCNW_A3Parameter.ControlParam.ShowComment) toolTipMain.Show("", dataBoxSensor0);
+        }
+
+        private void dataBoxSensor0_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void dataBoxSensor0_DoubleClick(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonDataBoxSensor0Data_MouseHover(object sender, System.EventArgs e)
+        {
+            if (PCNW_A3Parameter.ControlParam.ShowComment) toolTipMain.Show("", buttonDataBoxSensor0Data);
+        }
+
+        /// <summary>
+        /// Refreshes the whole first-sensor display buffer from stored calculated values before
+        /// opening the data view, which undoes any raw conversion or normal-only packing.
+        /// </summary>
+        private void buttonDataBoxSensor0Data_Click(object sender, System.EventArgs e)
+        {
+            for (ulong k = 0; k < PCNW_A3Parameter.CurrentTop; k++)
+            {
+                PCNW_A3Parameter.DispData.CalculatedData1[k] = PCNW_A3Parameter.AnalyticalData.CalculatedData1[k];
+            }
+            Show_Data(0);
+
+        }
+
+        private void buttonDataBoxSensor0Stat_MouseHover(object sender, System.EventArgs e)
+        {
+        }
+
+        private void buttonDataBoxSensor0Stat_Click(object sender, System.EventArgs e)
+        {
+            for (ulong k = 0; k < PCNW_A3Parameter.CurrentTop; k++)
+            {
+                PCNW_A3Parameter.DispData.CalculatedData1[k] = PCNW_A3Parameter.AnalyticalData.CalculatedData1[k];
+            }
+            Show_StisticsSensor0();
+        }
+
+        private void buttonDataBoxSensor0Abno_MouseHover(object sender, System.EventArgs e)
+        {
+            if (PCNW_A3Parameter.ControlParam.ShowComment) toolTipMain.Show("", buttonDataBoxSensor0Abno);
+        }
+
+        /// <summary>
+        /// This handler refreshes the second sensor's buffer, not the first's, before showing
+        /// abnormal readings for index 0.
+        /// </summary>
+        private void buttonDataBoxSensor0Abno_Click(object sender, System.EventArgs e)
+        {
+            for (ulong k = 0; k < PCNW_A3Parameter.CurrentTop; k++)
+            {
+                PCNW_A3Parameter.DispData.CalculatedData2[k] = PCNW_A3Parameter.AnalyticalData.CalculatedData2[k];
+            }
+            Show_Abnormal(0);
+        }
+
+        private void buttonDataBoxSensor0Calc_MouseHover(object sender, System.EventArgs e)
+        {
+        }
+
+        private void buttonDataBoxSensor0Calc_Click(object sender, System.EventArgs e)
+        {
+            Show_RecalSensor(0);
+        }
+
+        private void dataBoxSensor1_MouseHover(object sender, System.EventArgs e)
+        {
+
+        }
+
+        private void dataBoxSensor1_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void dataBoxSensor1_DoubleClick(object sender, EventArgs e)
+        {
+        }
+
+        private void buttonDataBoxSensor1Data_MouseHover(object sender, System.EventArgs e)
+        {
+
+        }
+
+        private void buttonDataBoxSensor1Data_Click(object sender, System.EventArgs e)
+        {
+
+        }
+
+        private void buttonDataBoxSensor1Stat_MouseHover(object sender, System.EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Full refresh of the second sensor's display buffer, so the statistics view covers every
+        /// reading.
+        /// </summary>
+        private void buttonDataBoxSensor1Stat_Click(object sender, System.EventArgs e)
+        {
+            for (ulong k = 0; k < PCNW_A3Parameter.CurrentTop; k++)
+            {
+                PCNW_A3Parameter.DispData.CalculatedData2[k] = PCNW_A3Parameter.AnalyticalData.CalculatedData2[k];
+            }
+            Show_StisticsSensor1();
+        }
+
+        private void buttonDataBoxSensor1Abno_MouseHover(object sender, System.EventArgs e)
+        {
+
+        }
+
+        private void buttonDataBoxSensor1Abno_Click(object sender, System.EventArgs e)
+        {
+            Show_Abnormal(1);
+        }
+
+        private void buttonDataBoxSensor1Calc_MouseHover(object sender, System.EventArgs e)
+        {
+
+
+        }
+
+        private void buttonDataBoxSensor1Calc_Click(object sender, System.EventArgs e)
+        {
+            Show_RecalSensor(1);
+        }
+
+        private void dataBoxSensor2_MouseHover(object sender, System.EventArgs e)
+        {
+        }
+
+        private void dataBoxSensor2_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void dataBoxSensor2_DoubleClick(object sender, EventArgs e)
+        {
+
+        }
+
+        private void buttonDataBoxSensor2Data_MouseHover(object sender, System.EventArgs e)
+        {
+
+        }
+
+        private void buttonDataBoxSensor2Data_Click(object sender, System.EventArgs e)
+        {
+
+        }
+
+        private void buttonDataBoxSensor2Stat_MouseHover(object sender, System.EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Full refresh of the third sensor's display buffer. This also undoes any normal-only
+        /// packing left in it.
+        /// </summary>
+        private void buttonDataBoxSensor2Stat_Click(object sender, System.EventArgs e)
+        {
+            for (ulong k = 0; k < PCNW_A3Parameter.CurrentTop; k++)
+            {
+                PCNW_A3Parameter.DispData.CalculatedData3[k] = PCNW_A3Parameter.AnalyticalData.CalculatedData3[k];
+            }
+            Show_StisticsSensor2();
+        }
+
+        private void buttonDataBoxSensor2Abno_MouseHover(object sender, System.EventArgs e)
+        {
+    }
+
+        private void buttonDataBoxSensor2Abno_Click(object sender, System.EventArgs e)
+        {
+            Show_Abnormal(2);
+        }
+
+        private void buttonDataBoxSensor2Calc_MouseHover(object sender, System.EventArgs e)
+        {
+
+
+        }
+
+        private void buttonDataBoxSensor2Calc_Click(object sender, System.EventArgs e)
+        {
+            Show_RecalSensor(2);
+        }
+    }
+}
