@@ -3,7 +3,7 @@
 using System;
 using System.Windows.Forms;
 
-using LPR2430ERAV2.Constant;
+using static LPR2430ERAV2.Constant;
 using PCNW_M3;
 
 namespace GarteRo

@@ -197,6 +197,7 @@ namespace GarteRo
 
         #endregion CommandwithRadioButton
 
+#if REPEATED_DECLARATION
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -205,5 +206,6 @@ namespace GarteRo
             }
             base.Dispose(disposing);
         }//void
+#endif
     }//cls
 }//ns

@@ -73,7 +73,9 @@ namespace GarteRo
         /// </summary>
         private int NewPos;
 
+#if REPEATED_DECLARATION
         private IContainer components;
+#endif
         private TabControl tabControlCondition;
         private TabPage tabPageProgram;
         private TabPage tabPageSensor;

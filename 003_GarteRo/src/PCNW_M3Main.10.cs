@@ -15,6 +15,7 @@ namespace GarteRo
 	public partial class PCNW_M3Main : Form
 		{
 // LadyBug14 available 相対座標位置 Y(Common)
+#if REPEATED_DECLARATION
 		private const int PosYMAC = PosYRemoteName - 18;
 		/// <summary>
 		/// The Y positions are chained upward from PosYSensor3. With PosYSensor3 = 200 this gives
@@ -96,6 +97,7 @@ namespace GarteRo
 		private Button			buttonWarning15;
 		private PictureBox		GraphBoxLadyBug15;												//	見えない
 		private RichTextBox		richTextBoxLadyBug15;											//	見えない
+#endif
 
 
 

@@ -6,6 +6,7 @@ namespace GarteRo
     public partial class PCNW_M3Main : System.Windows.Forms.Form
     {
         // Required designer variable.
+#if REPEATED_DECLARATION
         private System.Windows.Forms.Button buttonR00S1;
         private System.Windows.Forms.Button buttonR00S2;
         private System.Windows.Forms.Button buttonR00S3;
@@ -54,6 +55,7 @@ namespace GarteRo
         private System.Windows.Forms.Button buttonR15S1;
         private System.Windows.Forms.Button buttonR15S2;
         private System.Windows.Forms.Button buttonR15S3;
+#endif
 
         /// <summary>
         /// Shows the current values of one remote's three sensors on its buttons and redraws its

@@ -11,12 +11,15 @@ namespace GarteRo
 {
     public partial class PCNW_M3Main : Form
     {
+#if REPEATED_DECLARATION
         public PCNW_M3Main()
         {
             InitializeComponent();
         }
+#endif
 
 //  ******************************   VAR & CONSTANTS    *****************************************
+#if REPEATED_DECLARATION
         private const int PosYLimit = 10;
         private const string WarningText = "警告";
         private const string WarningCom = "通信";
@@ -25,6 +28,7 @@ namespace GarteRo
         private Form Condition;
         private Form Calibration;
         private Form NewNetworkCreation;
+#endif
 
 
 

@@ -11,6 +11,7 @@ namespace GarteRo
 {
     public partial class PCNW_M3Main : Form
     {
+#if REPEATED_DECLARATION
         private const int PosYSensor3 = 200;
         private const int PosYLimit = 10;
 
@@ -36,6 +37,7 @@ namespace GarteRo
 
         private System.Windows.Forms.Button buttonSelect09;
         private System.Windows.Forms.RichTextBox richTextBoxLadyBug09;
+#endif
 
         //============================================================================
         // 測定グラフ描画処理（始動側受信機）

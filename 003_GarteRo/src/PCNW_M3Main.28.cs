@@ -7,9 +7,12 @@ using PCNW_M3;
 namespace GarteRo {
     public partial class PCNW_M3Main : System.Windows.Forms.Form {
 
+#if REPEATED_DECLARATION
         const int PosYLimit = 10;
+#endif
 
         #region "フィールド"
+#if REPEATED_DECLARATION
         private ToolTip toolTipPCNWM3Main;
         //●ladybug-program
         private Button buttonLadyBugSaveToFile;
@@ -20,10 +23,13 @@ namespace GarteRo {
         private Button buttonLadyBugProgram;
         private Button buttonLadyBugMeasureStatus;
         private Button buttonLadyBugActive;
+#endif
 
+#if REPEATED_DECLARATION
         private PCNW_S3Parameter.Program_Type DummyProgram; //変更前の情報を保存しておく　キャンセル操作に対応のため
         private PCNW_S3Parameter.Sensor_Type DummySensor; //変更前の情報を保存しておく　キャンセル操作に対応のため
         private PCNW_S3Parameter.LadyBug_Type DummyLadyBug; //変更前の情報を保存しておく　キャンセル操作に対応のため
+#endif
 
         #endregion
         #region Private メソッド

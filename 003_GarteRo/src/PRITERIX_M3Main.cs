@@ -3,12 +3,12 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.IO.Ports;
-using PRITERIX_M3;
+using PCNW_M3;
 using LPR2430ERAV2;
 
 namespace GarteRo
 {
-    public partial class PRITERIX_M3Main : Form
+    public partial class PCNW_M3Main : Form
     {
         private void Creat_buttonSelect05()
         {
@@ -59,11 +59,11 @@ namespace GarteRo
             buttonR05S1.BackColor = Color.FromName("White");
             // An inactive sensor gets an empty text and a disabled button. Set_LadyBug05 later
             // overwrites this text with "--" for all three sensors.
-            if (PRITERIX_S3Parameter.Remote[5].Sensor1.Active) buttonR05S1.Text = "--";
+            if (PCNW_S3Parameter.Remote[5].Sensor1.Active) buttonR05S1.Text = "--";
             else buttonR05S1.Text = "";
             buttonR05S1.Click += new EventHandler(this.buttonR05S1_Click);
             buttonR05S1.MouseHover += new EventHandler(this.buttonR05S1_MouseHover);
-            buttonR05S1.Enabled = PRITERIX_S3Parameter.Remote[5].Sensor1.Active;
+            buttonR05S1.Enabled = PCNW_S3Parameter.Remote[5].Sensor1.Active;
             buttonR05S1.Visible = false;
         }
         private void Creat_labelUnitR05S1()
@@ -88,11 +88,11 @@ namespace GarteRo
             buttonR05S2.Size = new Size(115, 50);
             buttonR05S2.Font = new Font(buttonR05S2.Font.Name, 24);
             buttonR05S2.BackColor = Color.FromName("White");
-            if (PRITERIX_S3Parameter.Remote[5].Sensor2.Active) buttonR05S2.Text = "--";
+            if (PCNW_S3Parameter.Remote[5].Sensor2.Active) buttonR05S2.Text = "--";
             else buttonR05S2.Text = "";
             buttonR05S2.Click += new EventHandler(this.buttonR05S2_Click);
             buttonR05S2.MouseHover += new EventHandler(this.buttonR05S2_MouseHover);
-            buttonR05S2.Enabled = PRITERIX_S3Parameter.Remote[5].Sensor2.Active;
+            buttonR05S2.Enabled = PCNW_S3Parameter.Remote[5].Sensor2.Active;
             buttonR05S2.Visible = false;
         }
         private void Creat_labelUnitR05S2()
@@ -114,11 +114,11 @@ namespace GarteRo
             buttonR05S3.Size = new Size(115, 50);
             buttonR05S3.Font = new Font(buttonR05S3.Font.Name, 24);
             buttonR05S3.BackColor = Color.FromName("White");
-            if (PRITERIX_S3Parameter.Remote[5].Sensor3.Active) buttonR05S3.Text = "--";
+            if (PCNW_S3Parameter.Remote[5].Sensor3.Active) buttonR05S3.Text = "--";
             else buttonR05S3.Text = "";
             buttonR05S3.Click += new EventHandler(this.buttonR05S3_Click);
             buttonR05S3.MouseHover += new EventHandler(this.buttonR05S3_MouseHover);
-            buttonR05S3.Enabled = PRITERIX_S3Parameter.Remote[5].Sensor3.Active;
+            buttonR05S3.Enabled = PCNW_S3Parameter.Remote[5].Sensor3.Active;
             buttonR05S3.Visible = false;
         }
         private void Creat_labelUnitR05S3()
@@ -288,9 +288,9 @@ namespace GarteRo
         /// </summary>
         private void Set_LadyBug05()
         {
-            labelLadyBugName05.Text = PRITERIX_S3Parameter.Remote[5].RemoteName;		// ラベルネーム受信機ラベル
-            labelLadyBugSite05.Text = PRITERIX_S3Parameter.Remote[5].RemoteSite;		// ラベルネーム測定箇所	
-            labelMAC05.Text = Utillities.Convert_MactoString(PRITERIX_S3Parameter.Remote[5].MacAddress); // LBのMACアドレス文字列
+            labelLadyBugName05.Text = PCNW_S3Parameter.Remote[5].RemoteName;		// ラベルネーム受信機ラベル
+            labelLadyBugSite05.Text = PCNW_S3Parameter.Remote[5].RemoteSite;		// ラベルネーム測定箇所	
+            labelMAC05.Text = Utillities.Convert_MactoString(PCNW_S3Parameter.Remote[5].MacAddress); // LBのMACアドレス文字列
 
             // The readings are reset to "--" even for inactive sensors, unlike the Creat methods,
             // which give inactive sensors an empty text. The Enabled lines below still grey them
@@ -298,32 +298,32 @@ namespace GarteRo
             buttonR05S1.Text = "--";
             buttonR05S2.Text = "--";
             buttonR05S3.Text = "--";
-            buttonR05S1.Enabled = PRITERIX_S3Parameter.Remote[5].Sensor1.Active;
-            buttonR05S2.Enabled = PRITERIX_S3Parameter.Remote[5].Sensor2.Active;
-            buttonR05S3.Enabled = PRITERIX_S3Parameter.Remote[5].Sensor3.Active;
-            labelUnitR05S1.Text = PRITERIX_S3Constant.EnumName_Unit(PRITERIX_S3Parameter.Remote[5].Sensor1.Kind);
-            labelUnitR05S2.Text = PRITERIX_S3Constant.EnumName_Unit(PRITERIX_S3Parameter.Remote[5].Sensor2.Kind);
-            labelUnitR05S3.Text = PRITERIX_S3Constant.EnumName_Unit(PRITERIX_S3Parameter.Remote[5].Sensor3.Kind);
+            buttonR05S1.Enabled = PCNW_S3Parameter.Remote[5].Sensor1.Active;
+            buttonR05S2.Enabled = PCNW_S3Parameter.Remote[5].Sensor2.Active;
+            buttonR05S3.Enabled = PCNW_S3Parameter.Remote[5].Sensor3.Active;
+            labelUnitR05S1.Text = PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[5].Sensor1.Kind);
+            labelUnitR05S2.Text = PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[5].Sensor2.Kind);
+            labelUnitR05S3.Text = PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[5].Sensor3.Kind);
 
             // Sensor1 is the starting value, so a DispSensor outside 0 to 2 falls back to the
             // first sensor for the limit and axis labels.
-            PRITERIX_S3Parameter.Sensor_Type myKind = PRITERIX_S3Parameter.Remote[5].Sensor1;
-            switch (PRITERIX_S3Parameter.Remote[5].DispSensor)
+            PCNW_S3Parameter.Sensor_Type myKind = PCNW_S3Parameter.Remote[5].Sensor1;
+            switch (PCNW_S3Parameter.Remote[5].DispSensor)
             {
                 case 0:
-                    myKind = PRITERIX_S3Parameter.Remote[5].Sensor1;
+                    myKind = PCNW_S3Parameter.Remote[5].Sensor1;
                     break;
                 case 1:
-                    myKind = PRITERIX_S3Parameter.Remote[5].Sensor2;
+                    myKind = PCNW_S3Parameter.Remote[5].Sensor2;
                     break;
                 case 2:
-                    myKind = PRITERIX_S3Parameter.Remote[5].Sensor3;
+                    myKind = PCNW_S3Parameter.Remote[5].Sensor3;
                     break;
             }
             // The permitted limits and the Y axis range all come from the one sensor selected by
             // DispSensor, not from each of the three sensors.
-            labelPermitMax05.Text = string.Format("許容最大：{0:0.00} {1}", myKind.PermittedMax, PRITERIX_S3Constant.EnumName_Unit(myKind.Kind)); //プロット範囲＆警報値&許容値　変更
-            labelPermitMin05.Text = string.Format("許容最小：{0:0.00} {1}", myKind.PermittedMin, PRITERIX_S3Constant.EnumName_Unit(myKind.Kind)); //プロット範囲＆警報値&許容値　変更
+            labelPermitMax05.Text = string.Format("許容最大：{0:0.00} {1}", myKind.PermittedMax, PCNW_S3Constant.EnumName_Unit(myKind.Kind)); //プロット範囲＆警報値&許容値　変更
+            labelPermitMin05.Text = string.Format("許容最小：{0:0.00} {1}", myKind.PermittedMin, PCNW_S3Constant.EnumName_Unit(myKind.Kind)); //プロット範囲＆警報値&許容値　変更
             // The Y axis labels show AbsoluteMax and AbsoluteMin with one decimal, while the
             // permitted limits above use two decimals.
             labelYDispMax05.Text = string.Format("{0:0.0}", myKind.AbsoluteMax); // プロット範囲＆警報値&許容値　変更
@@ -340,7 +340,7 @@ namespace GarteRo
             // Sampling.
             for (int kk = 0; kk < 2048; kk++)
             {
-                mydateT = mydateT.AddMilliseconds( PRITERIX_S3Parameter.Remote[5].Sampling);   //period
+                mydateT = mydateT.AddMilliseconds( PCNW_S3Parameter.Remote[5].Sampling);   //period
             }
             string myst = "所要時間：";
             // Day starts at 1 on the default date, so one is subtracted to get whole elapsed days.
@@ -400,33 +400,33 @@ namespace GarteRo
         /// </summary>
         private void Set_LadyBug04()
         {
-            labelLadyBugName04.Text = PRITERIX_S3Parameter.Remote[4].RemoteName;	// ラベルネーム受信機ラベル
-            labelLadyBugSite04.Text = PRITERIX_S3Parameter.Remote[4].RemoteSite;        // ラベルネーム測定箇所
-            labelMAC04.Text = Utillities.Convert_MactoString(PRITERIX_S3Parameter.Remote[4].MacAddress);  // LBのMACアドレス 文字列
+            labelLadyBugName04.Text = PCNW_S3Parameter.Remote[4].RemoteName;	// ラベルネーム受信機ラベル
+            labelLadyBugSite04.Text = PCNW_S3Parameter.Remote[4].RemoteSite;        // ラベルネーム測定箇所
+            labelMAC04.Text = Utillities.Convert_MactoString(PCNW_S3Parameter.Remote[4].MacAddress);  // LBのMACアドレス 文字列
             buttonR04S1.Text = "--";
             buttonR04S2.Text = "--";
             buttonR04S3.Text = "--";
-            buttonR04S1.Enabled = PRITERIX_S3Parameter.Remote[4].Sensor1.Active;
-            buttonR04S2.Enabled = PRITERIX_S3Parameter.Remote[4].Sensor2.Active;
-            buttonR04S3.Enabled = PRITERIX_S3Parameter.Remote[4].Sensor3.Active;
-            labelUnitR04S1.Text = PRITERIX_S3Constant.EnumName_Unit(PRITERIX_S3Parameter.Remote[4].Sensor1.Kind);
-            labelUnitR04S2.Text = PRITERIX_S3Constant.EnumName_Unit(PRITERIX_S3Parameter.Remote[4].Sensor2.Kind);
-            labelUnitR04S3.Text = PRITERIX_S3Constant.EnumName_Unit(PRITERIX_S3Parameter.Remote[4].Sensor3.Kind);
-            PRITERIX_S3Parameter.Sensor_Type myKind = PRITERIX_S3Parameter.Remote[4].Sensor1;
-            switch (PRITERIX_S3Parameter.Remote[4].DispSensor)
+            buttonR04S1.Enabled = PCNW_S3Parameter.Remote[4].Sensor1.Active;
+            buttonR04S2.Enabled = PCNW_S3Parameter.Remote[4].Sensor2.Active;
+            buttonR04S3.Enabled = PCNW_S3Parameter.Remote[4].Sensor3.Active;
+            labelUnitR04S1.Text = PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[4].Sensor1.Kind);
+            labelUnitR04S2.Text = PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[4].Sensor2.Kind);
+            labelUnitR04S3.Text = PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[4].Sensor3.Kind);
+            PCNW_S3Parameter.Sensor_Type myKind = PCNW_S3Parameter.Remote[4].Sensor1;
+            switch (PCNW_S3Parameter.Remote[4].DispSensor)
             {
                 case 0:
-                    myKind = PRITERIX_S3Parameter.Remote[4].Sensor1;
+                    myKind = PCNW_S3Parameter.Remote[4].Sensor1;
                     break;
                 case 1:
-                    myKind = PRITERIX_S3Parameter.Remote[4].Sensor2;
+                    myKind = PCNW_S3Parameter.Remote[4].Sensor2;
                     break;
                 case 2:
-                    myKind = PRITERIX_S3Parameter.Remote[4].Sensor3;
+                    myKind = PCNW_S3Parameter.Remote[4].Sensor3;
                     break;
             }
-            labelPermitMax04.Text = string.Format("許容最大：{0:0.00} {1}", myKind.PermittedMax, PRITERIX_S3Constant.EnumName_Unit(myKind.Kind)); //プロット範囲＆警報値&許容値　変更
-            labelPermitMin04.Text = string.Format("許容最小：{0:0.00} {1}", myKind.PermittedMin, PRITERIX_S3Constant.EnumName_Unit(myKind.Kind)); //プロット範囲＆警報値&許容値　変更
+            labelPermitMax04.Text = string.Format("許容最大：{0:0.00} {1}", myKind.PermittedMax, PCNW_S3Constant.EnumName_Unit(myKind.Kind)); //プロット範囲＆警報値&許容値　変更
+            labelPermitMin04.Text = string.Format("許容最小：{0:0.00} {1}", myKind.PermittedMin, PCNW_S3Constant.EnumName_Unit(myKind.Kind)); //プロット範囲＆警報値&許容値　変更
             labelYDispMax04.Text = string.Format("{0:0.0}", myKind.AbsoluteMax);  // プロット範囲＆警報値&許容値　変更
             labelYDispMin04.Text = string.Format("{0:0.0}", myKind.AbsoluteMin);  // プロット範囲＆警報値&許容値　変更
 
@@ -436,7 +436,7 @@ namespace GarteRo
             mydateT = default(System.DateTime);
             for (int kk = 0; kk < 2048; kk++)
             {
-                mydateT = mydateT.AddMilliseconds(PRITERIX_S3Parameter.Remote[4].Sampling);   //period
+                mydateT = mydateT.AddMilliseconds(PCNW_S3Parameter.Remote[4].Sampling);   //period
             }
             string myst = "所要時間：";
             if ((mydateT.Day - 1) > 0)
@@ -530,11 +530,11 @@ namespace GarteRo
             buttonR06S1.BackColor = Color.FromName("White");
             // Inactive sensors start with an empty text and a disabled button, based on
             // Remote[6]'s Active flags at the time the control is created.
-            if (PRITERIX_S3Parameter.Remote[6].Sensor1.Active) buttonR06S1.Text = "--";
+            if (PCNW_S3Parameter.Remote[6].Sensor1.Active) buttonR06S1.Text = "--";
             else buttonR06S1.Text = "";
             buttonR06S1.Click += new EventHandler(this.buttonR06S1_Click);
             buttonR06S1.MouseHover += new EventHandler(this.buttonR06S1_MouseHover);
-            buttonR06S1.Enabled = PRITERIX_S3Parameter.Remote[6].Sensor1.Active;
+            buttonR06S1.Enabled = PCNW_S3Parameter.Remote[6].Sensor1.Active;
             buttonR06S1.Visible = false;
         }
         private void Creat_labelUnitR06S1()
@@ -558,11 +558,11 @@ namespace GarteRo
             buttonR06S2.Size = new Size(115, 50);
             buttonR06S2.Font = new Font(buttonR06S2.Font.Name, 24);
             buttonR06S2.BackColor = Color.FromName("White");
-            if (PRITERIX_S3Parameter.Remote[6].Sensor2.Active) buttonR06S2.Text = "--";
+            if (PCNW_S3Parameter.Remote[6].Sensor2.Active) buttonR06S2.Text = "--";
             else buttonR06S2.Text = "";
             buttonR06S2.Click += new EventHandler(this.buttonR06S2_Click);
             buttonR06S2.MouseHover += new EventHandler(this.buttonR06S2_MouseHover);
-            buttonR06S2.Enabled = PRITERIX_S3Parameter.Remote[6].Sensor2.Active;
+            buttonR06S2.Enabled = PCNW_S3Parameter.Remote[6].Sensor2.Active;
             buttonR06S2.Visible = false;
         }
         private void Creat_labelUnitR06S2()
@@ -584,11 +584,11 @@ namespace GarteRo
             buttonR06S3.Size = new Size(115, 50);
             buttonR06S3.Font = new Font(buttonR06S3.Font.Name, 24);
             buttonR06S3.BackColor = Color.FromName("White");
-            if (PRITERIX_S3Parameter.Remote[6].Sensor3.Active) buttonR06S3.Text = "--";
+            if (PCNW_S3Parameter.Remote[6].Sensor3.Active) buttonR06S3.Text = "--";
             else buttonR06S3.Text = "";
             buttonR06S3.Click += new EventHandler(this.buttonR06S3_Click);
             buttonR06S3.MouseHover += new EventHandler(this.buttonR06S3_MouseHover);
-            buttonR06S3.Enabled = PRITERIX_S3Parameter.Remote[6].Sensor3.Active;
+            buttonR06S3.Enabled = PCNW_S3Parameter.Remote[6].Sensor3.Active;
             buttonR06S3.Visible = false;
         }
         private void Creat_labelUnitR06S3()

@@ -290,6 +290,14 @@ namespace PCNW_M3
         };
 
 
+        //3つのセンサー配列の添字
+        public enum Sensor_Number
+        {
+            Sensor1 = 0,
+            Sensor2 = 1,
+            Sensor3 = 2,
+        };
+
         public enum MainDisplay_Type
         {
             Main = 0,

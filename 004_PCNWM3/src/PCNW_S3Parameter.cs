@@ -797,20 +797,20 @@ namespace PCNW_M3
         {
             Others = new Others_Type();
             Others.DeviceMode = LPR2430ERAV2.Constant.DeviceMode.Base;
-            Others.ProtocolMode = LPR2430ERAV2.Constant.ProtocolMode.Mode20040818;
-            Others.InitialChannel = LPR2430ERAV2.Constant.ChannelList.Nb25;
-            Others.CurrentChannel = LPR2430ERAV2.Constant.CurrentChannel_Type.Ask;
+            Others.ProtocolMode = LPR2430ERAV2.Constant.ProtocolMode.Protocol;
+            Others.InitialChannel = LPR2430ERAV2.Constant.ChannelList.Channel2475;
+            Others.CurrentChannel = LPR2430ERAV2.Constant.CurrentChannel_Type.Error;
             Others.InitialPANID = new Byte[2];
             Others.CurrentPANID = new Byte[2];
             Others.BaseMACAddress = new Byte[8];
             Others.BaseName = "親機";
-            Others.SerialRate = LPR2430ERAV2.Constant.SerialRate.Rate115200bps;
-            Others.SerialParam = LPR2430ERAV2.Constant.SerialParam.EightBitNonePairityNonStop;
-            Others.BaseTXPower = LPR2430ERAV2.Constant.TxPower.Mw5;
+            Others.SerialRate = LPR2430ERAV2.Constant.SerialRate.Baud115200;
+            Others.SerialParam = LPR2430ERAV2.Constant.SerialParam.ParityN_Stop1;
+            Others.BaseTXPower = LPR2430ERAV2.Constant.TxPower.Level1;
             Others.Link_Status = 0;
             Others.HardwareVesion = 0;
             Others.FirmwareVersion = 0;
-            Others.USBWait = LPR2430ERAV2.Constant.USBWait_Type.SendOK;
+            Others.USBWait = LPR2430ERAV2.Constant.USBWait_Type.CP2102_7;
 
             Others.ChannelMask = new Byte[2];
             Others.DoAverage = true;
