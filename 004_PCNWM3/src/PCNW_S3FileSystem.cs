@@ -10,7 +10,7 @@ namespace PCNW_M3
 			string Result;
 
 			Result = "C:";
-			Result += "\\PCNWSystem3";
+			Result += "/PCNWSystem3";
 
 			return Result;
 		}
@@ -20,7 +20,7 @@ namespace PCNW_M3
 			string Result;
 
 			Result = PCNW_M3.PCNW_S3FileSystem.Main_Dir_FolderName();
-			Result += "\\DataFiles";
+			Result += "/DataFiles";
 
 			return Result;
 		}
@@ -30,7 +30,7 @@ namespace PCNW_M3
 			string Result;
 
 			Result = PCNW_M3.PCNW_S3FileSystem.Main_Dir_FolderName();
-			Result += "\\SystemFiles";
+			Result += "/SystemFiles";
 
 			return Result;
 		}
@@ -40,7 +40,7 @@ namespace PCNW_M3
 			string Result;
 
 			Result = PCNW_M3.PCNW_S3FileSystem.System_Dir_FolderName();
-			Result += "\\Remotes.PMT";
+			Result += "/Remotes.PMT";
 
 			return Result;
 		}
@@ -52,7 +52,7 @@ namespace PCNW_M3
 			Result = PCNW_M3.PCNW_S3FileSystem.Data_Dir_FolderName();
 			// DateTime.Now is read again on every call. Paths built by separate calls only agree
 			// while the clock stays within the same year, month and day.
-			Result += string.Format(@"\{0:0000}年", System.DateTime.Now.Year);
+			Result += string.Format(@"/{0:0000}年", System.DateTime.Now.Year);
 
 			return Result;
 		}
@@ -62,7 +62,7 @@ namespace PCNW_M3
 			string Result;
 
 			Result = PCNW_M3.PCNW_S3FileSystem.Year_FolderName();
-			Result += string.Format(@"\{0:00}月", System.DateTime.Now.Month);
+			Result += string.Format(@"/{0:00}月", System.DateTime.Now.Month);
 
 			return Result;
 		}
@@ -74,7 +74,7 @@ namespace PCNW_M3
 			Result = PCNW_M3.PCNW_S3FileSystem.Month_FolderName();
 			// The day folder repeats the month, so one day's folder reads as month then day, each
 			// zero-padded to two digits.
-			Result += string.Format(@"\{0:00}月{1:00}日", System.DateTime.Now.Month, System.DateTime.Now.Day);
+			Result += string.Format(@"/{0:00}月{1:00}日", System.DateTime.Now.Month, System.DateTime.Now.Day);
 
 			return Result;
 		}
@@ -87,7 +87,7 @@ namespace PCNW_M3
 			// The eight MAC bytes go into the folder name in reverse order, index 7 first, each as
 			// two uppercase hex digits. For the demo unit with MacAddress {0x11, 2, 3, 0, 0, 0, 0,
 			// 5}, the folder is "PCNWM30500000000030211".
-			Result += string.Format(@"\{0}{1:X2}{2:X2}{3:X2}{4:X2}{5:X2}{6:X2}{7:X2}{8:X2}", "PCNWM3", PCNW_S3Parameter.Remote[Remote_Number].MacAddress[7], PCNW_S3Parameter.Remote[Remote_Number].MacAddress[6], PCNW_S3Parameter.Remote[Remote_Number].MacAddress[5], PCNW_S3Parameter.Remote[Remote_Number].MacAddress[4],
+			Result += string.Format(@"/{0}{1:X2}{2:X2}{3:X2}{4:X2}{5:X2}{6:X2}{7:X2}{8:X2}", "PCNWM3", PCNW_S3Parameter.Remote[Remote_Number].MacAddress[7], PCNW_S3Parameter.Remote[Remote_Number].MacAddress[6], PCNW_S3Parameter.Remote[Remote_Number].MacAddress[5], PCNW_S3Parameter.Remote[Remote_Number].MacAddress[4],
 			PCNW_S3Parameter.Remote[Remote_Number].MacAddress[3], PCNW_S3Parameter.Remote[Remote_Number].MacAddress[2], PCNW_S3Parameter.Remote[Remote_Number].MacAddress[1], PCNW_S3Parameter.Remote[Remote_Number].MacAddress[0]);
 			return Result;
 		}
@@ -97,7 +97,7 @@ namespace PCNW_M3
 			string Result;
 
 			Result = PCNW_M3.PCNW_S3FileSystem.RemoteData_FolderName(Remote_Number);
-			Result += string.Format(@"\{0}.PDA", PCNW_S3Parameter.Remote[Remote_Number].RemoteName);
+			Result += string.Format(@"/{0}.PDA", PCNW_S3Parameter.Remote[Remote_Number].RemoteName);
 
 			return Result;
 		}
@@ -107,7 +107,7 @@ namespace PCNW_M3
 			string Result;
 
 			Result = PCNW_M3.PCNW_S3FileSystem.RemoteData_FolderName(Remote_Number);
-			Result += string.Format(@"\{0}.PDB", PCNW_S3Parameter.Remote[Remote_Number].RemoteName);
+			Result += string.Format(@"/{0}.PDB", PCNW_S3Parameter.Remote[Remote_Number].RemoteName);
 
 			return Result;
 		}
@@ -578,7 +578,7 @@ namespace PCNW_M3
 			string Result;
 
 			Result = PCNW_M3.PCNW_S3FileSystem.System_Dir_FolderName();
-			Result += "\\Sensor.RSF";
+			Result += "/Sensor.RSF";
 
 			return Result;
 		}
@@ -712,7 +712,7 @@ namespace PCNW_M3
 			string Result;
 
 			Result = PCNW_M3.PCNW_S3FileSystem.System_Dir_FolderName();
-			Result += "\\Program.PPF";
+			Result += "/Program.PPF";
 
 			return Result;
 		}
@@ -814,7 +814,7 @@ namespace PCNW_M3
 			string Result;
 
 			Result = PCNW_M3.PCNW_S3FileSystem.System_Dir_FolderName();
-			Result += "\\Others.POF";
+			Result += "/Others.POF";
 
 			return Result;
 		}
