@@ -750,7 +750,7 @@ namespace GarteRo
         {
             switch (PCNW_S3Parameter.MainDisplay[0])
             {
-                case (PCNW_S3Constant.MainDisplay_Type.Standard):
+                case (PCNW_S3Constant.MainDisplay_Type.Main):
                     // The large-graph scale must be set before Show_GraphAllLadyBug00 draws.
                     Calcul_Rect(0, PCNW_S3Parameter.Remote[0].DispSensor, 1);
                     PCNW_S3Parameter.MainDisplay[0] = PCNW_S3Constant.MainDisplay_Type.Graph;
@@ -770,16 +770,16 @@ namespace GarteRo
                     Show_LadyBug00(true, true);
                     break;
                 case (PCNW_S3Constant.MainDisplay_Type.Data):
-                    PCNW_S3Parameter.MainDisplay[0] = PCNW_S3Constant.MainDisplay_Type.Parameter;
+                    PCNW_S3Parameter.MainDisplay[0] = PCNW_S3Constant.MainDisplay_Type.Param;
                     this.buttonSelect00.Text = ("統計値");
                     buttonSelect00.BackColor = Color.FromName("LightCoral");
                     this.richTextBoxLadyBug00.Text = String_Parameter(0);
                     Show_LadyBug00(true, true);
                     break;
-                case (PCNW_S3Constant.MainDisplay_Type.Parameter):
+                case (PCNW_S3Constant.MainDisplay_Type.Param):
                     // The small-graph scale is set again before returning to the standard view.
                     Calcul_Rect(0, PCNW_S3Parameter.Remote[0].DispSensor, 0);
-                    PCNW_S3Parameter.MainDisplay[0] = PCNW_S3Constant.MainDisplay_Type.Standard;
+                    PCNW_S3Parameter.MainDisplay[0] = PCNW_S3Constant.MainDisplay_Type.Main;
                     this.buttonSelect00.Text = ("主画面");
                     buttonSelect00.BackColor = Color.FromName("LightGreen");
                     Show_LadyBug00(true, false);

@@ -104,7 +104,7 @@ namespace GarteRo
             // then redrawn.
             if (PCNW_S3Parameter.Remote[1].Active)
             {
-                if (PCNW_S3Parameter.MainDisplay[1] == PCNW_S3Constant.MainDisplay_Type.MainDisplay_GraphAll)
+                if (PCNW_S3Parameter.MainDisplay[1] == PCNW_S3Constant.MainDisplay_Type.Graph)
                 {
                     GraphBoxLadyBug01.BackColor = Color.FromName("Gray");
                     Graphics g = e.Graphics;
@@ -119,7 +119,7 @@ namespace GarteRo
         }
         private void panelLadyBug01_MouseHover(object sender, EventArgs e)
         {
-            if (PCNW_S3Parameter.MainDisplay[1] != PCNW_S3Constant.MainDisplay_Type.MainDisplay_GraphAll)
+            if (PCNW_S3Parameter.MainDisplay[1] != PCNW_S3Constant.MainDisplay_Type.Graph)
             {
                 toolTipPCNWM3Main.Hide(panelLadyBug01);
                 if (PCNW_S3Parameter.CommentShow) { toolTipPCNWM3Main.Show("左クリックするとこのビートルが選択され、表示対象となります", panelLadyBug01); }
@@ -127,7 +127,7 @@ namespace GarteRo
         }
         private void panelLadyBug01_MouseClick(object sender, MouseEventArgs e)
         {
-            if (PCNW_S3Parameter.MainDisplay[1] == PCNW_S3Constant.MainDisplay_Type.MainDisplay_GraphAll)
+            if (PCNW_S3Parameter.MainDisplay[1] == PCNW_S3Constant.MainDisplay_Type.Graph)
             {
                 // This undoes the X mapping used for the full graph (x = i * Coef_LX) to recover
                 // the sample index. For example, a click at x = 90 with Coef_LX = 4.5 gives H =
@@ -198,11 +198,11 @@ namespace GarteRo
             PCNW_S3Constant.MainDisplay_Type mainDip = PCNW_S3Parameter.MainDisplay[1];
             switch (mainDip)
             {
-                case PCNW_S3Constant.MainDisplay_Type.MainDisplay_Norm:
+                case PCNW_S3Constant.MainDisplay_Type.Main:
                     // The scale is recalculated for full-graph mode (1) before the mode changes
                     // and before the graph is drawn, so the drawing uses full-graph coefficients.
                     Calcul_Rect(1, PCNW_S3Parameter.Remote[1].DispSensor, 1);//全体グラフ選択時は1
-                    PCNW_S3Parameter.MainDisplay[1] = PCNW_S3Constant.MainDisplay_Type.MainDisplay_GraphAll;
+                    PCNW_S3Parameter.MainDisplay[1] = PCNW_S3Constant.MainDisplay_Type.Graph;
                     buttonSelect01.Text = "グラフ";
                     buttonSelect01.BackColor = Color.FromName("Yellow");
                     panelLadyBug01.BackColor = Color.FromName("Gray");
@@ -212,28 +212,28 @@ namespace GarteRo
                     Show_LadyBug01(false, false);
                     buttonSelect01.Visible = true;
                     break;
-                case PCNW_S3Constant.MainDisplay_Type.MainDisplay_GraphAll:
-                    PCNW_S3Parameter.MainDisplay[1] = PCNW_S3Constant.MainDisplay_Type.MainDisplay_Data;
+                case PCNW_S3Constant.MainDisplay_Type.Graph:
+                    PCNW_S3Parameter.MainDisplay[1] = PCNW_S3Constant.MainDisplay_Type.Data;
                     buttonSelect01.Text = "測定値";
                     buttonSelect01.BackColor = Color.FromName("LightGray");
                     richTextBoxLadyBug01.Text = String_Data(1);
                     panelLadyBug01.BackColor = Color.FromName(PCNW_S3Parameter.Remote[1].PanelBackColor);
                     Show_LadyBug01(true, true);
                     break;
-                case PCNW_S3Constant.MainDisplay_Type.MainDisplay_Data:
+                case PCNW_S3Constant.MainDisplay_Type.Data:
                     // The statistics view keeps the background set by the measured-value view.
                     // Only the text is replaced.
-                    PCNW_S3Parameter.MainDisplay[1] = PCNW_S3Constant.MainDisplay_Type.MainDisplay_Parameter;
+                    PCNW_S3Parameter.MainDisplay[1] = PCNW_S3Constant.MainDisplay_Type.Param;
                     buttonSelect01.Text = "統計値";
                     buttonSelect01.BackColor = Color.FromName("LightCoral");
                     richTextBoxLadyBug01.Text = String_Parameter(1);
                     Show_LadyBug01(true, true);
                     break;
-                case PCNW_S3Constant.MainDisplay_Type.MainDisplay_Parameter:
+                case PCNW_S3Constant.MainDisplay_Type.Param:
                     // The scale goes back to normal mode (0) before the main view returns, so the
                     // small graph uses its own coefficients.
                     Calcul_Rect(1, PCNW_S3Parameter.Remote[1].DispSensor, 0);//通常選択時は0
-                    PCNW_S3Parameter.MainDisplay[1] = PCNW_S3Constant.MainDisplay_Type.MainDisplay_Norm;
+                    PCNW_S3Parameter.MainDisplay[1] = PCNW_S3Constant.MainDisplay_Type.Main;
                     buttonSelect01.Text = "主画面";
                     buttonSelect01.BackColor = Color.FromName("LightGreen");
                     Show_LadyBug01(true, false);

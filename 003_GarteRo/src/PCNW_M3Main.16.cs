@@ -86,7 +86,7 @@ namespace GarteRo
             // Nothing is painted for an inactive unit.
             if (PCNW_S3Parameter.Remote[2].Active)
             {
-                if (PCNW_S3Parameter.MainDisplay[2] == PCNW_S3Constant.MainDisplay_Type.GRAPH_ALL)
+                if (PCNW_S3Parameter.MainDisplay[2] == PCNW_S3Constant.MainDisplay_Type.Graph)
                 {
                     // In overview mode the whole panel is repainted gray and the graph is drawn
                     // over it.
@@ -105,7 +105,7 @@ namespace GarteRo
         {
             // In overview graph mode, hovering gives no hint, because a click there shows a
             // reading instead of selecting the unit.
-            if (PCNW_S3Parameter.MainDisplay[2] != PCNW_S3Constant.MainDisplay_Type.GRAPH_ALL)
+            if (PCNW_S3Parameter.MainDisplay[2] != PCNW_S3Constant.MainDisplay_Type.Graph)
             {
                 // Any tooltip already showing is closed first, so the hint does not stack on an
                 // earlier tooltip.
@@ -118,7 +118,7 @@ namespace GarteRo
         }
         void panelLadyBug02_MouseClick(object sender, MouseEventArgs e)
         {
-            if (PCNW_S3Parameter.MainDisplay[2] == PCNW_S3Constant.MainDisplay_Type.GRAPH_ALL)
+            if (PCNW_S3Parameter.MainDisplay[2] == PCNW_S3Constant.MainDisplay_Type.Graph)
             {
                 // This reverses the X mapping of the overview graph to find the sample under the
                 // cursor. For example, with Coef_LX = 2 and a click at X = 41, cntwho = 20.
@@ -186,12 +186,12 @@ namespace GarteRo
             PCNW_S3Constant.MainDisplay_Type md = PCNW_S3Parameter.MainDisplay[2];
             switch (md)
             {
-                case PCNW_S3Constant.MainDisplay_Type.MEASURE:
+                case PCNW_S3Constant.MainDisplay_Type.Main:
                     // The scale coefficients are recomputed before the overview graph is drawn,
                     // because the drawing reads Rect[2] and would otherwise use the previous
                     // scale.
                     Calcul_Rect(2, PCNW_S3Parameter.Remote[2].DispSensor, 1);
-                    PCNW_S3Parameter.MainDisplay[2] = PCNW_S3Constant.MainDisplay_Type.GRAPH_ALL;
+                    PCNW_S3Parameter.MainDisplay[2] = PCNW_S3Constant.MainDisplay_Type.Graph;
                     buttonSelect02.Text = "グラフ";
                     buttonSelect02.BackColor = Color.FromName("Yellow");
                     panelLadyBug02.BackColor = Color.FromName("Gray");
@@ -199,26 +199,26 @@ namespace GarteRo
                     Show_LadyBug02(false, false);
                     buttonSelect02.Visible = true;
                     break;
-                case PCNW_S3Constant.MainDisplay_Type.GRAPH_ALL:
-                    PCNW_S3Parameter.MainDisplay[2] = PCNW_S3Constant.MainDisplay_Type.DATA_ALL;
+                case PCNW_S3Constant.MainDisplay_Type.Graph:
+                    PCNW_S3Parameter.MainDisplay[2] = PCNW_S3Constant.MainDisplay_Type.Data;
                     buttonSelect02.Text = "測定値";
                     buttonSelect02.BackColor = Color.FromName("LightGray");
                     richTextBoxLadyBug02.Text = String_Data(2);
                     panelLadyBug02.BackColor = Color.FromName(PCNW_S3Parameter.Remote[2].PanelBackColor);
                     Show_LadyBug02(true, true);
                     break;
-                case PCNW_S3Constant.MainDisplay_Type.DATA_ALL:
-                    PCNW_S3Parameter.MainDisplay[2] = PCNW_S3Constant.MainDisplay_Type.PARAMETER;
+                case PCNW_S3Constant.MainDisplay_Type.Data:
+                    PCNW_S3Parameter.MainDisplay[2] = PCNW_S3Constant.MainDisplay_Type.Param;
                     buttonSelect02.Text = "統計値";
                     buttonSelect02.BackColor = Color.FromName("LightCoral");
                     richTextBoxLadyBug02.Text = String_Parameter(2);
                     Show_LadyBug02(true, true);
                     break;
-                case PCNW_S3Constant.MainDisplay_Type.PARAMETER:
+                case PCNW_S3Constant.MainDisplay_Type.Param:
                     // The scale is recomputed for the main-screen graph before returning to
                     // MEASURE, undoing the overview scaling set when entering GRAPH_ALL.
                     Calcul_Rect(2, PCNW_S3Parameter.Remote[2].DispSensor, 0);
-                    PCNW_S3Parameter.MainDisplay[2] = PCNW_S3Constant.MainDisplay_Type.MEASURE;
+                    PCNW_S3Parameter.MainDisplay[2] = PCNW_S3Constant.MainDisplay_Type.Main;
                     buttonSelect02.Text = "主画面";
                     buttonSelect02.BackColor = Color.FromName("LightGreen");
                     Show_LadyBug02(true, false);

@@ -252,7 +252,7 @@ namespace GarteRo
 			// Normal. The button text names the mode just entered.
 			switch (PCNW_S3Parameter.MainDisplay[4])
 			{
-				case PCNW_S3Constant.MainDisplay_Type.Normal:	// 通常モード
+				case PCNW_S3Constant.MainDisplay_Type.Main:	// 通常モード
 					// The graph axis coefficients are recomputed with mode 1 before the overall
 					// graph is drawn, so the plot and later click lookups use the same scale.
 					this.Calcul_Rect(4, PCNW_S3Parameter.Remote[4].DispSensor, 1);	// グラフ表示時のＸＹ軸係数設定
@@ -284,7 +284,7 @@ namespace GarteRo
 					// Returning to the normal view recomputes the coefficients with mode 0, so the
 					// main graph gets its own scale again.
 					this.Calcul_Rect(4, PCNW_S3Parameter.Remote[4].DispSensor, 0);	// グラフ表示時のＸＹ軸係数設定
-					PCNW_S3Parameter.MainDisplay[4] = PCNW_S3Constant.MainDisplay_Type.Normal;
+					PCNW_S3Parameter.MainDisplay[4] = PCNW_S3Constant.MainDisplay_Type.Main;
 					buttonSelect04.Text = "主画面";
 					buttonSelect04.BackColor = Color.FromName("LightGreen");
 					this.Show_LadyBug04(true, false);

@@ -86,7 +86,7 @@ namespace GarteRo
             // Nothing is drawn for an inactive unit. In the full-graph mode the panel is cleared
             // and redrawn; in other modes only its back colour is set.
             if (PCNW_S3Parameter.Remote[5].Active == true) {
-                if( PCNW_S3Parameter.MainDisplay[5] == PCNW_S3Constant.MainDisplay_Type.MD_DISP_GRAPH_ALL ) {
+                if( PCNW_S3Parameter.MainDisplay[5] == PCNW_S3Constant.MainDisplay_Type.Graph ) {
                     GraphBoxLadyBug05.BackColor = Color.FromName("Gray");
                     System.Drawing.Graphics graphics1 = e.Graphics;
                     graphics1.Clear(Color.FromName("Gray"));
@@ -100,7 +100,7 @@ namespace GarteRo
 
         private void panelLadyBug05_MouseHover(object sender, EventArgs e)
         {
-            if( PCNW_S3Parameter.MainDisplay[5] != PCNW_S3Constant.MainDisplay_Type.MD_DISP_GRAPH_ALL ) {
+            if( PCNW_S3Parameter.MainDisplay[5] != PCNW_S3Constant.MainDisplay_Type.Graph ) {
                 // The old tooltip is hidden first so that the hint is shown again on every hover.
                 // No hint is shown in the full-graph mode.
                 toolTipPCNWM3Main.Hide(panelLadyBug05);
@@ -116,7 +116,7 @@ namespace GarteRo
             int     Index;
             String message;
 
-            if( PCNW_S3Parameter.MainDisplay[5] == PCNW_S3Constant.MainDisplay_Type.MD_DISP_GRAPH_ALL ) {
+            if( PCNW_S3Parameter.MainDisplay[5] == PCNW_S3Constant.MainDisplay_Type.Graph ) {
                 // This is the inverse of the X mapping used when the full graph is drawn, and the
                 // cast truncates. For example, with Coef_LX 4.5 a click at X 47 gives Index 10.
                 Index = (int)(e.X / PCNW_S3Parameter.Rect[5].Coef_LX);
@@ -189,12 +189,12 @@ namespace GarteRo
             // PARAMETER, then back to GRAPH_MAIN. Any other mode is left unchanged.
             switch (PCNW_S3Parameter.MainDisplay[5])
             {
-                case PCNW_S3Constant.MainDisplay_Type.MD_DISP_GRAPH_MAIN:
+                case PCNW_S3Constant.MainDisplay_Type.Main:
                     {
                         // The scale is recalculated with the last argument 1 before entering the
                         // full graph, so its coefficients are ready when it is drawn.
                         Calcul_Rect(5, PCNW_S3Parameter.Remote[5].DispSensor, 1);;
-                        PCNW_S3Parameter.MainDisplay[5] = PCNW_S3Constant.MainDisplay_Type.MD_DISP_GRAPH_ALL;
+                        PCNW_S3Parameter.MainDisplay[5] = PCNW_S3Constant.MainDisplay_Type.Graph;
                         //ボタン
                         buttonSelect05.Text = "グラフ";
                         buttonSelect05.BackColor = Color.FromName("Yellow");
@@ -208,9 +208,9 @@ namespace GarteRo
                         buttonSelect05.Visible = true;
                         break;
                     }
-                case PCNW_S3Constant.MainDisplay_Type.MD_DISP_GRAPH_ALL:
+                case PCNW_S3Constant.MainDisplay_Type.Graph:
                     {
-                        PCNW_S3Parameter.MainDisplay[5] = PCNW_S3Constant.MainDisplay_Type.MD_DISP_MEASURED;
+                        PCNW_S3Parameter.MainDisplay[5] = PCNW_S3Constant.MainDisplay_Type.Data;
                         //ボタン
                         buttonSelect05.Text = "測定値";
                         buttonSelect05.BackColor = Color.FromName("LightGray");
@@ -221,9 +221,9 @@ namespace GarteRo
                         Show_LadyBug05(true, true);
                         break;
                     }
-                case PCNW_S3Constant.MainDisplay_Type.MD_DISP_MEASURED:
+                case PCNW_S3Constant.MainDisplay_Type.Data:
                     {
-                        PCNW_S3Parameter.MainDisplay[5] = PCNW_S3Constant.MainDisplay_Type.MD_DISP_PARAMETER;
+                        PCNW_S3Parameter.MainDisplay[5] = PCNW_S3Constant.MainDisplay_Type.Param;
                         //ボタン
                         buttonSelect05.Text = "統計値";
                         buttonSelect05.BackColor = Color.FromName("LightCoral");
@@ -233,12 +233,12 @@ namespace GarteRo
                         Show_LadyBug05(true, true);
                         break;
                     }
-                case PCNW_S3Constant.MainDisplay_Type.MD_DISP_PARAMETER:
+                case PCNW_S3Constant.MainDisplay_Type.Param:
                     {
                         // The scale is recalculated with the last argument 0 before returning to
                         // the main graph, whose drawing uses Coef_SX and Coef_SY.
                         Calcul_Rect(5, PCNW_S3Parameter.Remote[5].DispSensor, 0);;
-                        PCNW_S3Parameter.MainDisplay[5] = PCNW_S3Constant.MainDisplay_Type.MD_DISP_GRAPH_MAIN;
+                        PCNW_S3Parameter.MainDisplay[5] = PCNW_S3Constant.MainDisplay_Type.Main;
                         //ボタン
                         buttonSelect05.Text = "主画面";
                         buttonSelect05.BackColor = Color.FromName("LightGreen");

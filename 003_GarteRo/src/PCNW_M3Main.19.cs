@@ -96,7 +96,7 @@ namespace GarteRo
 			{
 				return;
 			}
-			if (PCNW_S3Parameter.MainDisplay[6] == PCNW_S3Constant.MainDisplay_Type.GraphAll)
+			if (PCNW_S3Parameter.MainDisplay[6] == PCNW_S3Constant.MainDisplay_Type.Graph)
 			{
 				this.GraphBoxLadyBug06.BackColor = System.Drawing.Color.FromName("Gray");
 				System.Drawing.Graphics graphics = e.Graphics;
@@ -111,7 +111,7 @@ namespace GarteRo
 
 		private void panelLadyBug06_MouseHover(object sender, EventArgs e)
 		{
-			if (PCNW_S3Parameter.MainDisplay[6] != PCNW_S3Constant.MainDisplay_Type.GraphAll)
+			if (PCNW_S3Parameter.MainDisplay[6] != PCNW_S3Constant.MainDisplay_Type.Graph)
 			{
 				this.toolTipPCNWM3Main.Hide(this.panelLadyBug06);
 				if (PCNW_S3Parameter.CommentShow)
@@ -127,7 +127,7 @@ namespace GarteRo
 		/// </summary>
 		private void panelLadyBug06_MouseClick(object sender, MouseEventArgs e)
 		{
-			if (PCNW_S3Parameter.MainDisplay[6] == PCNW_S3Constant.MainDisplay_Type.GraphAll)
+			if (PCNW_S3Parameter.MainDisplay[6] == PCNW_S3Constant.MainDisplay_Type.Graph)
 			{
 				// Turns the click's x back into a sample index by reversing the Coef_LX scaling.
 				// For example, x = 150 with Coef_LX 3 gives index 50. The cast truncates toward
@@ -197,11 +197,11 @@ namespace GarteRo
 		{
 			switch (PCNW_S3Parameter.MainDisplay[6])
 			{
-			case PCNW_S3Constant.MainDisplay_Type.Meter:
+			case PCNW_S3Constant.MainDisplay_Type.Main:
 				// The graph geometry is recalculated for the panel layout (mode 1) before entering
 				// GraphAll, so the first draw uses matching coefficients.
 				Calcul_Rect(6, PCNW_S3Parameter.Remote[6].DispSensor, 1);
-				PCNW_S3Parameter.MainDisplay[6] = PCNW_S3Constant.MainDisplay_Type.GraphAll;
+				PCNW_S3Parameter.MainDisplay[6] = PCNW_S3Constant.MainDisplay_Type.Graph;
 				this.buttonSelect06.Text = "グラフ";
 				this.buttonSelect06.BackColor = System.Drawing.Color.FromName("Yellow");
 				this.panelLadyBug06.BackColor = System.Drawing.Color.FromName("Gray");
@@ -209,8 +209,8 @@ namespace GarteRo
 				this.Show_LadyBug06(false, false);
 				this.buttonSelect06.Visible = true;
 				break;
-			case PCNW_S3Constant.MainDisplay_Type.GraphAll:
-				PCNW_S3Parameter.MainDisplay[6] = PCNW_S3Constant.MainDisplay_Type.String_Data;
+			case PCNW_S3Constant.MainDisplay_Type.Graph:
+				PCNW_S3Parameter.MainDisplay[6] = PCNW_S3Constant.MainDisplay_Type.Data;
 				this.buttonSelect06.Text = "測定値";
 				this.buttonSelect06.BackColor = System.Drawing.Color.FromName("LightGray");
 				// The text is filled in once, when the view is entered. It does not update on
@@ -219,18 +219,18 @@ namespace GarteRo
 				this.panelLadyBug06.BackColor = System.Drawing.Color.FromName(PCNW_S3Parameter.Remote[6].PanelBackColor);
 				this.Show_LadyBug06(true, true);
 				break;
-			case PCNW_S3Constant.MainDisplay_Type.String_Data:
-				PCNW_S3Parameter.MainDisplay[6] = PCNW_S3Constant.MainDisplay_Type.String_Parameter;
+			case PCNW_S3Constant.MainDisplay_Type.Data:
+				PCNW_S3Parameter.MainDisplay[6] = PCNW_S3Constant.MainDisplay_Type.Param;
 				this.buttonSelect06.Text = "統計値";
 				this.buttonSelect06.BackColor = System.Drawing.Color.FromName("LightCoral");
 				this.richTextBoxLadyBug06.Text = String_Parameter(6);
 				this.Show_LadyBug06(true, true);
 				break;
-			case PCNW_S3Constant.MainDisplay_Type.String_Parameter:
+			case PCNW_S3Constant.MainDisplay_Type.Param:
 				// Mode 0 restores the geometry for the main meter view before switching back to
 				// it.
 				Calcul_Rect(6, PCNW_S3Parameter.Remote[6].DispSensor, 0);
-				PCNW_S3Parameter.MainDisplay[6] = PCNW_S3Constant.MainDisplay_Type.Meter;
+				PCNW_S3Parameter.MainDisplay[6] = PCNW_S3Constant.MainDisplay_Type.Main;
 				this.buttonSelect06.Text = "主画面";
 				this.buttonSelect06.BackColor = System.Drawing.Color.FromName("LightGreen");
 				this.Show_LadyBug06(true, false);

@@ -124,7 +124,7 @@ namespace GarteRo
         {
             switch (PCNW_S3Parameter.MainDisplay[8])
             {
-                case PCNW_S3Constant.MainDisplay_Type.Normal:
+                case PCNW_S3Constant.MainDisplay_Type.Main:
                     // Calcul_Rect is called with 1 on the way into the graph view. The Status
                     // branch calls it with 0 on the way back to the normal view.
                     Calcul_Rect(8, PCNW_S3Parameter.Remote[8].DispSensor, 1);
@@ -141,7 +141,7 @@ namespace GarteRo
                     break;
 
                 case PCNW_S3Constant.MainDisplay_Type.Graph:
-                    PCNW_S3Parameter.MainDisplay[8] = PCNW_S3Constant.MainDisplay_Type.Custom;
+                    PCNW_S3Parameter.MainDisplay[8] = PCNW_S3Constant.MainDisplay_Type.Data;
                     buttonSelect08.Text = "測定値";
                     buttonSelect08.BackColor = System.Drawing.Color.FromName("LightGray");
                     richTextBoxLadyBug08.Text = String_Data(0);
@@ -149,19 +149,19 @@ namespace GarteRo
                     Show_LadyBug08(true, true);
                     break;
 
-                case PCNW_S3Constant.MainDisplay_Type.Custom:
-                    PCNW_S3Parameter.MainDisplay[8] = PCNW_S3Constant.MainDisplay_Type.Status;
+                case PCNW_S3Constant.MainDisplay_Type.Data:
+                    PCNW_S3Parameter.MainDisplay[8] = PCNW_S3Constant.MainDisplay_Type.Param;
                     this.buttonSelect08.Text = "統計値";
                     this.buttonSelect08.BackColor = System.Drawing.Color.FromName("LightCoral");
                     richTextBoxLadyBug08.Text = String_Parameter(8);
                     Show_LadyBug08(true, true);
                     break;
 
-                case PCNW_S3Constant.MainDisplay_Type.Status:
+                case PCNW_S3Constant.MainDisplay_Type.Param:
                     // This resets the scaling before the normal view is shown again.
                     Calcul_Rect(8, PCNW_S3Parameter.Remote[8].DispSensor, 0);
 
-                    PCNW_S3Parameter.MainDisplay[8] = PCNW_S3Constant.MainDisplay_Type.Normal;
+                    PCNW_S3Parameter.MainDisplay[8] = PCNW_S3Constant.MainDisplay_Type.Main;
                     buttonSelect08.Text = "主画面";
                     buttonSelect08.BackColor = System.Drawing.Color.FromName( "LightGreen" );
                     Show_LadyBug08(true, false);
@@ -631,7 +631,7 @@ namespace GarteRo
         {
             switch (PCNW_S3Parameter.MainDisplay[9])
             {
-                case PCNW_S3Constant.MainDisplay_Type.Normal:
+                case PCNW_S3Constant.MainDisplay_Type.Main:
                     // Calcul_Rect is called with 1 when entering the graph view. The Status branch
                     // calls it with 0.
                     Calcul_Rect(9, PCNW_S3Parameter.Remote[9].DispSensor, 1);
@@ -647,7 +647,7 @@ namespace GarteRo
                     break;
 
                 case PCNW_S3Constant.MainDisplay_Type.Graph:
-                    PCNW_S3Parameter.MainDisplay[9] = PCNW_S3Constant.MainDisplay_Type.Custom;
+                    PCNW_S3Parameter.MainDisplay[9] = PCNW_S3Constant.MainDisplay_Type.Data;
                     buttonSelect09.Text = "測定値";
                     buttonSelect09.BackColor = System.Drawing.Color.FromName("LightGray");
                     richTextBoxLadyBug09.Text = String_Data(2);
@@ -655,8 +655,8 @@ namespace GarteRo
                     Show_LadyBug09(true, true);
                     break;
 
-                case PCNW_S3Constant.MainDisplay_Type.Custom:
-                    PCNW_S3Parameter.MainDisplay[9] = PCNW_S3Constant.MainDisplay_Type.Status;
+                case PCNW_S3Constant.MainDisplay_Type.Data:
+                    PCNW_S3Parameter.MainDisplay[9] = PCNW_S3Constant.MainDisplay_Type.Param;
                     this.buttonSelect09.Text = "統計値";
                     this.buttonSelect09.BackColor = System.Drawing.Color.FromName("LightCoral");
 
@@ -665,11 +665,11 @@ namespace GarteRo
                     Show_LadyBug09(true, true);
                     break;
 
-                case PCNW_S3Constant.MainDisplay_Type.Status:
+                case PCNW_S3Constant.MainDisplay_Type.Param:
                     // This resets the scaling before returning to the normal view.
                     Calcul_Rect(9, PCNW_S3Parameter.Remote[9].DispSensor, 0);
 
-                    PCNW_S3Parameter.MainDisplay[9] = PCNW_S3Constant.MainDisplay_Type.Normal;
+                    PCNW_S3Parameter.MainDisplay[9] = PCNW_S3Constant.MainDisplay_Type.Main;
                     buttonSelect09.Text = "主画面";
                     buttonSelect09.BackColor = System.Drawing.Color.FromName( "LightGreen" );
                     Show_LadyBug09(true, false);

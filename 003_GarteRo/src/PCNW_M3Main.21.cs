@@ -403,12 +403,12 @@ namespace GarteRo
         {
             switch (PCNW_S3Parameter.MainDisplay[PosYLimit])
             {
-                case PCNW_S3Constant.MainDisplay_Type.Mesure:
+                case PCNW_S3Constant.MainDisplay_Type.Main:
                     // Calcul_Rect runs before the mode changes and before the overview is drawn,
                     // so the drawing uses the coefficients it sets.
                     Calcul_Rect(PosYLimit, PCNW_S3Parameter.Remote[PosYLimit].DispSensor, 1);
 
-                    PCNW_S3Parameter.MainDisplay[PosYLimit] = PCNW_S3Constant.MainDisplay_Type.TotalGraph;
+                    PCNW_S3Parameter.MainDisplay[PosYLimit] = PCNW_S3Constant.MainDisplay_Type.Graph;
                     this.buttonSelect10.Text = "グラフ";
                     this.buttonSelect10.BackColor = (Color)Color.FromName("Yellow");
 
@@ -419,8 +419,8 @@ namespace GarteRo
                     this.buttonSelect10.Visible = true;
                     break;
 
-                case PCNW_S3Constant.MainDisplay_Type.TotalGraph:
-                    PCNW_S3Parameter.MainDisplay[PosYLimit] = PCNW_S3Constant.MainDisplay_Type.MeasuredValue;
+                case PCNW_S3Constant.MainDisplay_Type.Graph:
+                    PCNW_S3Parameter.MainDisplay[PosYLimit] = PCNW_S3Constant.MainDisplay_Type.Data;
                     this.buttonSelect10.Text = "測定値";
                     this.buttonSelect10.BackColor = (Color)Color.FromName("LightGray");
                     // The text box content is rebuilt each time this mode is entered.
@@ -430,20 +430,20 @@ namespace GarteRo
                     Show_LadyBug10(true, true);
                     break;
 
-                case PCNW_S3Constant.MainDisplay_Type.MeasuredValue:
-                    PCNW_S3Parameter.MainDisplay[PosYLimit] = PCNW_S3Constant.MainDisplay_Type.Conditions;
+                case PCNW_S3Constant.MainDisplay_Type.Data:
+                    PCNW_S3Parameter.MainDisplay[PosYLimit] = PCNW_S3Constant.MainDisplay_Type.Param;
                     this.buttonSelect10.Text = "統計値";
                     this.buttonSelect10.BackColor = (Color)Color.FromName("LightCoral");
                     this.richTextBoxLadyBug10.Text = String_Parameter(2);
                     Show_LadyBug10(true, true);
                     break;
 
-                case PCNW_S3Constant.MainDisplay_Type.Conditions:
+                case PCNW_S3Constant.MainDisplay_Type.Param:
                     // Calcul_Rect is called with 0 when returning to the main screen, whereas
                     // entering the graph mode above passes 1.
                     Calcul_Rect(PosYLimit, PCNW_S3Parameter.Remote[PosYLimit].DispSensor, 0);
 
-                    PCNW_S3Parameter.MainDisplay[PosYLimit] = PCNW_S3Constant.MainDisplay_Type.Mesure;
+                    PCNW_S3Parameter.MainDisplay[PosYLimit] = PCNW_S3Constant.MainDisplay_Type.Main;
                     this.buttonSelect10.Text = "主画面";
                     this.buttonSelect10.BackColor = (Color)Color.FromName("LightGreen");
                     Show_LadyBug10(true, false);

@@ -324,7 +324,7 @@ namespace GarteRo
             PCNW_S3Constant.MainDisplay_Type Value = PCNW_S3Parameter.MainDisplay[11];
             switch (Value)
             {
-                case PCNW_S3Constant.MainDisplay_Type.Mode_Measure:
+                case PCNW_S3Constant.MainDisplay_Type.Main:
                     // The scaling is recomputed with argument 1 before the whole-view graph is
                     // drawn, and with 0 on the way back to Measure, so each view is drawn with
                     // coefficients for its own layout.
@@ -332,7 +332,7 @@ namespace GarteRo
                         PCNW_S3Parameter.Remote[11].DispSensor, 1);
                     // The stored mode becomes the next one while the button text names the view
                     // now shown.
-                    PCNW_S3Parameter.MainDisplay[11] = PCNW_S3Constant.MainDisplay_Type.Mode_Condition;
+                    PCNW_S3Parameter.MainDisplay[11] = PCNW_S3Constant.MainDisplay_Type.Graph;
                     buttonSelect11.Text = "グラフ";
                     buttonSelect11.BackColor = Color.FromName("Yellow");
                     // Gray here matches the fill used by the whole-view graph, so the panel and
@@ -342,8 +342,8 @@ namespace GarteRo
                     Show_LadyBug11(false, false);
                     buttonSelect11.Visible = true;
                     break;
-                case PCNW_S3Constant.MainDisplay_Type.Mode_Condition:
-                    PCNW_S3Parameter.MainDisplay[11] = PCNW_S3Constant.MainDisplay_Type.Mode_Value;
+                case PCNW_S3Constant.MainDisplay_Type.Graph:
+                    PCNW_S3Parameter.MainDisplay[11] = PCNW_S3Constant.MainDisplay_Type.Data;
                     buttonSelect11.Text = "測定値";
                     buttonSelect11.BackColor = Color.FromName("LightGray");
                     richTextBoxLadyBug11.Text = String_Data(2);
@@ -353,17 +353,17 @@ namespace GarteRo
                         PCNW_S3Parameter.Remote[11].PanelBackColor);
                     Show_LadyBug11(true, true);
                     break;
-                case PCNW_S3Constant.MainDisplay_Type.Mode_Value:
-                    PCNW_S3Parameter.MainDisplay[11] = PCNW_S3Constant.MainDisplay_Type.Mode_Average;
+                case PCNW_S3Constant.MainDisplay_Type.Data:
+                    PCNW_S3Parameter.MainDisplay[11] = PCNW_S3Constant.MainDisplay_Type.Param;
                     buttonSelect11.Text = "統計値";
                     buttonSelect11.BackColor = Color.FromName("LightCoral");
                     richTextBoxLadyBug11.Text = String_Parameter(2);
                     Show_LadyBug11(true, true);
                     break;
-                case PCNW_S3Constant.MainDisplay_Type.Mode_Average:
+                case PCNW_S3Constant.MainDisplay_Type.Param:
                     Calcul_Rect(11,
                         PCNW_S3Parameter.Remote[11].DispSensor, 0);
-                    PCNW_S3Parameter.MainDisplay[11] = PCNW_S3Constant.MainDisplay_Type.Mode_Measure;
+                    PCNW_S3Parameter.MainDisplay[11] = PCNW_S3Constant.MainDisplay_Type.Main;
                     buttonSelect11.Text = "主画面";
                     buttonSelect11.BackColor = Color.FromName("LightGreen");
                     Show_LadyBug11(true, false);

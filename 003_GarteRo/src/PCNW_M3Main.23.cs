@@ -197,11 +197,11 @@ namespace GarteRo
 		    PCNW_S3Constant.MainDisplay_Type Now_MainDisplay=PCNW_S3Parameter.MainDisplay[12];
 		    switch (Now_MainDisplay)
 		    {
-		        case PCNW_S3Constant.MainDisplay_Type.Normal :
+		        case PCNW_S3Constant.MainDisplay_Type.Main :
 		            // The scaling is recomputed with mode 1 before the overview is drawn, because
 		            // Draw_GraphAllLadyBug12 reads the Coef_L values.
 		            Calcul_Rect(12,PCNW_S3Parameter.Remote[12].DispSensor,1);
-                    PCNW_S3Parameter.MainDisplay[12]=PCNW_S3Constant.MainDisplay_Type.GraphAll;
+                    PCNW_S3Parameter.MainDisplay[12]=PCNW_S3Constant.MainDisplay_Type.Graph;
                     buttonSelect12.Text="グラフ";
                     buttonSelect12.BackColor=System.Drawing.Color.FromName("Yellow");
                     panelLadyBug12.BackColor=System.Drawing.Color.FromName("Gray");
@@ -209,8 +209,8 @@ namespace GarteRo
                     Show_LadyBug12(false,false);
                     buttonSelect12.Visible=true;
 		            break;
-		        case PCNW_S3Constant.MainDisplay_Type.GraphAll :
-		            PCNW_S3Parameter.MainDisplay[12]=PCNW_S3Constant.MainDisplay_Type.Value;
+		        case PCNW_S3Constant.MainDisplay_Type.Graph :
+		            PCNW_S3Parameter.MainDisplay[12]=PCNW_S3Constant.MainDisplay_Type.Data;
 		            buttonSelect12.Text="測定値";
 		            buttonSelect12.BackColor=System.Drawing.Color.FromName("LightGray");
 		            // The value and statistics views fill the text box at the moment of switching,
@@ -219,18 +219,18 @@ namespace GarteRo
                     panelLadyBug12.BackColor=System.Drawing.Color.FromName(PCNW_S3Parameter.Remote[12].PanelBackColor);
                     Show_LadyBug12(true,true);
 		            break;
-		        case PCNW_S3Constant.MainDisplay_Type.Value :
-		            PCNW_S3Parameter.MainDisplay[12]=PCNW_S3Constant.MainDisplay_Type.Parameter;
+		        case PCNW_S3Constant.MainDisplay_Type.Data :
+		            PCNW_S3Parameter.MainDisplay[12]=PCNW_S3Constant.MainDisplay_Type.Param;
 		            buttonSelect12.Text="統計値";
 		            buttonSelect12.BackColor=System.Drawing.Color.FromName("LightCoral");
 		            richTextBoxLadyBug12.Text=String_Parameter(2);
 		            Show_LadyBug12(true,true);
 		            break;
-		        case PCNW_S3Constant.MainDisplay_Type.Parameter :
+		        case PCNW_S3Constant.MainDisplay_Type.Param :
 		            // Mode 0 is restored before returning to the main screen so the main graph box
 		            // is scaled for it again.
 		            Calcul_Rect(12,PCNW_S3Parameter.Remote[12].DispSensor,0);
-                    PCNW_S3Parameter.MainDisplay[12]=PCNW_S3Constant.MainDisplay_Type.Normal;
+                    PCNW_S3Parameter.MainDisplay[12]=PCNW_S3Constant.MainDisplay_Type.Main;
                     buttonSelect12.Text="主画面";
                     buttonSelect12.BackColor=System.Drawing.Color.FromName("LightGreen");
                     Show_LadyBug12(true,false);

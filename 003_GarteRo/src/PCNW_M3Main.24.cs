@@ -131,12 +131,12 @@ namespace GarteRo
                 // The mode cycles Measure -> Graph1 -> Data_Message -> Graph_Parameter -> Measure,
                 // one step per click. Each case sets the next mode and the button text and color
                 // for it.
-                case PCNW_S3Constant.MainDisplay_Type.Measure:   // 通常測定表示 -> グラフ表示に移る
+                case PCNW_S3Constant.MainDisplay_Type.Main:   // 通常測定表示 -> グラフ表示に移る
                     // Calcul_Rect is called with 1 when entering the full-panel graph and with 0
                     // when returning to measure mode, so the scale matches the view about to be
                     // drawn.
                     Calcul_Rect(13, PCNW_S3Parameter.Remote[13].DispSensor, 1);    // グラフ表示エリアを再設定
-                    PCNW_S3Parameter.MainDisplay[13] = PCNW_S3Constant.MainDisplay_Type.Graph1;                   // グラフ表示に移る
+                    PCNW_S3Parameter.MainDisplay[13] = PCNW_S3Constant.MainDisplay_Type.Graph;                   // グラフ表示に移る
                     buttonSelect13.Text = "グラフ";
                     buttonSelect13.BackColor = Color.FromName("Yellow");
                     panelLadyBug13.BackColor = Color.FromName("Gray");
@@ -147,8 +147,8 @@ namespace GarteRo
                     buttonSelect13.Visible = true;
                     break;
 
-                case PCNW_S3Constant.MainDisplay_Type.Graph1:    // グラフ表示 -> メッセージ表示に移る
-                    PCNW_S3Parameter.MainDisplay[13] = PCNW_S3Constant.MainDisplay_Type.Data_Message;
+                case PCNW_S3Constant.MainDisplay_Type.Graph:    // グラフ表示 -> メッセージ表示に移る
+                    PCNW_S3Parameter.MainDisplay[13] = PCNW_S3Constant.MainDisplay_Type.Data;
                     buttonSelect13.Text = "測定値";
                     buttonSelect13.BackColor = Color.FromName("LightGray");
                     // The argument 2 is passed to String_Data and String_Parameter in the same way
@@ -161,17 +161,17 @@ namespace GarteRo
                     Show_LadyBug13(true, true);
                     break;
 
-                case PCNW_S3Constant.MainDisplay_Type.Data_Message:    // メッセージ表示 -> 条件表示に移る
-                    PCNW_S3Parameter.MainDisplay[13] = PCNW_S3Constant.MainDisplay_Type.Graph_Parameter;
+                case PCNW_S3Constant.MainDisplay_Type.Data:    // メッセージ表示 -> 条件表示に移る
+                    PCNW_S3Parameter.MainDisplay[13] = PCNW_S3Constant.MainDisplay_Type.Param;
                     buttonSelect13.Text = "統計値";
                     buttonSelect13.BackColor = Color.FromName("LightCoral");
                     richTextBoxLadyBug13.Text = String_Parameter(2);
 
                     Show_LadyBug13(true, true);
                     break;
-                case PCNW_S3Constant.MainDisplay_Type.Graph_Parameter:   // 条件表示 -> 通常測定に戻る
+                case PCNW_S3Constant.MainDisplay_Type.Param:   // 条件表示 -> 通常測定に戻る
                     Calcul_Rect(13, PCNW_S3Parameter.Remote[13].DispSensor, 0);    // グラフ表示エリアを再設定
-                    PCNW_S3Parameter.MainDisplay[13] = PCNW_S3Constant.MainDisplay_Type.Measure;                   // 通常測定表示に戻る
+                    PCNW_S3Parameter.MainDisplay[13] = PCNW_S3Constant.MainDisplay_Type.Main;                   // 通常測定表示に戻る
                     buttonSelect13.Text = "主画面";
                     buttonSelect13.BackColor = Color.FromName("LightGreen");
                     // The controls are shown again before the panel color is restored.
@@ -739,9 +739,9 @@ namespace GarteRo
             {
                 // Same mode cycle as unit 13. Calcul_Rect takes 1 on entering the graph and 0 on
                 // returning.
-                case PCNW_S3Constant.MainDisplay_Type.Measure:   // 通常測定表示 -> グラフ表示に移る
+                case PCNW_S3Constant.MainDisplay_Type.Main:   // 通常測定表示 -> グラフ表示に移る
                     Calcul_Rect(14, PCNW_S3Parameter.Remote[14].DispSensor, 1);    // グラフ表示エリアを再設定
-                    PCNW_S3Parameter.MainDisplay[14] = PCNW_S3Constant.MainDisplay_Type.Graph1;                   // グラフ表示に移る
+                    PCNW_S3Parameter.MainDisplay[14] = PCNW_S3Constant.MainDisplay_Type.Graph;                   // グラフ表示に移る
 
                     buttonSelect14.Text = "グラフ";
                     buttonSelect14.BackColor = Color.FromName("Yellow");
@@ -751,8 +751,8 @@ namespace GarteRo
                     buttonSelect14.Visible = true;
                     break;
 
-                case PCNW_S3Constant.MainDisplay_Type.Graph1:    // グラフ表示 -> メッセージ表示に移る
-                    PCNW_S3Parameter.MainDisplay[14] = PCNW_S3Constant.MainDisplay_Type.Data_Message;
+                case PCNW_S3Constant.MainDisplay_Type.Graph:    // グラフ表示 -> メッセージ表示に移る
+                    PCNW_S3Parameter.MainDisplay[14] = PCNW_S3Constant.MainDisplay_Type.Data;
                     buttonSelect14.Text = "測定値";
                     buttonSelect14.BackColor = Color.FromName("LightGray");
                     this.richTextBoxLadyBug14.Text = String_Data(2);
@@ -761,17 +761,17 @@ namespace GarteRo
                     Show_LadyBug14(true, true);
                     break;
 
-                case PCNW_S3Constant.MainDisplay_Type.Data_Message:    // メッセージ表示 -> 条件表示に移る
-                    PCNW_S3Parameter.MainDisplay[14] = PCNW_S3Constant.MainDisplay_Type.Graph_Parameter;
+                case PCNW_S3Constant.MainDisplay_Type.Data:    // メッセージ表示 -> 条件表示に移る
+                    PCNW_S3Parameter.MainDisplay[14] = PCNW_S3Constant.MainDisplay_Type.Param;
                     buttonSelect14.Text = "統計値";
                     buttonSelect14.BackColor = Color.FromName("LightCoral");
                     richTextBoxLadyBug14.Text = String_Parameter(2);
                     Show_LadyBug14(true, true);
                     break;
-                case PCNW_S3Constant.MainDisplay_Type.Graph_Parameter:   // 条件表示 -> 通常測定に戻る
+                case PCNW_S3Constant.MainDisplay_Type.Param:   // 条件表示 -> 通常測定に戻る
                     // The scale is reset for measure mode before the controls are shown again.
                     Calcul_Rect(14, PCNW_S3Parameter.Remote[14].DispSensor, 0);    // グラフ表示エリアを再設定
-                    PCNW_S3Parameter.MainDisplay[14] = PCNW_S3Constant.MainDisplay_Type.Measure;                   // 通常測定表示に戻る
+                    PCNW_S3Parameter.MainDisplay[14] = PCNW_S3Constant.MainDisplay_Type.Main;                   // 通常測定表示に戻る
                     buttonSelect14.Text = "主画面";
                     buttonSelect14.BackColor = Color.FromName("LightGreen");
                     Show_LadyBug14(true, false);

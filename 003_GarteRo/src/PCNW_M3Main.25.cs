@@ -526,7 +526,7 @@ namespace GarteRo
                     break;
 
                 case PCNW_M3.PCNW_S3Constant.MainDisplay_Type.Data:
-                    PCNW_M3.PCNW_S3Parameter.MainDisplay[15] = PCNW_M3.PCNW_S3Constant.MainDisplay_Type.Parameter;
+                    PCNW_M3.PCNW_S3Parameter.MainDisplay[15] = PCNW_M3.PCNW_S3Constant.MainDisplay_Type.Param;
                     buttonSelect15.Text = "統計値";
                     buttonSelect15.BackColor = Color.FromName("LightCoral");
 
@@ -534,7 +534,7 @@ namespace GarteRo
                     Show_LadyBug15(true, true);
                     break;
 
-                case PCNW_M3.PCNW_S3Constant.MainDisplay_Type.Parameter:
+                case PCNW_M3.PCNW_S3Constant.MainDisplay_Type.Param:
                     // The scale is recalculated with mode 0 on the way back to Main, so the main
                     // graph box uses its own scale again.
                     Calcul_Rect(15, PCNW_M3.PCNW_S3Parameter.Remote[15].DispSensor, 0);

@@ -217,7 +217,7 @@ namespace GarteRo
             // to Monitor. The button text and colour always show the view being entered.
             switch (PCNW_S3Parameter.MainDisplay[7])
             {
-                case PCNW_S3Constant.MainDisplay_Type.Monitor:
+                case PCNW_S3Constant.MainDisplay_Type.Main:
                     // The view rectangle is recalculated before the mode becomes Graph, so the
                     // graph drawn next uses the new coefficients.
                     Calcul_Rect(7, PCNW_S3Parameter.Remote[7].DispSensor, 1);
@@ -244,7 +244,7 @@ namespace GarteRo
                     break;
 
                 case PCNW_S3Constant.MainDisplay_Type.Data:
-                    PCNW_S3Parameter.MainDisplay[7] = PCNW_S3Constant.MainDisplay_Type.Parameter;
+                    PCNW_S3Parameter.MainDisplay[7] = PCNW_S3Constant.MainDisplay_Type.Param;
                     buttonSelect07.Text = "統計値";
                     buttonSelect07.BackColor = Color.FromName("LightCoral");
 
@@ -253,11 +253,11 @@ namespace GarteRo
                     Show_LadyBug07(true, true);
                     break;
 
-                case PCNW_S3Constant.MainDisplay_Type.Parameter:
+                case PCNW_S3Constant.MainDisplay_Type.Param:
                     // The rectangle is recalculated for the monitor layout before leaving the
                     // statistics view.
                     Calcul_Rect(7, PCNW_S3Parameter.Remote[7].DispSensor, 0);
-                    PCNW_S3Parameter.MainDisplay[7] = PCNW_S3Constant.MainDisplay_Type.Monitor;
+                    PCNW_S3Parameter.MainDisplay[7] = PCNW_S3Constant.MainDisplay_Type.Main;
                     buttonSelect07.Text = "主画面";
                     buttonSelect07.BackColor = Color.FromName("LightGreen");
                     Show_LadyBug07(true, false);

@@ -106,7 +106,7 @@ namespace GarteRo
             // set, and the text views show through.
             if ( PCNW_S3Parameter.Remote [ 3 ].Active )
             {
-                if ( PCNW_S3Parameter.MainDisplay [ 3 ] == PCNW_S3Constant.MainDisplay_Type.NowGraph )
+                if ( PCNW_S3Parameter.MainDisplay [ 3 ] == PCNW_S3Constant.MainDisplay_Type.Graph )
                 {
                     // The graph box is made gray as well, so it matches the full-graph background
                     // drawn on the panel.
@@ -123,7 +123,7 @@ namespace GarteRo
         {
             // The selection hint appears only outside graph mode. In graph mode a click shows
             // reading details, so the hint would be misleading there.
-            if ( PCNW_S3Parameter.MainDisplay [ 3 ] != PCNW_S3Constant.MainDisplay_Type.NowGraph )
+            if ( PCNW_S3Parameter.MainDisplay [ 3 ] != PCNW_S3Constant.MainDisplay_Type.Graph )
             {
                 this.toolTipPCNWM3Main.Hide ( this.panelLadyBug03 ) ;
                 if ( PCNW_S3Parameter.CommentShow )
@@ -137,7 +137,7 @@ namespace GarteRo
         {
             // A click means two things. In NowGraph it reads out the reading under the cursor.
             // Otherwise it makes this unit the selected remote.
-            if ( PCNW_S3Parameter.MainDisplay [ 3 ] == PCNW_S3Constant.MainDisplay_Type.NowGraph )
+            if ( PCNW_S3Parameter.MainDisplay [ 3 ] == PCNW_S3Constant.MainDisplay_Type.Graph )
             {
                 // Inverts the full-graph X scaling. e.X 30 with Coef_LX 1.5 gives index 20. The
                 // cast truncates toward zero.
@@ -224,13 +224,13 @@ namespace GarteRo
         {
             switch ( PCNW_S3Parameter.MainDisplay [ 3 ] )
             {
-                case PCNW_S3Constant.MainDisplay_Type.Normal :
+                case PCNW_S3Constant.MainDisplay_Type.Main :
                 {
                     // Recomputes Rect[3] for the current sensor before MainDisplay becomes
                     // NowGraph. From then on, the paint handler and the click tooltip both scale
                     // with Rect[3].Coef_LX and Coef_LY.
                     Calcul_Rect ( 3 , PCNW_S3Parameter.Remote [ 3 ].DispSensor , 1 ) ;
-                    PCNW_S3Parameter.MainDisplay [ 3 ] = PCNW_S3Constant.MainDisplay_Type.NowGraph ;
+                    PCNW_S3Parameter.MainDisplay [ 3 ] = PCNW_S3Constant.MainDisplay_Type.Graph ;
                     this.buttonSelect03.Text = "グラフ" ;
                     this.buttonSelect03.BackColor = Color.FromName ( "Yellow" ) ;
                     this.panelLadyBug03.BackColor = Color.FromName ( "Gray" ) ;
@@ -241,9 +241,9 @@ namespace GarteRo
                     buttonSelect03.Visible = true ;
                     break ;
                 }
-                case PCNW_S3Constant.MainDisplay_Type.NowGraph :
+                case PCNW_S3Constant.MainDisplay_Type.Graph :
                 {
-                    PCNW_S3Parameter.MainDisplay [ 3 ] = PCNW_S3Constant.MainDisplay_Type.NowData ;
+                    PCNW_S3Parameter.MainDisplay [ 3 ] = PCNW_S3Constant.MainDisplay_Type.Data ;
                     // 表示ボタンタイトル表示
                     this.buttonSelect03.Text = "測定値" ;
                     this.buttonSelect03.BackColor = Color.FromName ( "LightGray" ) ;
@@ -255,9 +255,9 @@ namespace GarteRo
                     Show_LadyBug03 ( true , true ) ;
                     break ;
                 }
-                case PCNW_S3Constant.MainDisplay_Type.NowData :
+                case PCNW_S3Constant.MainDisplay_Type.Data :
                 {
-                    PCNW_S3Parameter.MainDisplay [ 3 ] = PCNW_S3Constant.MainDisplay_Type.Parameter ;
+                    PCNW_S3Parameter.MainDisplay [ 3 ] = PCNW_S3Constant.MainDisplay_Type.Param ;
                     //　計測状態表示ボタンのタイトル表示
                     this.buttonSelect03.Text = "統計値" ;
                     //　計測状態表示ボタンの背景色
@@ -268,12 +268,12 @@ namespace GarteRo
                     Show_LadyBug03 ( true , true ) ;
                     break ;
                 }
-                case PCNW_S3Constant.MainDisplay_Type.Parameter :
+                case PCNW_S3Constant.MainDisplay_Type.Param :
                 {
                     // Rect[3] is recomputed with the other mode flag on the way back to Normal,
                     // before the main graph is redrawn with Coef_SX and Coef_SY.
                     Calcul_Rect ( 3 , PCNW_S3Parameter.Remote [ 3 ].DispSensor , 0 ) ;
-                    PCNW_S3Parameter.MainDisplay [ 3 ] = PCNW_S3Constant.MainDisplay_Type.Normal ;
+                    PCNW_S3Parameter.MainDisplay [ 3 ] = PCNW_S3Constant.MainDisplay_Type.Main ;
                     // 表示ボタンタイトル表示
                     this.buttonSelect03.Text = "主画面" ;
                     // 表示ボタンの背景色
