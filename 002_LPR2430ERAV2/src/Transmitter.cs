@@ -53,7 +53,6 @@ namespace LPR2430ERAV2
                     if (Parameter.Receive_Buffer_Length > length + 1)
                     {
                         Done = true;
-                        Parameter.received = true;
                     }
                 }
             }
@@ -78,6 +77,8 @@ namespace LPR2430ERAV2
                 Parameter.Receiving.Packet_Type = Parameter.USB_Receive_Buffer[3];
 
                 Decoder.Message_Decoder();
+                Done = false;
+                Parameter.received = true;
             }
         }  
         private static void Port_Disposed(Object Sender, EventArgs e)
@@ -137,6 +138,14 @@ namespace LPR2430ERAV2
                 port.DiscardOutBuffer(); //Flush
                 port.RtsEnable = false;            
 
+                // Mono never raises DataReceived, so there a reading thread hands the arriving
+                // bytes to the same handler while this port stays open.
+                if (Type.GetType("Mono.Runtime") != null)
+                {
+                    SerialPort opened = port;
+                    new Thread(() => Read_WhileOpen(opened)) { IsBackground = true }.Start();
+                }
+
                 state = true;
             }
             catch (Exception)
@@ -145,6 +154,27 @@ namespace LPR2430ERAV2
             }
 
             return state;
+        }
+
+        private static void Read_WhileOpen(SerialPort opened)
+        {
+            try
+            {
+                while (opened.IsOpen)
+                {
+                    if (opened.BytesToRead > 0)
+                    {
+                        SerialPort_DataReceived(opened, null);
+                    }
+                    else
+                    {
+                        Thread.Sleep(5);
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
         }
 
         public static Boolean ComPort_Close()

@@ -65,6 +65,7 @@ namespace LPR2430ERAV2
 
                     //Set Transaction ID 
                     Transmitter.Send_Network_Command();
+                    Parameter.connected = false;
 
                     count = 0;
 
