@@ -209,8 +209,8 @@ namespace GarteRo
                             PCNW_S3Parameter.LadyBug[menu].Sensor1 = LadyBugMode.Sensor1;
                         else
                         {
-                            PCNW_S3Parameter.LadyBug[menu].Sensor1 = PCNW_S3Constant.SensorKind_Type.Strain;
-                            PCNW_S3Parameter.LadyBug[menu].Mode = PCNW_S3Constant.Acquisition_Type.TimeTrigger;
+                            PCNW_S3Parameter.LadyBug[menu].Sensor1 = PCNW_S3Constant.SensorKind_Type.ThermoCouple;
+                            PCNW_S3Parameter.LadyBug[menu].Mode = PCNW_S3Constant.Acquisition_Type.TimePoll;
                         }
 
                         PCNW_S3Parameter.LadyBug[menu].Sensor2 = LadyBugMode.Sensor2;
@@ -700,10 +700,10 @@ namespace GarteRo
                 else
                     switch (PCNW_S3Parameter.Remote[i].Method)
                     {
-                        case PCNW_S3Constant.Acquisition_Type.TimeTrigger:
+                        case PCNW_S3Constant.Acquisition_Type.TimePoll:
                             PCNW_S3Parameter.Remote[i].Clock = PCNW_S3Parameter.Remote[i].Clock.AddMilliseconds(PCNW_S3Parameter.Remote[i].Sampling);
                             break;
-                        case PCNW_S3Constant.Acquisition_Type.OutTrigger:
+                        case PCNW_S3Constant.Acquisition_Type.GPIOEvent:
                             PCNW_S3Parameter.Remote[i].Clock = System.DateTime.Now;
                             break;
                         default:
@@ -742,7 +742,7 @@ namespace GarteRo
                 if (PCNW_S3Parameter.Remote[i].Exist && PCNW_S3Parameter.Remote[i].MeasureStatus)
                     switch (PCNW_S3Parameter.Remote[i].Method)
                     {
-                        case PCNW_S3Constant.Acquisition_Type.TimeTrigger:
+                        case PCNW_S3Constant.Acquisition_Type.TimePoll:
                             if (Present.CompareTo(PCNW_S3Parameter.Remote[i].Clock) >= 0)
                             {
                                 IndexTimeup[i] = true;
@@ -753,7 +753,7 @@ namespace GarteRo
                             break;
                         // External-trigger remotes are always due, and their clock just follows
                         // now.
-                        case PCNW_S3Constant.Acquisition_Type.OutTrigger:
+                        case PCNW_S3Constant.Acquisition_Type.GPIOEvent:
                             PCNW_S3Parameter.Remote[i].Clock = Present;
                             IndexTimeup[i] = true;
                             break;

@@ -1637,15 +1637,15 @@ namespace GarteRo
             {
                 switch (DummySensor.Kind)
                 {
-                    case PCNW_M3.PCNW_S3Constant.SensorKind_Type.Distance :      // 距離
+                    case PCNW_M3.PCNW_S3Constant.SensorKind_Type.ThermoCouple :      // 距離
                         ValueHold = 0.14648;
                         break;
-                    case PCNW_M3.PCNW_S3Constant.SensorKind_Type.Voltage :       // 電圧
+                    case PCNW_M3.PCNW_S3Constant.SensorKind_Type.Pressure :       // 電圧
                         ValueHold = 0.000983561775;
                         break;
-                    case PCNW_M3.PCNW_S3Constant.SensorKind_Type.PH:             // PH
-                    case PCNW_M3.PCNW_S3Constant.SensorKind_Type.EC:             // 電気伝導度
-                    case PCNW_M3.PCNW_S3Constant.SensorKind_Type.ORP:            // ORP
+                    case PCNW_M3.PCNW_S3Constant.SensorKind_Type.Accelerometer:             // PH
+                    case PCNW_M3.PCNW_S3Constant.SensorKind_Type.Humidity:             // 電気伝導度
+                    case PCNW_M3.PCNW_S3Constant.SensorKind_Type.FlowMeter:            // ORP
                         ValueHold = 0.16864;
                         break;
                     // Any kind not listed uses gain 1, so its raw readings are used unscaled.

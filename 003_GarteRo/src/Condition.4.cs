@@ -340,15 +340,15 @@ namespace GarteRo
 			// 計測モード
 			for (i=0; i<5; i++){
 				switch(i){
-					case 0: tname = PCNW_S3Constant.EnumName_Method(PCNW_S3Constant.Acquisition_Type.A_METHOD);
+					case 0: tname = PCNW_S3Constant.EnumName_Method(PCNW_S3Constant.Acquisition_Type.TimePoll);
 						break;
-					case 1: tname = PCNW_S3Constant.EnumName_Method(PCNW_S3Constant.Acquisition_Type.B_METHOD);
+					case 1: tname = PCNW_S3Constant.EnumName_Method(PCNW_S3Constant.Acquisition_Type.ADCEvent);
 						break;
-					case 2: tname = PCNW_S3Constant.EnumName_Method(PCNW_S3Constant.Acquisition_Type.C_METHOD);
+					case 2: tname = PCNW_S3Constant.EnumName_Method(PCNW_S3Constant.Acquisition_Type.TimerEvent);
 						break;
-					case 3: tname = PCNW_S3Constant.EnumName_Method(PCNW_S3Constant.Acquisition_Type.D_METHOD);
+					case 3: tname = PCNW_S3Constant.EnumName_Method(PCNW_S3Constant.Acquisition_Type.GPIOEvent);
 						break;
-					case 4: tname = PCNW_S3Constant.EnumName_Method(PCNW_S3Constant.Acquisition_Type.E_METHOD);
+					case 4: tname = PCNW_S3Constant.EnumName_Method(PCNW_S3Constant.Acquisition_Type.Continuous);
 						break;
 				}
 				comboBoxBasicMethodSelect.Items.Add(tname);
@@ -356,21 +356,21 @@ namespace GarteRo
 			// センサー
 			for(i=0; i<8; i++){
 				switch(i){
-					case 0: tname = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Constant.SensorKind_Type.PPM);
+					case 0: tname = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Constant.SensorKind_Type.ThermoCouple);
 						break;
-					case 1: tname = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Constant.SensorKind_Type.PH);
+					case 1: tname = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Constant.SensorKind_Type.Thermister);
 						break;
-					case 2: tname = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Constant.SensorKind_Type.Voltage_v);
+					case 2: tname = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Constant.SensorKind_Type.Pressure);
 						break;
-					case 3: tname = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Constant.SensorKind_Type.Voltage_mv);
+					case 3: tname = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Constant.SensorKind_Type.Accelerometer);
 						break;
-					case 4: tname = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Constant.SensorKind_Type.Current_ma);
+					case 4: tname = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Constant.SensorKind_Type.Humidity);
 						break;
-					case 5: tname = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Constant.SensorKind_Type.Current_ua);
+					case 5: tname = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Constant.SensorKind_Type.FlowMeter);
 						break;
-					case 6: tname = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Constant.SensorKind_Type.Resistance);
+					case 6: tname = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Constant.SensorKind_Type.Current);
 						break;
-					case 7: tname = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Constant.SensorKind_Type.Unused);
+					case 7: tname = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Constant.SensorKind_Type.None);
 						break;
 				}
 				// Every node row shares one list, so a kind added here has to be added to all 24

@@ -45,7 +45,7 @@ namespace GarteRo
         /// </summary>
         private string AddSensorName = 
             PCNW_M3.PCNW_S3Constant.EnumName_SensorKind(
-            PCNW_M3.PCNW_S3Constant.SensorKind_Type.Sensor2);
+            PCNW_M3.PCNW_S3Constant.SensorKind_Type.Thermister);
 
         /// <summary>
         /// Tab page indexes; these must stay in the same order as the pages in tabControlCondition.

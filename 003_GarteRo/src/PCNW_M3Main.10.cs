@@ -119,13 +119,13 @@ namespace GarteRo
 			buttonR14S3.BackColor = Color.FromName( "White" );
 			// An inactive sensor shows an empty face and is disabled two lines below, so it cannot
 			// be clicked.
-			if( PCNW_S3Parameter.Remote[(int)Remote_Num.Remote14].Sensor3.Active )						// Sensor Active
+			if( PCNW_S3Parameter.Remote[14].Sensor3.Active )						// Sensor Active
 				buttonR14S3.Text = "--";
 			else																						// Sensor Not Active
 				buttonR14S3.Text = "";
 			buttonR14S3.Click += new EventHandler( buttonR14S3_Click );
 			buttonR14S3.MouseHover += new EventHandler( buttonR14S3_MouseHover );
-			buttonR14S3.Enabled = PCNW_S3Parameter.Remote[(int)Remote_Num.Remote14].Sensor3.Active;
+			buttonR14S3.Enabled = PCNW_S3Parameter.Remote[14].Sensor3.Active;
 			// Every control starts hidden. Only Show_LadyBug14 decides what becomes visible.
 			buttonR14S3.Visible = false;
 			}
@@ -318,9 +318,9 @@ namespace GarteRo
 			{
 			// Fills every text from the current parameters for remote 14. It runs on every Show
 			// call, so edited settings appear the next time the panel is shown.
-			labelLadyBugName14.Text = PCNW_S3Parameter.Remote[(int)Remote_Num.Remote14].RemoteName;
-			labelLadyBugSite14.Text = PCNW_S3Parameter.Remote[(int)Remote_Num.Remote14].RemoteSite;
-			labelMAC14.Text = Utillities.Convert_MactoString( PCNW_S3Parameter.Remote[(int)Remote_Num.Remote14].MacAddress );
+			labelLadyBugName14.Text = PCNW_S3Parameter.Remote[14].RemoteName;
+			labelLadyBugSite14.Text = PCNW_S3Parameter.Remote[14].RemoteSite;
+			labelMAC14.Text = Utillities.Convert_MactoString( PCNW_S3Parameter.Remote[14].MacAddress );
 
 			// Unlike creation, this sets "--" even for inactive sensors. The button is still
 			// disabled below.
@@ -328,22 +328,22 @@ namespace GarteRo
 			buttonR14S2.Text = "--";
 			buttonR14S3.Text = "--";
 
-			buttonR14S1.Enabled = PCNW_S3Parameter.Remote[(int)Remote_Num.Remote14].Sensor1.Active;
-			buttonR14S2.Enabled = PCNW_S3Parameter.Remote[(int)Remote_Num.Remote14].Sensor2.Active;
-			buttonR14S3.Enabled = PCNW_S3Parameter.Remote[(int)Remote_Num.Remote14].Sensor3.Active;
+			buttonR14S1.Enabled = PCNW_S3Parameter.Remote[14].Sensor1.Active;
+			buttonR14S2.Enabled = PCNW_S3Parameter.Remote[14].Sensor2.Active;
+			buttonR14S3.Enabled = PCNW_S3Parameter.Remote[14].Sensor3.Active;
 
-			labelUnitR14S1.Text = PCNW_S3Constant.EnumName_Unit( PCNW_S3Parameter.Remote[(int)Remote_Num.Remote14].Sensor1.Kind );
-			labelUnitR14S2.Text = PCNW_S3Constant.EnumName_Unit( PCNW_S3Parameter.Remote[(int)Remote_Num.Remote14].Sensor2.Kind );
-			labelUnitR14S3.Text = PCNW_S3Constant.EnumName_Unit( PCNW_S3Parameter.Remote[(int)Remote_Num.Remote14].Sensor3.Kind );
+			labelUnitR14S1.Text = PCNW_S3Constant.EnumName_Unit( PCNW_S3Parameter.Remote[14].Sensor1.Kind );
+			labelUnitR14S2.Text = PCNW_S3Constant.EnumName_Unit( PCNW_S3Parameter.Remote[14].Sensor2.Kind );
+			labelUnitR14S3.Text = PCNW_S3Constant.EnumName_Unit( PCNW_S3Parameter.Remote[14].Sensor3.Kind );
 
 			// Sensor1 is the default, so a DispSensor value outside 0 to 2 shows Sensor1's limits
 			// instead of leaving the variable unset.
-			PCNW_S3Parameter.Sensor_Type sensor = PCNW_S3Parameter.Remote[(int)Remote_Num.Remote14].Sensor1;
-			switch( PCNW_S3Parameter.Remote[(int)Remote_Num.Remote14].DispSensor )
+			PCNW_S3Parameter.Sensor_Type sensor = PCNW_S3Parameter.Remote[14].Sensor1;
+			switch( PCNW_S3Parameter.Remote[14].DispSensor )
 				{
-				case 0:	sensor = PCNW_S3Parameter.Remote[(int)Remote_Num.Remote14].Sensor1; break;
-				case 1:	sensor = PCNW_S3Parameter.Remote[(int)Remote_Num.Remote14].Sensor2; break;
-				case 2:	sensor = PCNW_S3Parameter.Remote[(int)Remote_Num.Remote14].Sensor3; break;
+				case 0:	sensor = PCNW_S3Parameter.Remote[14].Sensor1; break;
+				case 1:	sensor = PCNW_S3Parameter.Remote[14].Sensor2; break;
+				case 2:	sensor = PCNW_S3Parameter.Remote[14].Sensor3; break;
 				}
 
 			// Limits are shown with two decimals and the axis ends with one. For example, 12.345
@@ -359,7 +359,7 @@ namespace GarteRo
 			// is 34 min 8 s, and the label reads 所要時間：34分.
 			DateTime dt = new DateTime();
 			for( int i = 0; i < 2048; i++ )
-				dt = dt.AddMilliseconds( PCNW_S3Parameter.Remote[(int)Remote_Num.Remote14].Sampling );
+				dt = dt.AddMilliseconds( PCNW_S3Parameter.Remote[14].Sampling );
 
 			string text = "所要時間：";
 			// The default DateTime starts on day 1, so Day - 1 is the number of whole days
@@ -463,13 +463,13 @@ namespace GarteRo
 			buttonR15S1.BackColor = Color.FromName( "White" );
 			// Remote15 uses the same layout as remote 14. Only the parameter index and handlers
 			// differ.
-			if( PCNW_S3Parameter.Remote[(int)Remote_Num.Remote15].Sensor1.Active )						// Sensor Active
+			if( PCNW_S3Parameter.Remote[15].Sensor1.Active )						// Sensor Active
 				buttonR15S1.Text = "--";
 			else																						// Sensor Not Active
 				buttonR15S1.Text = "";
 			buttonR15S1.Click += new EventHandler( buttonR15S1_Click );
 			buttonR15S1.MouseHover += new EventHandler( buttonR15S1_MouseHover );
-			buttonR15S1.Enabled = PCNW_S3Parameter.Remote[(int)Remote_Num.Remote15].Sensor1.Active;
+			buttonR15S1.Enabled = PCNW_S3Parameter.Remote[15].Sensor1.Active;
 			buttonR15S1.Visible = false;
 			}
 		void Creat_labelUnitR15S1()
@@ -497,13 +497,13 @@ namespace GarteRo
 			buttonR15S2.Size = new Size( 115, 50 );
 			buttonR15S2.Font = new Font( buttonR15S2.Font.Name, 24 );
 			buttonR15S2.BackColor = Color.FromName( "White" );
-			if( PCNW_S3Parameter.Remote[(int)Remote_Num.Remote15].Sensor2.Active )						// Sensor Active
+			if( PCNW_S3Parameter.Remote[15].Sensor2.Active )						// Sensor Active
 				buttonR15S2.Text = "--";
 			else																						// Sensor Not Active
 				buttonR15S2.Text = "";
 			buttonR15S2.Click += new EventHandler( buttonR15S2_Click );
 			buttonR15S2.MouseHover += new EventHandler( buttonR15S2_MouseHover );
-			buttonR15S2.Enabled = PCNW_S3Parameter.Remote[(int)Remote_Num.Remote15].Sensor2.Active;
+			buttonR15S2.Enabled = PCNW_S3Parameter.Remote[15].Sensor2.Active;
 			buttonR15S2.Visible = false;
 			}
 		void Creat_labelUnitR15S2()
@@ -529,13 +529,13 @@ namespace GarteRo
 			buttonR15S3.Size = new Size( 115, 50 );
 			buttonR15S3.Font = new Font( buttonR15S3.Font.Name, 24 );
 			buttonR15S3.BackColor = Color.FromName( "White" );
-			if( PCNW_S3Parameter.Remote[(int)Remote_Num.Remote15].Sensor3.Active )						// Sensor Active
+			if( PCNW_S3Parameter.Remote[15].Sensor3.Active )						// Sensor Active
 				buttonR15S3.Text = "--";
 			else																						// Sensor Not Active
 				buttonR15S3.Text = "";
 			buttonR15S3.Click += new EventHandler( buttonR15S3_Click );
 			buttonR15S3.MouseHover += new EventHandler( buttonR15S3_MouseHover );
-			buttonR15S3.Enabled = PCNW_S3Parameter.Remote[(int)Remote_Num.Remote15].Sensor3.Active;
+			buttonR15S3.Enabled = PCNW_S3Parameter.Remote[15].Sensor3.Active;
 			buttonR15S3.Visible = false;
 			}
 		void Creat_labelUnitR15S3()

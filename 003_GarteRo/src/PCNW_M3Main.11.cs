@@ -106,13 +106,13 @@ namespace GarteRo
             PCNW_S3Parameter.Sensor_Type sensor = PCNW_S3Parameter.Remote[15].Sensor1;
             switch (PCNW_S3Parameter.Remote[15].DispSensor)
             {
-                case EnumSensorList.SENSOR1:
+                case (int)PCNW_S3Constant.Sensor_Number.Sensor1:
                     sensor = PCNW_S3Parameter.Remote[15].Sensor1;
                     break;
-                case EnumSensorList.SENSOR2:
+                case (int)PCNW_S3Constant.Sensor_Number.Sensor2:
                     sensor = PCNW_S3Parameter.Remote[15].Sensor2;
                     break;
-                case EnumSensorList.SENSOR3:
+                case (int)PCNW_S3Constant.Sensor_Number.Sensor3:
                     sensor = PCNW_S3Parameter.Remote[15].Sensor3;
                     break;
             }

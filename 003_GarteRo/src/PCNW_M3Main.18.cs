@@ -36,7 +36,7 @@ namespace GarteRo
 	        Pen   PinkPen = new Pen(Color.FromName("Magenta"));
 	        Pen   OrangePen = new Pen(Color.FromName("Orange"));
 	        switch (PCNW_S3Parameter.Remote[4].DispSensor) {
-		        case (int)SENSOR.SENSOR_1 :
+		        case (int)PCNW_S3Constant.Sensor_Number.Sensor1 :
 			        {
 			            for (int i = 0 ; i < Total ; i++) {
 				            Temp = PCNW_S3Parameter.Data[4].CalculatedData1[i] - PCNW_S3Parameter.Remote[4].Sensor1.AbsoluteMin;
@@ -54,7 +54,7 @@ namespace GarteRo
 			            g.DrawLines(BlackPen, Point);
 			            break;
 			        }
-		        case (int)SENSOR.SENSOR_2 :
+		        case (int)PCNW_S3Constant.Sensor_Number.Sensor2 :
 			        {
 				        for (int i = 0 ; i < Total ; i++) {
 				            Temp = PCNW_S3Parameter.Data[4].CalculatedData2[i] - PCNW_S3Parameter.Remote[4].Sensor2.AbsoluteMin;
@@ -66,7 +66,7 @@ namespace GarteRo
                         g.DrawLines(OrangePen, Point);
 				        break;
 			        }
-		        case (int)SENSOR.SENSOR_3 :
+		        case (int)PCNW_S3Constant.Sensor_Number.Sensor3 :
 			        {
 				        for (int i = 0 ; i < Total ; i++) {
 				            Temp = PCNW_S3Parameter.Data[4].CalculatedData3[i] - PCNW_S3Parameter.Remote[4].Sensor3.AbsoluteMin;
@@ -129,17 +129,17 @@ namespace GarteRo
                 else {
                     message += String.Format("{0}時{1}分{2}秒\n", PCNW_S3Parameter.Data[5].MeasuredTime[Index].Hour, PCNW_S3Parameter.Data[5].MeasuredTime[Index].Minute, PCNW_S3Parameter.Data[5].MeasuredTime[Index].Second);
                     switch (PCNW_S3Parameter.Remote[5].DispSensor) {
-                        case (int)SENSOR.SENSOR_1:
+                        case (int)PCNW_S3Constant.Sensor_Number.Sensor1:
                             {
                                 message += String.Format("{0:0.00} {1}", PCNW_S3Parameter.Data[5].CalculatedData1[Index], PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[5].Sensor1.Kind));
                                 break;
                             }
-                        case (int)SENSOR.SENSOR_2:
+                        case (int)PCNW_S3Constant.Sensor_Number.Sensor2:
                             {
                                 message += String.Format("{0:0.00} {1}", PCNW_S3Parameter.Data[5].CalculatedData2[Index], PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[5].Sensor2.Kind));
                                 break;
                             }
-                        case (int)SENSOR.SENSOR_3:
+                        case (int)PCNW_S3Constant.Sensor_Number.Sensor3:
                             {
                                 message += String.Format("{0:0.00} {1}", PCNW_S3Parameter.Data[5].CalculatedData3[Index], PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[5].Sensor3.Kind));
                                 break;
@@ -275,19 +275,19 @@ namespace GarteRo
 
 
 	        switch (PCNW_S3Parameter.Remote[5].DispSensor) {
-		        case (int)SENSOR.SENSOR_1 :
+		        case (int)PCNW_S3Constant.Sensor_Number.Sensor1 :
 			        {
 				        MaxDisp = PCNW_S3Parameter.Remote[5].Sensor1.PermittedMax - PCNW_S3Parameter.Remote[5].Sensor1.AbsoluteMin;
 				        MinDisp = PCNW_S3Parameter.Remote[5].Sensor1.PermittedMin - PCNW_S3Parameter.Remote[5].Sensor1.AbsoluteMin;
 				        break;
 			        }
-		        case (int)SENSOR.SENSOR_2 :
+		        case (int)PCNW_S3Constant.Sensor_Number.Sensor2 :
 			        {
 				        MaxDisp = PCNW_S3Parameter.Remote[5].Sensor2.PermittedMax - PCNW_S3Parameter.Remote[5].Sensor2.AbsoluteMin;
 				        MinDisp = PCNW_S3Parameter.Remote[5].Sensor2.PermittedMin - PCNW_S3Parameter.Remote[5].Sensor2.AbsoluteMin;
 				        break;
 			        }
-		        case (int)SENSOR.SENSOR_3 :
+		        case (int)PCNW_S3Constant.Sensor_Number.Sensor3 :
 			        {
 				        MaxDisp = PCNW_S3Parameter.Remote[5].Sensor3.PermittedMax - PCNW_S3Parameter.Remote[5].Sensor3.AbsoluteMin;
 				        MinDisp = PCNW_S3Parameter.Remote[5].Sensor3.PermittedMin - PCNW_S3Parameter.Remote[5].Sensor3.AbsoluteMin;
@@ -407,7 +407,7 @@ namespace GarteRo
 
         private void buttonR05S1_Click(object sender, EventArgs e)
         {
-            PCNW_S3Parameter.Remote[5].DispSensor = (int)SENSOR.SENSOR_1;
+            PCNW_S3Parameter.Remote[5].DispSensor = (int)PCNW_S3Constant.Sensor_Number.Sensor1;
             PCNW_S3Parameter.Selected_Remote = 5;
             TurnOn_SensorButtonPanel05(PCNW_S3Parameter.Remote[5].DispSensor);
             labelPermitMax05.Text = PCNW_S3Parameter.EnumFormat_SensorPermitted(5, PCNW_S3Parameter.Remote[5].DispSensor, true);
@@ -439,7 +439,7 @@ namespace GarteRo
 
         private void buttonR05S2_Click(object sender, EventArgs e)
         {
-            PCNW_S3Parameter.Remote[5].DispSensor = (int)SENSOR.SENSOR_2;
+            PCNW_S3Parameter.Remote[5].DispSensor = (int)PCNW_S3Constant.Sensor_Number.Sensor2;
             PCNW_S3Parameter.Selected_Remote = 5;
             TurnOn_SensorButtonPanel05(PCNW_S3Parameter.Remote[5].DispSensor);
             labelPermitMax05.Text = PCNW_S3Parameter.EnumFormat_SensorPermitted(5, PCNW_S3Parameter.Remote[5].DispSensor, true);
@@ -470,7 +470,7 @@ namespace GarteRo
 
         private void buttonR05S3_Click(object sender, EventArgs e)
         {
-            PCNW_S3Parameter.Remote[5].DispSensor = (int)SENSOR.SENSOR_3;
+            PCNW_S3Parameter.Remote[5].DispSensor = (int)PCNW_S3Constant.Sensor_Number.Sensor3;
             PCNW_S3Parameter.Selected_Remote = 5;
             TurnOn_SensorButtonPanel05(PCNW_S3Parameter.Remote[5].DispSensor);
             labelPermitMax05.Text = PCNW_S3Parameter.EnumFormat_SensorPermitted(5, PCNW_S3Parameter.Remote[5].DispSensor, true);
@@ -528,7 +528,7 @@ namespace GarteRo
                 Start = Start % 2048;
                 switch (PCNW_S3Parameter.Remote[5].DispSensor)
                 {
-                    case (int)SENSOR.SENSOR_1:
+                    case (int)PCNW_S3Constant.Sensor_Number.Sensor1:
                         {
                             Pen BlackPen = new Pen(Color.FromName("Black"));
                             // Stop is inclusive, so the range 1..99 gives 99 points.
@@ -546,7 +546,7 @@ namespace GarteRo
                             g.DrawLines(BlackPen, Point);
                             break;
                         }
-                    case (int)SENSOR.SENSOR_2:
+                    case (int)PCNW_S3Constant.Sensor_Number.Sensor2:
                         {
                             Pen OrangePen = new Pen(Color.FromName("Orange"));
                             Point[] Point = new Point[Stop - Start + 1];
@@ -561,7 +561,7 @@ namespace GarteRo
                             g.DrawLines(OrangePen, Point);
                             break;
                         }
-                    case (int)SENSOR.SENSOR_3:
+                    case (int)PCNW_S3Constant.Sensor_Number.Sensor3:
                         {
                             Pen PinkPen = new Pen(Color.FromName("Magenta"));
                             Point[] Point = new Point[Stop - Start + 1];

@@ -32,18 +32,18 @@ namespace GarteRo
             // All twelve program-limit boxes use the temperature display format whatever sensor
             // kind each limit set belongs to. The per-sensor limit boxes further down use each
             // sensor's own kind instead.
-            textBoxLadyBugConditionLimits1PermitMax.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.FormTemperature), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits1.PermittedMax);
-            textBoxLadyBugConditionLimits1PermitMin.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.FormTemperature), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits1.PermittedMin);
-            textBoxLadyBugConditionLimits1AbsoluteMax.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.FormTemperature), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits1.AbsoluteMax);
-            textBoxLadyBugConditionLimits1AbsoluteMin.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.FormTemperature), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits1.AbsoluteMin);
-            textBoxLadyBugConditionLimits2PermitMax.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.FormTemperature), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits2.PermittedMax);
-            textBoxLadyBugConditionLimits2PermitMin.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.FormTemperature), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits2.PermittedMin);
-            textBoxLadyBugConditionLimits2AbsoluteMax.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.FormTemperature), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits2.AbsoluteMax);
-            textBoxLadyBugConditionLimits2AbsoluteMin.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.FormTemperature), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits2.AbsoluteMin);
-            textBoxLadyBugConditionLimits3PermitMax.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.FormTemperature), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits3.PermittedMax);
-            textBoxLadyBugConditionLimits3PermitMin.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.FormTemperature), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits3.PermittedMin);
-            textBoxLadyBugConditionLimits3AbsoluteMax.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.FormTemperature), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits3.AbsoluteMax);
-            textBoxLadyBugConditionLimits3AbsoluteMin.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.FormTemperature), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits3.AbsoluteMin);
+            textBoxLadyBugConditionLimits1PermitMax.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.ThermoCouple), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits1.PermittedMax);
+            textBoxLadyBugConditionLimits1PermitMin.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.ThermoCouple), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits1.PermittedMin);
+            textBoxLadyBugConditionLimits1AbsoluteMax.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.ThermoCouple), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits1.AbsoluteMax);
+            textBoxLadyBugConditionLimits1AbsoluteMin.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.ThermoCouple), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits1.AbsoluteMin);
+            textBoxLadyBugConditionLimits2PermitMax.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.ThermoCouple), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits2.PermittedMax);
+            textBoxLadyBugConditionLimits2PermitMin.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.ThermoCouple), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits2.PermittedMin);
+            textBoxLadyBugConditionLimits2AbsoluteMax.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.ThermoCouple), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits2.AbsoluteMax);
+            textBoxLadyBugConditionLimits2AbsoluteMin.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.ThermoCouple), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits2.AbsoluteMin);
+            textBoxLadyBugConditionLimits3PermitMax.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.ThermoCouple), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits3.PermittedMax);
+            textBoxLadyBugConditionLimits3PermitMin.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.ThermoCouple), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits3.PermittedMin);
+            textBoxLadyBugConditionLimits3AbsoluteMax.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.ThermoCouple), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits3.AbsoluteMax);
+            textBoxLadyBugConditionLimits3AbsoluteMin.Text = string.Format(PCNW_S3Constant.EnumFormat_Data(PCNW_S3Constant.SensorKind_Type.ThermoCouple), PCNW_S3Parameter.Remote[LadyBugNumber].Program.Limits3.AbsoluteMin);
             checkBoxLadyBugConditionSensorActive1.Checked = PCNW_S3Parameter.Remote[LadyBugNumber].Sensor1.Active;
             labelLadyBugConditionSensor1Type.Text = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Parameter.Remote[LadyBugNumber].Sensor1.Kind);
             textBoxLadyBugConditionSensorInfo1.Text = PCNW_S3Parameter.Remote[LadyBugNumber].Sensor1.SensorInfo;
@@ -216,83 +216,83 @@ namespace GarteRo
             {
                 // Enabled is set before Text on every button; the two helpers are independent, so
                 // the order has no effect.
-                case (int)(Command.ItemNumber_Type.Number00):
+                case 0:
                     buttonItem00.Enabled = Bool_ItemBox(ItemNumber, Kind, Sensor);
                     buttonItem00.Text = String_ItemBox(ItemNumber, Kind, Sensor);
                     break;
-                case (int)(Command.ItemNumber_Type.Number01):
+                case 1:
                     buttonItem01.Enabled = Bool_ItemBox(ItemNumber, Kind, Sensor);
                     buttonItem01.Text = String_ItemBox(ItemNumber, Kind, Sensor);
                     break;
-                case (int)(Command.ItemNumber_Type.Number02):
+                case 2:
                     buttonItem02.Enabled = Bool_ItemBox(ItemNumber, Kind, Sensor);
                     buttonItem02.Text = String_ItemBox(ItemNumber, Kind, Sensor);
                     break;
-                case (int)(Command.ItemNumber_Type.Number03):
+                case 3:
                     buttonItem03.Enabled = Bool_ItemBox(ItemNumber, Kind, Sensor);
                     buttonItem03.Text = String_ItemBox(ItemNumber, Kind, Sensor);
                     break;
-                case (int)(Command.ItemNumber_Type.Number04):
+                case 4:
                     buttonItem04.Enabled = Bool_ItemBox(ItemNumber, Kind, Sensor);
                     buttonItem04.Text = String_ItemBox(ItemNumber, Kind, Sensor);
                     break;
-                case (int)(Command.ItemNumber_Type.Number05):
+                case 5:
                     buttonItem05.Enabled = Bool_ItemBox(ItemNumber, Kind, Sensor);
                     buttonItem05.Text = String_ItemBox(ItemNumber, Kind, Sensor);
                     break;
-                case (int)(Command.ItemNumber_Type.Number06):
+                case 6:
                     buttonItem06.Enabled = Bool_ItemBox(ItemNumber, Kind, Sensor);
                     buttonItem06.Text = String_ItemBox(ItemNumber, Kind, Sensor);
                     break;
-                case (int)(Command.ItemNumber_Type.Number07):
+                case 7:
                     buttonItem07.Enabled = Bool_ItemBox(ItemNumber, Kind, Sensor);
                     buttonItem07.Text = String_ItemBox(ItemNumber, Kind, Sensor);
                     break;
-                case (int)(Command.ItemNumber_Type.Number08):
+                case 8:
                     buttonItem08.Enabled = Bool_ItemBox(ItemNumber, Kind, Sensor);
                     buttonItem08.Text = String_ItemBox(ItemNumber, Kind, Sensor);
                     break;
-                case (int)(Command.ItemNumber_Type.Number09):
+                case 9:
                     buttonItem09.Enabled = Bool_ItemBox(ItemNumber, Kind, Sensor);
                     buttonItem09.Text = String_ItemBox(ItemNumber, Kind, Sensor);
                     break;
-                case (int)(Command.ItemNumber_Type.Number10):
+                case 10:
                     buttonItem10.Enabled = Bool_ItemBox(ItemNumber, Kind, Sensor);
                     buttonItem10.Text = String_ItemBox(ItemNumber, Kind, Sensor);
                     break;
-                case (int)(Command.ItemNumber_Type.Number11):
+                case 11:
                     buttonItem11.Enabled = Bool_ItemBox(ItemNumber, Kind, Sensor);
                     buttonItem11.Text = String_ItemBox(ItemNumber, Kind, Sensor);
                     break;
-                case (int)(Command.ItemNumber_Type.Number12):
+                case 12:
                     buttonItem12.Enabled = Bool_ItemBox(ItemNumber, Kind, Sensor);
                     buttonItem12.Text = String_ItemBox(ItemNumber, Kind, Sensor);
                     break;
-                case (int)(Command.ItemNumber_Type.Number13):
+                case 13:
                     buttonItem13.Enabled = Bool_ItemBox(ItemNumber, Kind, Sensor);
                     buttonItem13.Text = String_ItemBox(ItemNumber, Kind, Sensor);
                     break;
-                case (int)(Command.ItemNumber_Type.Number14):
+                case 14:
                     buttonItem14.Enabled = Bool_ItemBox(ItemNumber, Kind, Sensor);
                     buttonItem14.Text = String_ItemBox(ItemNumber, Kind, Sensor);
                     break;
-                case (int)(Command.ItemNumber_Type.Number15):
+                case 15:
                     buttonItem15.Enabled = Bool_ItemBox(ItemNumber, Kind, Sensor);
                     buttonItem15.Text = String_ItemBox(ItemNumber, Kind, Sensor);
                     break;
-                case (int)(Command.ItemNumber_Type.Number16):
+                case 16:
                     buttonItem16.Enabled = Bool_ItemBox(ItemNumber, Kind, Sensor);
                     buttonItem16.Text = String_ItemBox(ItemNumber, Kind, Sensor);
                     break;
-                case (int)(Command.ItemNumber_Type.Number17):
+                case 17:
                     buttonItem17.Enabled = Bool_ItemBox(ItemNumber, Kind, Sensor);
                     buttonItem17.Text = String_ItemBox(ItemNumber, Kind, Sensor);
                     break;
-                case (int)(Command.ItemNumber_Type.Number18):
+                case 18:
                     buttonItem18.Enabled = Bool_ItemBox(ItemNumber, Kind, Sensor);
                     buttonItem18.Text = String_ItemBox(ItemNumber, Kind, Sensor);
                     break;
-                case (int)(Command.ItemNumber_Type.Number19):
+                case 19:
                     buttonItem19.Enabled = Bool_ItemBox(ItemNumber, Kind, Sensor);
                     buttonItem19.Text = String_ItemBox(ItemNumber, Kind, Sensor);
                     break;

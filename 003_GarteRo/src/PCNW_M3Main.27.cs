@@ -141,7 +141,7 @@ namespace GarteRo
 			// a program list.
 			for (int i = 0; i < 28; i++)
 			{
-				Set_ItemBox(i, PCNW_S3Parameter.Selected_Item, PCNW_S3Constant.SensorKind_Type.Null);
+				Set_ItemBox(i, PCNW_S3Parameter.Selected_Item, PCNW_S3Constant.SensorKind_Type.None);
 			}
 
 			PCNW_S3Parameter.ContentChanged = true;
@@ -170,7 +170,7 @@ namespace GarteRo
 			// Only 20 item boxes are filled for units, while the program and sensor lists fill 28.
 			for (int i = 0; i < 20; i++)
 			{
-				Set_ItemBox(i, PCNW_S3Parameter.Selected_Item, PCNW_S3Constant.SensorKind_Type.Null);
+				Set_ItemBox(i, PCNW_S3Parameter.Selected_Item, PCNW_S3Constant.SensorKind_Type.None);
 			}
 
 			Show_ItemButton (true);
@@ -311,7 +311,7 @@ namespace GarteRo
 
 			for (int i = 0; i < 28; i++)
 			{
-				Set_ItemBox(i, (int) PCNW_S3Constant.ListBoxTitle_Type.Sensor, PCNW_S3Constant.SensorKind_Type.Thermocouple);
+				Set_ItemBox(i, (int) PCNW_S3Constant.ListBoxTitle_Type.Sensor, PCNW_S3Constant.SensorKind_Type.ThermoCouple);
 			}
 
 			Show_ItemButton (true);
@@ -337,7 +337,7 @@ namespace GarteRo
 
 			for (int i = 0; i < 28; i++)
 			{
-				Set_ItemBox(i, (int) PCNW_S3Constant.ListBoxTitle_Type.Sensor, PCNW_S3Constant.SensorKind_Type.Flow);
+				Set_ItemBox(i, (int) PCNW_S3Constant.ListBoxTitle_Type.Sensor, PCNW_S3Constant.SensorKind_Type.FlowMeter);
 			}
 
 			Show_ItemButton (true);
@@ -376,7 +376,7 @@ namespace GarteRo
 
 			for (int i = 0; i < 28; i++)
 			{
-				Set_ItemBox(i, (int) PCNW_S3Constant.ListBoxTitle_Type.Sensor, PCNW_S3Constant.SensorKind_Type.Accelerate);
+				Set_ItemBox(i, (int) PCNW_S3Constant.ListBoxTitle_Type.Sensor, PCNW_S3Constant.SensorKind_Type.Accelerometer);
 			}
 
 			Show_ItemButton (true);

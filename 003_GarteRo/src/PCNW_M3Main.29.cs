@@ -332,24 +332,24 @@ namespace GarteRo
             // Limits1. For any kind not listed, the text box keeps what it had.
             switch (PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Program.Limits1.SensorKind)
             {
-                case PCNW_S3Constant.SensorKind_Type.PressureSat:               //飽和圧力の場合
+                case PCNW_S3Constant.SensorKind_Type.ThermoCouple:               //飽和圧力の場合
                     // string.Format uses the current culture, so 200.0 is shown as "200" and 1.5
                     // may be shown as "1,5" where a comma is the decimal separator.
                     textBoxLadyBugConditionLimits1PermitMax.Text = string.Format("{0}", 200.0);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.CrackWidth:                //ひび割れ幅の場合
+                case PCNW_S3Constant.SensorKind_Type.Pressure:                //ひび割れ幅の場合
                     textBoxLadyBugConditionLimits1PermitMax.Text = string.Format("{0}", 1.5);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.CrackDepth:                //ひび割れ深さの場合
+                case PCNW_S3Constant.SensorKind_Type.Accelerometer:                //ひび割れ深さの場合
                     textBoxLadyBugConditionLimits1PermitMax.Text = string.Format("{0}", 2.0);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.PlaneArea:                 //平面積の場合
+                case PCNW_S3Constant.SensorKind_Type.Humidity:                 //平面積の場合
                     textBoxLadyBugConditionLimits1PermitMax.Text = string.Format("{0}", 90.0);
                     break;
                 // Measuring distance and rusted area share the permitted defaults: 20 upper here
                 // and 5 lower.
-                case PCNW_S3Constant.SensorKind_Type.MeasureDistance:           //測定距離の場合  20150407
-                case PCNW_S3Constant.SensorKind_Type.AreaReading:                //サビ鉄面積の場合
+                case PCNW_S3Constant.SensorKind_Type.FlowMeter:           //測定距離の場合  20150407
+                case PCNW_S3Constant.SensorKind_Type.Current:                //サビ鉄面積の場合
                     textBoxLadyBugConditionLimits1PermitMax.Text = string.Format("{0}", 20.0);
                     break;
                 default:
@@ -365,21 +365,21 @@ namespace GarteRo
             // depth, 1 to 2; for plane area, 10 to 90.
             switch (PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Program.Limits1.SensorKind)
             {
-                case PCNW_S3Constant.SensorKind_Type.PressureSat:               //飽和圧力の場合
+                case PCNW_S3Constant.SensorKind_Type.ThermoCouple:               //飽和圧力の場合
                     textBoxLadyBugConditionLimits1PermitMin.Text = string.Format("{0}", 150.0);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.CrackWidth:                //ひび割れ幅の場合
+                case PCNW_S3Constant.SensorKind_Type.Pressure:                //ひび割れ幅の場合
                     textBoxLadyBugConditionLimits1PermitMin.Text = string.Format("{0}", 0.5);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.CrackDepth:                //ひび割れ深さの場合
+                case PCNW_S3Constant.SensorKind_Type.Accelerometer:                //ひび割れ深さの場合
                     textBoxLadyBugConditionLimits1PermitMin.Text = string.Format("{0}", 1.0);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.PlaneArea:                 //平面積の場合
+                case PCNW_S3Constant.SensorKind_Type.Humidity:                 //平面積の場合
                     textBoxLadyBugConditionLimits1PermitMin.Text = string.Format("{0}", 10.0);
                     break;
                 // Shared lower default of 5, matching the shared upper default of 20.
-                case PCNW_S3Constant.SensorKind_Type.MeasureDistance:           //測定距離の場合  20150407
-                case PCNW_S3Constant.SensorKind_Type.AreaReading:                //サビ鉄面積の場合
+                case PCNW_S3Constant.SensorKind_Type.FlowMeter:           //測定距離の場合  20150407
+                case PCNW_S3Constant.SensorKind_Type.Current:                //サビ鉄面積の場合
                     textBoxLadyBugConditionLimits1PermitMin.Text = string.Format("{0}", 5.0);
                     break;
                 default:
@@ -395,20 +395,20 @@ namespace GarteRo
             // propose different numbers.
             switch (PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Program.Limits2.SensorKind)
             {
-                case PCNW_S3Constant.SensorKind_Type.PressureSat:               //飽和圧力の場合
+                case PCNW_S3Constant.SensorKind_Type.ThermoCouple:               //飽和圧力の場合
                     textBoxLadyBugConditionLimits2PermitMax.Text = string.Format("{0}", 200.0);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.CrackWidth:                //ひび割れ幅の場合
+                case PCNW_S3Constant.SensorKind_Type.Pressure:                //ひび割れ幅の場合
                     textBoxLadyBugConditionLimits2PermitMax.Text = string.Format("{0}", 1.5);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.CrackDepth:                //ひび割れ深さの場合
+                case PCNW_S3Constant.SensorKind_Type.Accelerometer:                //ひび割れ深さの場合
                     textBoxLadyBugConditionLimits2PermitMax.Text = string.Format("{0}", 2.0);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.PlaneArea:                 //平面積の場合
+                case PCNW_S3Constant.SensorKind_Type.Humidity:                 //平面積の場合
                     textBoxLadyBugConditionLimits2PermitMax.Text = string.Format("{0}", 90.0);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.MeasureDistance:           //測定距離の場合  20150407
-                case PCNW_S3Constant.SensorKind_Type.AreaReading:                //サビ鉄面積の場合
+                case PCNW_S3Constant.SensorKind_Type.FlowMeter:           //測定距離の場合  20150407
+                case PCNW_S3Constant.SensorKind_Type.Current:                //サビ鉄面積の場合
                     textBoxLadyBugConditionLimits2PermitMax.Text = string.Format("{0}", 20.0);
                     break;
                 default:
@@ -422,20 +422,20 @@ namespace GarteRo
             // The same permitted lower defaults, keyed on Limits2.
             switch (PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Program.Limits2.SensorKind)
             {
-                case PCNW_S3Constant.SensorKind_Type.PressureSat:               //飽和圧力の場合
+                case PCNW_S3Constant.SensorKind_Type.ThermoCouple:               //飽和圧力の場合
                     textBoxLadyBugConditionLimits2PermitMin.Text = string.Format("{0}", 150.0);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.CrackWidth:                //ひび割れ幅の場合
+                case PCNW_S3Constant.SensorKind_Type.Pressure:                //ひび割れ幅の場合
                     textBoxLadyBugConditionLimits2PermitMin.Text = string.Format("{0}", 0.5);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.CrackDepth:                //ひび割れ深さの場合
+                case PCNW_S3Constant.SensorKind_Type.Accelerometer:                //ひび割れ深さの場合
                     textBoxLadyBugConditionLimits2PermitMin.Text = string.Format("{0}", 1.0);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.PlaneArea:                 //平面積の場合
+                case PCNW_S3Constant.SensorKind_Type.Humidity:                 //平面積の場合
                     textBoxLadyBugConditionLimits2PermitMin.Text = string.Format("{0}", 10.0);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.MeasureDistance:           //測定距離の場合  20150407
-                case PCNW_S3Constant.SensorKind_Type.AreaReading:                //サビ鉄面積の場合
+                case PCNW_S3Constant.SensorKind_Type.FlowMeter:           //測定距離の場合  20150407
+                case PCNW_S3Constant.SensorKind_Type.Current:                //サビ鉄面積の場合
                     textBoxLadyBugConditionLimits2PermitMin.Text = string.Format("{0}", 5.0);
                     break;
                 default:
@@ -449,20 +449,20 @@ namespace GarteRo
             // The same permitted upper defaults, keyed on Limits3.
             switch (PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Program.Limits3.SensorKind)
             {
-                case PCNW_S3Constant.SensorKind_Type.PressureSat:               //飽和圧力の場合
+                case PCNW_S3Constant.SensorKind_Type.ThermoCouple:               //飽和圧力の場合
                     textBoxLadyBugConditionLimits3PermitMax.Text = string.Format("{0}", 200.0);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.CrackWidth:                //ひび割れ幅の場合
+                case PCNW_S3Constant.SensorKind_Type.Pressure:                //ひび割れ幅の場合
                     textBoxLadyBugConditionLimits3PermitMax.Text = string.Format("{0}", 1.5);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.CrackDepth:                //ひび割れ深さの場合
+                case PCNW_S3Constant.SensorKind_Type.Accelerometer:                //ひび割れ深さの場合
                     textBoxLadyBugConditionLimits3PermitMax.Text = string.Format("{0}", 2.0);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.PlaneArea:                 //平面積の場合
+                case PCNW_S3Constant.SensorKind_Type.Humidity:                 //平面積の場合
                     textBoxLadyBugConditionLimits3PermitMax.Text = string.Format("{0}", 90.0);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.MeasureDistance:           //測定距離の場合  20150407
-                case PCNW_S3Constant.SensorKind_Type.AreaReading:                //サビ鉄面積の場合
+                case PCNW_S3Constant.SensorKind_Type.FlowMeter:           //測定距離の場合  20150407
+                case PCNW_S3Constant.SensorKind_Type.Current:                //サビ鉄面積の場合
                     textBoxLadyBugConditionLimits3PermitMax.Text = string.Format("{0}", 20.0);
                     break;
                 default:
@@ -476,20 +476,20 @@ namespace GarteRo
             // The same permitted lower defaults, keyed on Limits3.
             switch (PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Program.Limits3.SensorKind)
             {
-                case PCNW_S3Constant.SensorKind_Type.PressureSat:               //飽和圧力の場合
+                case PCNW_S3Constant.SensorKind_Type.ThermoCouple:               //飽和圧力の場合
                     textBoxLadyBugConditionLimits3PermitMin.Text = string.Format("{0}", 150.0);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.CrackWidth:                //ひび割れ幅の場合
+                case PCNW_S3Constant.SensorKind_Type.Pressure:                //ひび割れ幅の場合
                     textBoxLadyBugConditionLimits3PermitMin.Text = string.Format("{0}", 0.5);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.CrackDepth:                //ひび割れ深さの場合
+                case PCNW_S3Constant.SensorKind_Type.Accelerometer:                //ひび割れ深さの場合
                     textBoxLadyBugConditionLimits3PermitMin.Text = string.Format("{0}", 1.0);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.PlaneArea:                 //平面積の場合
+                case PCNW_S3Constant.SensorKind_Type.Humidity:                 //平面積の場合
                     textBoxLadyBugConditionLimits3PermitMin.Text = string.Format("{0}", 10.0);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.MeasureDistance:           //測定距離の場合  20150407
-                case PCNW_S3Constant.SensorKind_Type.AreaReading:                //サビ鉄面積の場合
+                case PCNW_S3Constant.SensorKind_Type.FlowMeter:           //測定距離の場合  20150407
+                case PCNW_S3Constant.SensorKind_Type.Current:                //サビ鉄面積の場合
                     textBoxLadyBugConditionLimits3PermitMin.Text = string.Format("{0}", 5.0);
                     break;
                 default:
@@ -505,26 +505,26 @@ namespace GarteRo
             // against 1.5; for crack depth, 3 against 2; for plane area, 100 against 90.
             switch (PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Program.Limits1.SensorKind)
             {
-                case PCNW_S3Constant.SensorKind_Type.PressureSat:               //飽和圧力の場合
+                case PCNW_S3Constant.SensorKind_Type.ThermoCouple:               //飽和圧力の場合
                     textBoxLadyBugConditionLimits1AbsoluteMax.Text = string.Format("{0}", 300.0);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.CrackWidth:                //ひび割れ幅の場合
+                case PCNW_S3Constant.SensorKind_Type.Pressure:                //ひび割れ幅の場合
                     textBoxLadyBugConditionLimits1AbsoluteMax.Text = string.Format("{0}", 2.0);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.CrackDepth:                //ひび割れ深さの場合
+                case PCNW_S3Constant.SensorKind_Type.Accelerometer:                //ひび割れ深さの場合
                     textBoxLadyBugConditionLimits1AbsoluteMax.Text = string.Format("{0}", 3.0);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.PlaneArea:                 //平面積の場合
+                case PCNW_S3Constant.SensorKind_Type.Humidity:                 //平面積の場合
                     textBoxLadyBugConditionLimits1AbsoluteMax.Text = string.Format("{0}", 100.0);
                     break;
                 // For measuring distance, the absolute upper default equals the permitted one,
                 // both 20.
-                case PCNW_S3Constant.SensorKind_Type.MeasureDistance:           //測定距離の場合  20150407
+                case PCNW_S3Constant.SensorKind_Type.FlowMeter:           //測定距離の場合  20150407
                     textBoxLadyBugConditionLimits1AbsoluteMax.Text = string.Format("{0}", 20.0);
                     break;
                 // Rusted area splits from measuring distance here. Its absolute upper default is
                 // 50, although both share a permitted upper default of 20.
-                case PCNW_S3Constant.SensorKind_Type.AreaReading:                //サビ鉄面積の場合
+                case PCNW_S3Constant.SensorKind_Type.Current:                //サビ鉄面積の場合
                     textBoxLadyBugConditionLimits1AbsoluteMax.Text = string.Format("{0}", 50.0);
                     break;
                 default:
@@ -538,20 +538,20 @@ namespace GarteRo
             // field unchanged.
             switch (PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Program.Limits1.SensorKind)
             {
-                case PCNW_S3Constant.SensorKind_Type.PressureSat:               //飽和圧力の場合
+                case PCNW_S3Constant.SensorKind_Type.ThermoCouple:               //飽和圧力の場合
                     textBoxLadyBugConditionLimits1AbsoluteMin.Text = string.Format("{0}", 0.0);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.CrackWidth:                //ひび割れ幅の場合
+                case PCNW_S3Constant.SensorKind_Type.Pressure:                //ひび割れ幅の場合
                     textBoxLadyBugConditionLimits1AbsoluteMin.Text = string.Format("{0}", 0.0);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.CrackDepth:                //ひび割れ深さの場合
+                case PCNW_S3Constant.SensorKind_Type.Accelerometer:                //ひび割れ深さの場合
                     textBoxLadyBugConditionLimits1AbsoluteMin.Text = string.Format("{0}", 0.0);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.PlaneArea:                 //平面積の場合
+                case PCNW_S3Constant.SensorKind_Type.Humidity:                 //平面積の場合
                     textBoxLadyBugConditionLimits1AbsoluteMin.Text = string.Format("{0}", 0.0);
                     break;
-                case PCNW_S3Constant.SensorKind_Type.MeasureDistance:           //測定距離の場合  20150407
-                case PCNW_S3Constant.SensorKind_Type.AreaReading:                //サビ鉄面積の場合
+                case PCNW_S3Constant.SensorKind_Type.FlowMeter:           //測定距離の場合  20150407
+                case PCNW_S3Constant.SensorKind_Type.Current:                //サビ鉄面積の場合
                     textBoxLadyBugConditionLimits1AbsoluteMin.Text = string.Format("{0}", 0.0);
                     break;
                 default:

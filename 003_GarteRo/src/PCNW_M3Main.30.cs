@@ -14,28 +14,28 @@ namespace GarteRo {
 			// kind picked on screen but not yet saved. NONE, Thermocouple and unknown kinds leave
 			// the box as it is.
 			switch (PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Program.Limits2.SensorKind) {
-				case PCNW_S3Constant.SensorKind_Type.NONE:
+				case PCNW_S3Constant.SensorKind_Type.None:
 					break;
-				case PCNW_S3Constant.SensorKind_Type.Vacuum1:
+				case PCNW_S3Constant.SensorKind_Type.ThermoCouple:
 					// With "{0}", a double with no fraction is written without decimals, so 300.00
 					// shows as "300" and 2.00 shows as "2".
 					textBoxLadyBugConditionLimits2AbsoluteMax.Text = string.Format("{0}", 300.00);
 					break;
-				case PCNW_S3Constant.SensorKind_Type.Thermocouple:
+				case PCNW_S3Constant.SensorKind_Type.Thermister:
 					break;
-				case PCNW_S3Constant.SensorKind_Type.DiodeTemperature:
+				case PCNW_S3Constant.SensorKind_Type.Pressure:
 					textBoxLadyBugConditionLimits2AbsoluteMax.Text = string.Format("{0}", 2.00);
 					break;
-				case PCNW_S3Constant.SensorKind_Type.ZirconiaTemperature:
+				case PCNW_S3Constant.SensorKind_Type.Accelerometer:
 					textBoxLadyBugConditionLimits2AbsoluteMax.Text = string.Format("{0}", 3.00);
 					break;
-				case PCNW_S3Constant.SensorKind_Type.Light:
+				case PCNW_S3Constant.SensorKind_Type.Humidity:
 					textBoxLadyBugConditionLimits2AbsoluteMax.Text = string.Format("{0}", 100.00);
 					break;
-				case PCNW_S3Constant.SensorKind_Type.AmmeterAC:
+				case PCNW_S3Constant.SensorKind_Type.FlowMeter:
 					textBoxLadyBugConditionLimits2AbsoluteMax.Text = string.Format("{0}", 20.00);
 					break;
-				case PCNW_S3Constant.SensorKind_Type.AmmeterDC:
+				case PCNW_S3Constant.SensorKind_Type.Current:
 					textBoxLadyBugConditionLimits2AbsoluteMax.Text = string.Format("{0}", 50.00);
 					break;
 				default:
@@ -49,26 +49,26 @@ namespace GarteRo {
 			// Every kind that gets a default here gets 0. NONE, Thermocouple and unknown kinds
 			// leave the box unchanged.
 			switch (PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Program.Limits2.SensorKind) {
-				case PCNW_S3Constant.SensorKind_Type.NONE:
+				case PCNW_S3Constant.SensorKind_Type.None:
 					break;
-				case PCNW_S3Constant.SensorKind_Type.Vacuum1:
+				case PCNW_S3Constant.SensorKind_Type.ThermoCouple:
 					textBoxLadyBugConditionLimits2AbsoluteMin.Text = string.Format("{0}", 0);
 					break;
-				case PCNW_S3Constant.SensorKind_Type.Thermocouple:
+				case PCNW_S3Constant.SensorKind_Type.Thermister:
 					break;
-				case PCNW_S3Constant.SensorKind_Type.DiodeTemperature:
+				case PCNW_S3Constant.SensorKind_Type.Pressure:
 					textBoxLadyBugConditionLimits2AbsoluteMin.Text = string.Format("{0}", 0);
 					break;
-				case PCNW_S3Constant.SensorKind_Type.ZirconiaTemperature:
+				case PCNW_S3Constant.SensorKind_Type.Accelerometer:
 					textBoxLadyBugConditionLimits2AbsoluteMin.Text = string.Format("{0}", 0);
 					break;
-				case PCNW_S3Constant.SensorKind_Type.Light:
+				case PCNW_S3Constant.SensorKind_Type.Humidity:
 					textBoxLadyBugConditionLimits2AbsoluteMin.Text = string.Format("{0}", 0);
 					break;
-				case PCNW_S3Constant.SensorKind_Type.AmmeterAC:
+				case PCNW_S3Constant.SensorKind_Type.FlowMeter:
 					textBoxLadyBugConditionLimits2AbsoluteMin.Text = string.Format("{0}", 0);
 					break;
-				case PCNW_S3Constant.SensorKind_Type.AmmeterDC:
+				case PCNW_S3Constant.SensorKind_Type.Current:
 					textBoxLadyBugConditionLimits2AbsoluteMin.Text = string.Format("{0}", 0);
 					break;
 				default:
@@ -81,26 +81,26 @@ namespace GarteRo {
 			// This is the same table as the limit 2 maximum, but it reads the kind from limit 3.
 			// Keep the two tables in step when a kind or value changes.
 			switch (PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Program.Limits3.SensorKind) {
-				case PCNW_S3Constant.SensorKind_Type.NONE:
+				case PCNW_S3Constant.SensorKind_Type.None:
 					break;
-				case PCNW_S3Constant.SensorKind_Type.Vacuum1:
+				case PCNW_S3Constant.SensorKind_Type.ThermoCouple:
 					textBoxLadyBugConditionLimits3AbsoluteMax.Text = string.Format("{0}", 300.00);
 					break;
-				case PCNW_S3Constant.SensorKind_Type.Thermocouple:
+				case PCNW_S3Constant.SensorKind_Type.Thermister:
 					break;
-				case PCNW_S3Constant.SensorKind_Type.DiodeTemperature:
+				case PCNW_S3Constant.SensorKind_Type.Pressure:
 					textBoxLadyBugConditionLimits3AbsoluteMax.Text = string.Format("{0}", 2.00);
 					break;
-				case PCNW_S3Constant.SensorKind_Type.ZirconiaTemperature:
+				case PCNW_S3Constant.SensorKind_Type.Accelerometer:
 					textBoxLadyBugConditionLimits3AbsoluteMax.Text = string.Format("{0}", 3.00);
 					break;
-				case PCNW_S3Constant.SensorKind_Type.Light:
+				case PCNW_S3Constant.SensorKind_Type.Humidity:
 					textBoxLadyBugConditionLimits3AbsoluteMax.Text = string.Format("{0}", 100.00);
 					break;
-				case PCNW_S3Constant.SensorKind_Type.AmmeterAC:
+				case PCNW_S3Constant.SensorKind_Type.FlowMeter:
 					textBoxLadyBugConditionLimits3AbsoluteMax.Text = string.Format("{0}", 20.00);
 					break;
-				case PCNW_S3Constant.SensorKind_Type.AmmeterDC:
+				case PCNW_S3Constant.SensorKind_Type.Current:
 					textBoxLadyBugConditionLimits3AbsoluteMax.Text = string.Format("{0}", 50.00);
 					break;
 				default:
@@ -112,26 +112,26 @@ namespace GarteRo {
 		private void textBoxLadyBugConditionLimits3AbsoluteMin_DoubleClick(object sender, EventArgs e) {
 			// This is the same as the limit 2 minimum, but it reads the kind from limit 3.
 			switch (PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Program.Limits3.SensorKind) {
-				case PCNW_S3Constant.SensorKind_Type.NONE:
+				case PCNW_S3Constant.SensorKind_Type.None:
 					break;
-				case PCNW_S3Constant.SensorKind_Type.Vacuum1:
+				case PCNW_S3Constant.SensorKind_Type.ThermoCouple:
 					textBoxLadyBugConditionLimits3AbsoluteMin.Text = string.Format("{0}", 0);
 					break;
-				case PCNW_S3Constant.SensorKind_Type.Thermocouple:
+				case PCNW_S3Constant.SensorKind_Type.Thermister:
 					break;
-				case PCNW_S3Constant.SensorKind_Type.DiodeTemperature:
+				case PCNW_S3Constant.SensorKind_Type.Pressure:
 					textBoxLadyBugConditionLimits3AbsoluteMin.Text = string.Format("{0}", 0);
 					break;
-				case PCNW_S3Constant.SensorKind_Type.ZirconiaTemperature:
+				case PCNW_S3Constant.SensorKind_Type.Accelerometer:
 					textBoxLadyBugConditionLimits3AbsoluteMin.Text = string.Format("{0}", 0);
 					break;
-				case PCNW_S3Constant.SensorKind_Type.Light:
+				case PCNW_S3Constant.SensorKind_Type.Humidity:
 					textBoxLadyBugConditionLimits3AbsoluteMin.Text = string.Format("{0}", 0);
 					break;
-				case PCNW_S3Constant.SensorKind_Type.AmmeterAC:
+				case PCNW_S3Constant.SensorKind_Type.FlowMeter:
 					textBoxLadyBugConditionLimits3AbsoluteMin.Text = string.Format("{0}", 0);
 					break;
-				case PCNW_S3Constant.SensorKind_Type.AmmeterDC:
+				case PCNW_S3Constant.SensorKind_Type.Current:
 					textBoxLadyBugConditionLimits3AbsoluteMin.Text = string.Format("{0}", 0);
 					break;
 				default:

@@ -331,6 +331,22 @@ namespace PCNW_M3
             WaterCooler = 4,    //冷却水
             Other = 255,
         }
+
+        //選択リストの種類
+        public enum ListBoxTitle_Type
+        {
+            LadyBug = 1,        //子機
+            Program = 2,        //プログラム
+            Sensor = 3,         //センサー
+        }
+
+        //選択中のセンサー位置
+        public enum TypeSensor_Type
+        {
+            Sensor1st = 1,
+            Sensor2nd = 2,
+            Sensor3rd = 3,
+        }
         #endregion
         #region formal string
         //systemの略称
