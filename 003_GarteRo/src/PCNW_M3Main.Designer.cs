@@ -9,6 +9,18 @@ namespace GarteRo
 {
     public partial class PCNW_M3Main : Form
     {
+        /// <summary>
+        /// 使用中のリソースをすべてクリーンアップします。
+        /// </summary>
+        /// <param name="disposing">マネージ リソースが破棄される場合 true、破棄されない場合は false です。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
     private void Creat_labelXDispMax12()
     {
         if (labelXDispMax12 != null)
