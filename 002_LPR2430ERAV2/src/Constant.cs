@@ -611,6 +611,7 @@ namespace LPR2430ERAV2
             Channel2465 = 0x17,
             Channel2470 = 0x18,
             Channel2475 = 0x19,
+            ALL = 0xFE,
             Error = 0xFF
         }
 

@@ -68,7 +68,7 @@ namespace GarteRo
             LPR2430ERAV2.Parameter.received = false;
 
             //1-6. Checking
-            if ((SmallReplied) && (LPR2430ERAV2.Utillities.Test_4thByte(LPR2430ERAV2.Parameter.Receiving.TxStatus, LPR2430ERAV2.Constant.AnnStatus.DONE)))
+            if ((SmallReplied) && (LPR2430ERAV2.Utillities.Test_4thByte(LPR2430ERAV2.Parameter.Receiving.TxStatus, LPR2430ERAV2.Constant.AnnStatus.Normal)))
             {
                 // A reply whose MAC is all null counts as no node at this address.
                 if (!LPR2430ERAV2.Utillities.Find_byesNull(LPR2430ERAV2.Parameter.Remote.Bank02.MacAddress))
@@ -113,7 +113,7 @@ namespace GarteRo
                     LPR2430ERAV2.Parameter.received = false;
 
                     //1-11. Checking
-                    if ((SmallReplied) && (LPR2430ERAV2.Utillities.Test_4thByte(LPR2430ERAV2.Parameter.Receiving.TxStatus, LPR2430ERAV2.Constant.AnnStatus.DONE)))
+                    if ((SmallReplied) && (LPR2430ERAV2.Utillities.Test_4thByte(LPR2430ERAV2.Parameter.Receiving.TxStatus, LPR2430ERAV2.Constant.AnnStatus.Normal)))
                     {
                         PCNW_S3Parameter.LadyBugMode_Type LadyBugMode;
                         int NullPosition;
@@ -175,7 +175,7 @@ namespace GarteRo
                 SmallReplied = LPR2430ERAV2.Utillities.Received_or_Timeout(5, 300, false);
                 LPR2430ERAV2.Parameter.received = false;
 
-                if ((SmallReplied) && LPR2430ERAV2.Utillities.Test_4thByte(LPR2430ERAV2.Parameter.Receiving.TxStatus, LPR2430ERAV2.Constant.AnnStatus.DONE) && (!LPR2430ERAV2.Utillities.Find_byesNull(LPR2430ERAV2.Parameter.Remote.Bank02.MacAddress)))
+                if ((SmallReplied) && LPR2430ERAV2.Utillities.Test_4thByte(LPR2430ERAV2.Parameter.Receiving.TxStatus, LPR2430ERAV2.Constant.AnnStatus.Normal) && (!LPR2430ERAV2.Utillities.Find_byesNull(LPR2430ERAV2.Parameter.Remote.Bank02.MacAddress)))
                 {
                     PCNW_S3Parameter.LadyBug[menu].Active = true;
                     PCNW_S3Parameter.LadyBug[menu].NwkAddr[1] = LPR2430ERAV2.Parameter.Remote.Bank02.CurrNwkAddress[1];
@@ -192,7 +192,7 @@ namespace GarteRo
                     LPR2430ERAV2.Parameter.received = false;
 
                     //2-8. Checking
-                    if ((SmallReplied) && (LPR2430ERAV2.Utillities.Test_4thByte(LPR2430ERAV2.Parameter.Receiving.TxStatus, LPR2430ERAV2.Constant.AnnStatus.DONE)))
+                    if ((SmallReplied) && (LPR2430ERAV2.Utillities.Test_4thByte(LPR2430ERAV2.Parameter.Receiving.TxStatus, LPR2430ERAV2.Constant.AnnStatus.Normal)))
                     {
                         PCNW_S3Parameter.LadyBugMode_Type LadyBugMode;
                         int NullPosition;
@@ -1182,7 +1182,7 @@ namespace GarteRo
                 Replied = LPR2430ERAV2.Utillities.Received_or_Timeout(5, 300, false);
                 LPR2430ERAV2.Parameter.received = false;
 
-                if ((Replied) && LPR2430ERAV2.Utillities.Test_4thByte(LPR2430ERAV2.Parameter.Receiving.TxStatus, LPR2430ERAV2.Constant.AnnStatus.DONE))
+                if ((Replied) && LPR2430ERAV2.Utillities.Test_4thByte(LPR2430ERAV2.Parameter.Receiving.TxStatus, LPR2430ERAV2.Constant.AnnStatus.Normal))
                 {
                     byte[] SensorType = { LPR2430ERAV2.Parameter.Receiving.Val[15], LPR2430ERAV2.Parameter.Receiving.Val[14] };
 

@@ -17,10 +17,10 @@ namespace GarteRo
             // Stays empty when the base unit does not reply within the wait.
             string STRIN = "";
 
-            Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.PacketType.Response;
-            Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.BankList.Bank00;
-            Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Register.UserTag;
-            Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.SPAN.UserTag;
+            Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.Command.GetRegister;
+            Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.Bank_Type.Bank00;
+            Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Bank00_Reg.UserTag;
+            Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.Bank00_Span.UserTag;
 
             // The command must be built before Send_Network_Command, which sends whatever
             // Send_Buffer_Length and the send buffer currently hold.
@@ -54,10 +54,10 @@ namespace GarteRo
             // Two zero bytes are returned when no reply arrives.
             byte[] ReadData = new byte[2];
 
-            LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.PacketType.Response;
-            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.BankList.Bank00;
-            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Register.InitialPanID;
-            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.SPAN.InitialPanID;
+            LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.Command.GetRegister;
+            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.Bank_Type.Bank00;
+            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Bank00_Reg.InitialPanID;
+            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.Bank00_Span.InitialPanID;
 
             LPR2430ERAV2.Parameter.Send_Buffer_Length = LPR2430ERAV2.Transmitter.Command_GetRegister(
                  LPR2430ERAV2.Parameter.Sending.Reg, LPR2430ERAV2.Parameter.Sending.Bank,
@@ -86,10 +86,10 @@ namespace GarteRo
             // other reads.
             byte[] ReadData = { 0xFF, 0xFF };
 
-            LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.PacketType.Response;
-            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.BankList.Bank02;
-            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Register.CurrPanID;
-            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.SPAN.CurrPanID;
+            LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.Command.GetRegister;
+            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.Bank_Type.Bank02;
+            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Bank02_Reg.CurrPanID;
+            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.Bank02_Span.CurrPanID;
 
             LPR2430ERAV2.Parameter.Send_Buffer_Length = LPR2430ERAV2.Transmitter.Command_GetRegister(
                  LPR2430ERAV2.Parameter.Sending.Reg, LPR2430ERAV2.Parameter.Sending.Bank,
@@ -118,10 +118,10 @@ namespace GarteRo
             // set", so a failed read passed back unchanged writes nothing.
             LPR2430ERAV2.Constant.CurrentChannel_Type ReadData = 0;
 
-            LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.PacketType.Response;
-            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.BankList.Bank02;
-            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Register.CurrChannel;
-            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.SPAN.CurrChannel;
+            LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.Command.GetRegister;
+            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.Bank_Type.Bank02;
+            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Bank02_Reg.CurrChannel;
+            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.Bank02_Span.CurrChannel;
 
             LPR2430ERAV2.Parameter.Send_Buffer_Length = LPR2430ERAV2.Transmitter.Command_GetRegister(
                  LPR2430ERAV2.Parameter.Sending.Reg, LPR2430ERAV2.Parameter.Sending.Bank,
@@ -153,10 +153,10 @@ namespace GarteRo
             // Eight zero bytes are returned if the unit does not reply.
             byte[] ReadData = new byte[8];
 
-            LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.PacketType.Response;
-            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.BankList.Bank02;
-            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Register.MacAddr;
-            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.SPAN.MacAddr;
+            LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.Command.GetRegister;
+            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.Bank_Type.Bank02;
+            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Bank02_Reg.MacAddress;
+            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.Bank02_Span.MacAddress;
 
             LPR2430ERAV2.Parameter.Send_Buffer_Length = LPR2430ERAV2.Transmitter.Command_GetRegister(
                  LPR2430ERAV2.Parameter.Sending.Reg, LPR2430ERAV2.Parameter.Sending.Bank,
@@ -185,10 +185,10 @@ namespace GarteRo
         {
             byte ReadData = 0;
 
-            LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.PacketType.Response;
-            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.BankList.Bank02;
-            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Register.LinkStatus;
-            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.SPAN.LinkStatus;
+            LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.Command.GetRegister;
+            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.Bank_Type.Bank02;
+            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Bank02_Reg.LinkStatus;
+            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.Bank02_Span.LinkStatus;
 
             LPR2430ERAV2.Parameter.Send_Buffer_Length = LPR2430ERAV2.Transmitter.Command_GetRegister(
                  LPR2430ERAV2.Parameter.Sending.Reg, LPR2430ERAV2.Parameter.Sending.Bank,
@@ -215,10 +215,10 @@ namespace GarteRo
         {
             byte ReadData = 0;
 
-            LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.PacketType.Response;
-            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.BankList.Bank02;
-            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Register.FimwareVersion;
-            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.SPAN.FimwareVersion;
+            LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.Command.GetRegister;
+            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.Bank_Type.Bank02;
+            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Bank02_Reg.FirmwareVersion;
+            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.Bank02_Span.FirmwareVersion;
 
             LPR2430ERAV2.Parameter.Send_Buffer_Length = LPR2430ERAV2.Transmitter.Command_GetRegister(
                  LPR2430ERAV2.Parameter.Sending.Reg, LPR2430ERAV2.Parameter.Sending.Bank,
@@ -245,10 +245,10 @@ namespace GarteRo
         {
             byte ReadData = 0;
 
-            LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.PacketType.Response;
-            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.BankList.Bank02;
-            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Register.HardwareVersion;
-            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.SPAN.HardwareVersion;
+            LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.Command.GetRegister;
+            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.Bank_Type.Bank02;
+            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Bank02_Reg.HardwareVersion;
+            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.Bank02_Span.HardwareVersion;
 
             LPR2430ERAV2.Parameter.Send_Buffer_Length = LPR2430ERAV2.Transmitter.Command_GetRegister(
                  LPR2430ERAV2.Parameter.Sending.Reg, LPR2430ERAV2.Parameter.Sending.Bank,
@@ -276,10 +276,10 @@ namespace GarteRo
             // Zero is returned when no reply arrives.
             LPR2430ERAV2.Constant.DeviceMode ReadData = 0;
 
-            LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.PacketType.Response;
-            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.BankList.Bank00;
-            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Register.DeviceMode;
-            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.SPAN.DeviceMode;
+            LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.Command.GetRegister;
+            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.Bank_Type.Bank00;
+            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Bank00_Reg.DeviceMode;
+            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.Bank00_Span.DeviceMode;
 
             LPR2430ERAV2.Parameter.Send_Buffer_Length = LPR2430ERAV2.Transmitter.Command_GetRegister(
                  LPR2430ERAV2.Parameter.Sending.Reg, LPR2430ERAV2.Parameter.Sending.Bank,
@@ -308,10 +308,10 @@ namespace GarteRo
             // ProtocolMode instead of DeviceMode.
             LPR2430ERAV2.Constant.ProtocolMode ReadData = 0;
 
-            LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.PacketType.Response;
-            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.BankList.Bank00;
-            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Register.DeviceMode;
-            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.SPAN.DeviceMode;
+            LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.Command.GetRegister;
+            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.Bank_Type.Bank00;
+            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Bank00_Reg.DeviceMode;
+            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.Bank00_Span.DeviceMode;
 
             LPR2430ERAV2.Parameter.Send_Buffer_Length = LPR2430ERAV2.Transmitter.Command_GetRegister(
                  LPR2430ERAV2.Parameter.Sending.Reg, LPR2430ERAV2.Parameter.Sending.Bank,
@@ -339,10 +339,10 @@ namespace GarteRo
             // Stays two zero bytes when no reply arrives.
             byte[] ReadData = new byte[2];
 
-            LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.PacketType.Response;
-            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.BankList.Bank01;
-            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Register.ChannelMask;
-            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.SPAN.ChannelMask;
+            LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.Command.GetRegister;
+            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.Bank_Type.Bank01;
+            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Bank01_Reg.ChannelList;
+            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.Bank01_Span.ChannelList;
 
             LPR2430ERAV2.Parameter.Send_Buffer_Length = LPR2430ERAV2.Transmitter.Command_GetRegister(
                  LPR2430ERAV2.Parameter.Sending.Reg, LPR2430ERAV2.Parameter.Sending.Bank,
@@ -373,10 +373,10 @@ namespace GarteRo
             bool ReadData = false;
 
             //送信データ設定
-            LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.PacketType.SetRequest;
-            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.BankList.Bank01;
-            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Register.ChannelMask;
-            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.SPAN.ChannelMask;
+            LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.Command.SetRegister;
+            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.Bank_Type.Bank01;
+            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Bank01_Reg.ChannelList;
+            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.Bank01_Span.ChannelList;
             // ChannelMask needs at least two bytes or indexing throws.
             LPR2430ERAV2.Parameter.Sending.Val[0] = ChannelMask[0];
             LPR2430ERAV2.Parameter.Sending.Val[1] = ChannelMask[1];
@@ -467,9 +467,9 @@ namespace GarteRo
         {
             // The current protocol mode is read first, so a write and reset happen only when the
             // mode actually differs.
-            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.BankList.Bank04;
-            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.REGISTOR04.ProtocolMode;
-            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.SPAN04.ProtocolMode;
+            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.Bank_Type.Bank04;
+            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Bank04_Reg.ProtocolMode;
+            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.Bank04_Span.ProtocolMode;
 
             // Packet_Type is not set here and keeps whatever an earlier call left.
             LPR2430ERAV2.Parameter.Send_Buffer_Length = LPR2430ERAV2.Transmitter.Command_GetRegister(LPR2430ERAV2.Parameter.Sending.Reg, LPR2430ERAV2.Parameter.Sending.Bank, LPR2430ERAV2.Parameter.Sending.Span);
@@ -523,10 +523,10 @@ namespace GarteRo
         internal static bool Address_Wipe()
         {
             //送信パラメータ設定
-            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.BankList.BankALL;
+            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.Bank_Type.BankFF;
             // Address wipe goes to the all-bank function register with span 1; Val holds two bytes
             // though only one is spanned.
-            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.REGISTOR0Function.AddrWipeReq;
+            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.BankFF_Reg.AddressWipe;
             LPR2430ERAV2.Parameter.Sending.Span = 1;
             LPR2430ERAV2.Parameter.Sending.Val = new byte[2] { 0x00, 0x00 }; ;
 
@@ -546,7 +546,7 @@ namespace GarteRo
         internal static bool UCReset()
         {
             //送信パラメータ設定
-            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.BankList.BankALL; 
+            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.Bank_Type.BankFF; 
             // Register 0x00 in the all-bank area is used for the UC reset.
             LPR2430ERAV2.Parameter.Sending.Reg = 0x00;
             LPR2430ERAV2.Parameter.Sending.Span = 1;
@@ -569,7 +569,7 @@ namespace GarteRo
         internal static bool Factory_Reset()
         {
             //送信パラメータ設定
-            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.BankList.BankALL;
+            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.Bank_Type.BankFF;
             // Register 0xFF in the all-bank area is used for the factory reset.
             LPR2430ERAV2.Parameter.Sending.Reg = 0xFF;
             LPR2430ERAV2.Parameter.Sending.Span = 1;
@@ -591,8 +591,8 @@ namespace GarteRo
         /// <returns></returns>
         internal static bool Memory_Save()
         {
-            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.BankList.BankALL;
-            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.REGISTOR0Function.StoreReq;
+            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.Bank_Type.BankFF;
+            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.BankFF_Reg.MemorySave;
             LPR2430ERAV2.Parameter.Sending.Span = 1;
             // The store request writes 0x01 with span 1.
             LPR2430ERAV2.Parameter.Sending.Val = new byte[2] { 0x01, 0x01 }; ;
@@ -615,8 +615,8 @@ namespace GarteRo
         internal static bool Set_Purotocol(LPR2430ERAV2.Constant.ProtocolMode Mode)
         {
             // Writes the mode directly without the read-compare and reset done by Set_Protocol.
-            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.BankList.Bank04;
-            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.REGISTOR04.ProtocolMode;
+            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.Bank_Type.Bank04;
+            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Bank04_Reg.ProtocolMode;
             LPR2430ERAV2.Parameter.Sending.Span = 1;
             LPR2430ERAV2.Parameter.Sending.Val = new byte[1] { (byte)Mode };
 
@@ -654,8 +654,8 @@ namespace GarteRo
             LPR2430ERAV2.Parameter.Sending.NwkAddr[1] = 0x00;
             LPR2430ERAV2.Parameter.Sending.NwkAddr[0] = (byte)Remote_Number;
 
-            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Register.UserTag;
-            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.BankList.Bank00;
+            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Bank00_Reg.UserTag;
+            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.Bank_Type.Bank00;
             LPR2430ERAV2.Parameter.Sending.Span = 16;
             
             //送信
@@ -672,8 +672,8 @@ namespace GarteRo
             byte[] SetValue = new byte[2];
 
             // ストアリクエスト
-            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.BankList.BankALL;
-            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.REGISTOR0Function.StoreReq;
+            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.Bank_Type.BankFF;
+            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.BankFF_Reg.MemorySave;
             LPR2430ERAV2.Parameter.Sending.Span = 1;
 
             SetValue[0] = 0x01;
@@ -686,6 +686,7 @@ namespace GarteRo
             // The store request gets a longer wait of 2000 than the tag write.
             OK &= LPR2430ERAV2.Utillities.Received_or_Timeout(5, 2000, false);
 
+#if SET_TIME_REQUEST_UNDEFINED
             // 親機内部時刻の設定SetTimeReq
             LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.REGISTOR0Function.SetTimeReq;
             LPR2430ERAV2.Parameter.Sending.Span = 1;
@@ -700,6 +701,7 @@ namespace GarteRo
 
             OK &= LPR2430ERAV2.Transmitter.Send_Network_Command();
             OK &= LPR2430ERAV2.Utillities.Received_or_Timeout(5, 2000, false);
+#endif
             
             return OK;
         }
@@ -716,10 +718,10 @@ namespace GarteRo
             {
 
                 //IEEEチャンネル設定
-                LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.PacketType.SetRequest;
-                LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.BankList.Bank02;
-                LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Register.CurrChannel;
-                LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.SPAN.CurrChannel;
+                LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.Command.SetRegister;
+                LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.Bank_Type.Bank02;
+                LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Bank02_Reg.CurrChannel;
+                LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.Bank02_Span.CurrChannel;
                 byte[] param_val = { (byte)CurrentChannel };
 
                 LPR2430ERAV2.Parameter.Send_Buffer_Length = LPR2430ERAV2.Transmitter.Command_SetRegister(

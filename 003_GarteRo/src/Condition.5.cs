@@ -21,49 +21,49 @@ namespace GarteRo
             {
                 default:
                     return;
-                case CurrentChannel_Type.CH2405:
+                case CurrentChannel_Type.Channel2405:
                     radioButtonCH2405.Checked = true;
                     return;
-                case CurrentChannel_Type.CH2410:
+                case CurrentChannel_Type.Channel2410:
                     radioButtonCH2410.Checked = true;
                     return;
-                case CurrentChannel_Type.CH2415:
+                case CurrentChannel_Type.Channel2415:
                     radioButtonCH2415.Checked = true;
                     return;
-                case CurrentChannel_Type.CH2420:
+                case CurrentChannel_Type.Channel2420:
                     radioButtonCH2420.Checked = true;
                     return;
-                case CurrentChannel_Type.CH2425:
+                case CurrentChannel_Type.Channel2425:
                     radioButtonCH2425.Checked = true;
                     return;
-                case CurrentChannel_Type.CH2430:
+                case CurrentChannel_Type.Channel2430:
                     radioButtonCH2430.Checked = true;
                     return;
-                case CurrentChannel_Type.CH2435:
+                case CurrentChannel_Type.Channel2435:
                     radioButtonCH2435.Checked = true;
                     return;
-                case CurrentChannel_Type.CH2440:
+                case CurrentChannel_Type.Channel2440:
                     radioButtonCH2440.Checked = true;
                     return;
-                case CurrentChannel_Type.CH2445:
+                case CurrentChannel_Type.Channel2445:
                     radioButtonCH2445.Checked = true;
                     return;
-                case CurrentChannel_Type.CH2450:
+                case CurrentChannel_Type.Channel2450:
                     radioButtonCH2450.Checked = true;
                     return;
-                case CurrentChannel_Type.CH2455:
+                case CurrentChannel_Type.Channel2455:
                     radioButtonCH2455.Checked = true;
                     return;
-                case CurrentChannel_Type.CH2460:
+                case CurrentChannel_Type.Channel2460:
                     radioButtonCH2460.Checked = true;
                     return;
-                case CurrentChannel_Type.CH2465:
+                case CurrentChannel_Type.Channel2465:
                     radioButtonCH2465.Checked = true;
                     return;
-                case CurrentChannel_Type.CH2470:
+                case CurrentChannel_Type.Channel2470:
                     radioButtonCH2470.Checked = true;
                     return;
-                case CurrentChannel_Type.CH2475:
+                case CurrentChannel_Type.Channel2475:
                     radioButtonCH2475.Checked = true;
                     return;
             }
@@ -133,8 +133,8 @@ namespace GarteRo
 
             // These two values are set in memory only. They take effect on disk only when the
             // operator later saves.
-            PCNW_S3Parameter.Others.SerialParam = LPR2430ERAV2.Constant.SerialParam.USB;
-            PCNW_S3Parameter.Others.USBWait = LPR2430ERAV2.Constant.USBWait_Type.Normal;
+            PCNW_S3Parameter.Others.SerialParam = LPR2430ERAV2.Constant.SerialParam.ParityN_Stop1;
+            PCNW_S3Parameter.Others.USBWait = LPR2430ERAV2.Constant.USBWait_Type.CP2102_7;
 
         }
 
@@ -765,7 +765,7 @@ namespace GarteRo
         {
             if (radioButtonCH2405.Checked)
             {
-                SelectedChannel = CurrentChannel_Type.CH2405;
+                SelectedChannel = CurrentChannel_Type.Channel2405;
             }
         }
 
@@ -773,7 +773,7 @@ namespace GarteRo
         {
             if (radioButtonCH2410.Checked)
             {
-                SelectedChannel = CurrentChannel_Type.CH2410;
+                SelectedChannel = CurrentChannel_Type.Channel2410;
             }
         }
 
@@ -781,7 +781,7 @@ namespace GarteRo
         {
             if (radioButtonCH2415.Checked)
             {
-                SelectedChannel = CurrentChannel_Type.CH2415;
+                SelectedChannel = CurrentChannel_Type.Channel2415;
             }
         }
 
@@ -789,7 +789,7 @@ namespace GarteRo
         {
             if (radioButtonCH2420.Checked)
             {
-                SelectedChannel = CurrentChannel_Type.CH2420;
+                SelectedChannel = CurrentChannel_Type.Channel2420;
             }
         }
 
@@ -797,7 +797,7 @@ namespace GarteRo
         {
             if (radioButtonCH2425.Checked)
             {
-                SelectedChannel = CurrentChannel_Type.CH2425;
+                SelectedChannel = CurrentChannel_Type.Channel2425;
             }
         }
 
@@ -805,7 +805,7 @@ namespace GarteRo
         {
             if (radioButtonCH2430.Checked)
             {
-                SelectedChannel = CurrentChannel_Type.CH2430;
+                SelectedChannel = CurrentChannel_Type.Channel2430;
             }
         }
 
@@ -813,7 +813,7 @@ namespace GarteRo
         {
             if (radioButtonCH2435.Checked)
             {
-                SelectedChannel = CurrentChannel_Type.CH2435;
+                SelectedChannel = CurrentChannel_Type.Channel2435;
             }
         }
 
@@ -821,7 +821,7 @@ namespace GarteRo
         {
             if (radioButtonCH2440.Checked)
             {
-                SelectedChannel = CurrentChannel_Type.CH2440;
+                SelectedChannel = CurrentChannel_Type.Channel2440;
             }
         }
 
@@ -829,7 +829,7 @@ namespace GarteRo
         {
             if (radioButtonCH2445.Checked)
             {
-                SelectedChannel = CurrentChannel_Type.CH2445;
+                SelectedChannel = CurrentChannel_Type.Channel2445;
             }
         }
 
@@ -837,7 +837,7 @@ namespace GarteRo
         {
             if (radioButtonCH2450.Checked)
             {
-                SelectedChannel = CurrentChannel_Type.CH2450;
+                SelectedChannel = CurrentChannel_Type.Channel2450;
             }
         }
 
@@ -845,7 +845,7 @@ namespace GarteRo
         {
             if (radioButtonCH2455.Checked)
             {
-                SelectedChannel = CurrentChannel_Type.CH2455;
+                SelectedChannel = CurrentChannel_Type.Channel2455;
             }
         }
 

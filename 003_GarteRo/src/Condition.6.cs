@@ -17,25 +17,25 @@ namespace GarteRo
         private void radioButtonCH2460_Click(object sender, EventArgs e)
         {
             if (radioButtonCH2460.Checked == true)
-                SelectedChannel = LPR2430ERAV2.Constant.CurrentChannel_Type.CH12;
+                SelectedChannel = LPR2430ERAV2.Constant.CurrentChannel_Type.Channel2460;
         }//void
 
         private void radioButtonCH2465_Click(object sender, EventArgs e)
         {
             if (radioButtonCH2465.Checked == true)
-                SelectedChannel = LPR2430ERAV2.Constant.CurrentChannel_Type.CH13;
+                SelectedChannel = LPR2430ERAV2.Constant.CurrentChannel_Type.Channel2465;
         }//void
 
         private void radioButtonCH2470_Click(object sender, EventArgs e)
         {
             if (radioButtonCH2470.Checked == true)
-                SelectedChannel = LPR2430ERAV2.Constant.CurrentChannel_Type.CH14;
+                SelectedChannel = LPR2430ERAV2.Constant.CurrentChannel_Type.Channel2470;
         }//void
 
         private void radioButtonCH2475_Click(object sender, EventArgs e)
         {
             if (radioButtonCH2475.Checked == true)
-                SelectedChannel = LPR2430ERAV2.Constant.CurrentChannel_Type.CH15;
+                SelectedChannel = LPR2430ERAV2.Constant.CurrentChannel_Type.Channel2475;
         }//void
 
         /// <summary>
@@ -51,63 +51,63 @@ namespace GarteRo
 
             switch (Channel)
             {
-                case LPR2430ERAV2.Constant.CurrentChannel_Type.CH1:
+                case LPR2430ERAV2.Constant.CurrentChannel_Type.Channel2405:
                     ChannelMask[0] = 0x01;
                     break;
 
-                case LPR2430ERAV2.Constant.CurrentChannel_Type.CH2:
+                case LPR2430ERAV2.Constant.CurrentChannel_Type.Channel2410:
                     ChannelMask[0] = 0x02;
                     break;
 
-                case LPR2430ERAV2.Constant.CurrentChannel_Type.CH3:
+                case LPR2430ERAV2.Constant.CurrentChannel_Type.Channel2415:
                     ChannelMask[0] = 0x04;
                     break;
 
-                case LPR2430ERAV2.Constant.CurrentChannel_Type.CH4:
+                case LPR2430ERAV2.Constant.CurrentChannel_Type.Channel2420:
                     ChannelMask[0] = 0x08;
                     break;
 
-                case LPR2430ERAV2.Constant.CurrentChannel_Type.CH5:
+                case LPR2430ERAV2.Constant.CurrentChannel_Type.Channel2425:
                     ChannelMask[0] = 0x10;
                     break;
 
-                case LPR2430ERAV2.Constant.CurrentChannel_Type.CH6:
+                case LPR2430ERAV2.Constant.CurrentChannel_Type.Channel2430:
                     ChannelMask[0] = 0x20;
                     break;
 
-                case LPR2430ERAV2.Constant.CurrentChannel_Type.CH7:
+                case LPR2430ERAV2.Constant.CurrentChannel_Type.Channel2435:
                     ChannelMask[0] = 0x40;
                     break;
 
-                case LPR2430ERAV2.Constant.CurrentChannel_Type.CH8:
+                case LPR2430ERAV2.Constant.CurrentChannel_Type.Channel2440:
                     ChannelMask[0] = 0x80;
                     break;
 
-                case LPR2430ERAV2.Constant.CurrentChannel_Type.CH9:
+                case LPR2430ERAV2.Constant.CurrentChannel_Type.Channel2445:
                     ChannelMask[1] = 0x01;
                     break;
 
-                case LPR2430ERAV2.Constant.CurrentChannel_Type.CH10:
+                case LPR2430ERAV2.Constant.CurrentChannel_Type.Channel2450:
                     ChannelMask[1] = 0x02;
                     break;
 
-                case LPR2430ERAV2.Constant.CurrentChannel_Type.CH11:
+                case LPR2430ERAV2.Constant.CurrentChannel_Type.Channel2455:
                     ChannelMask[1] = 0x04;
                     break;
 
-                case LPR2430ERAV2.Constant.CurrentChannel_Type.CH12:
+                case LPR2430ERAV2.Constant.CurrentChannel_Type.Channel2460:
                     ChannelMask[1] = 0x08;
                     break;
 
-                case LPR2430ERAV2.Constant.CurrentChannel_Type.CH13:
+                case LPR2430ERAV2.Constant.CurrentChannel_Type.Channel2465:
                     ChannelMask[1] = 0x10;
                     break;
 
-                case LPR2430ERAV2.Constant.CurrentChannel_Type.CH14:
+                case LPR2430ERAV2.Constant.CurrentChannel_Type.Channel2470:
                     ChannelMask[1] = 0x20;
                     break;
 
-                case LPR2430ERAV2.Constant.CurrentChannel_Type.CH15:
+                case LPR2430ERAV2.Constant.CurrentChannel_Type.Channel2475:
                     ChannelMask[1] = 0x40;
                     break;
                 // ALL and any value not listed above fall here and enable every channel bit: 0xFF
@@ -171,22 +171,22 @@ namespace GarteRo
         {
             // Checked in order from CH1 to CH15, so the first checked button decides the channel.
             // When none is checked, the channel falls back to ALL.
-            if (radioButtonCH2405.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.CH1;
-            else if (radioButtonCH2410.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.CH2;
-            else if (radioButtonCH2415.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.CH3;
-            else if (radioButtonCH2420.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.CH4;
-            else if (radioButtonCH2425.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.CH5;
-            else if (radioButtonCH2430.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.CH6;
-            else if (radioButtonCH2435.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.CH7;
-            else if (radioButtonCH2440.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.CH8;
+            if (radioButtonCH2405.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.Channel2405;
+            else if (radioButtonCH2410.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.Channel2410;
+            else if (radioButtonCH2415.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.Channel2415;
+            else if (radioButtonCH2420.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.Channel2420;
+            else if (radioButtonCH2425.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.Channel2425;
+            else if (radioButtonCH2430.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.Channel2430;
+            else if (radioButtonCH2435.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.Channel2435;
+            else if (radioButtonCH2440.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.Channel2440;
 
-            else if (radioButtonCH2445.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.CH9;
-            else if (radioButtonCH2450.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.CH10;
-            else if (radioButtonCH2455.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.CH11;
-            else if (radioButtonCH2460.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.CH12;
-            else if (radioButtonCH2465.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.CH13;
-            else if (radioButtonCH2470.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.CH14;
-            else if (radioButtonCH2475.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.CH15;
+            else if (radioButtonCH2445.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.Channel2445;
+            else if (radioButtonCH2450.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.Channel2450;
+            else if (radioButtonCH2455.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.Channel2455;
+            else if (radioButtonCH2460.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.Channel2460;
+            else if (radioButtonCH2465.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.Channel2465;
+            else if (radioButtonCH2470.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.Channel2470;
+            else if (radioButtonCH2475.Checked == true) SelectedChannel = Constant.CurrentChannel_Type.Channel2475;
             else SelectedChannel = Constant.CurrentChannel_Type.ALL;
             // The same steps as the reset button: write the mask, show it, then reset the unit.
             byte[] ChannelMask = Set_WorkingChannelList(SelectedChannel);

@@ -23,7 +23,7 @@ namespace GarteRo
         /// None means no channel is currently selected.
         /// </summary>
         private Constant.CurrentChannel_Type SelectedChannel = 
-            Constant.CurrentChannel_Type.None;
+            Constant.CurrentChannel_Type.Error;
 
         //キャビネットの内容を一時退避するダミー
 

@@ -63,7 +63,7 @@ namespace GarteRo
                 // The protocol is switched to normal before the base reset is sent, so the reset
                 // goes out in that mode. The reset then puts the base station into
                 // extended-function mode.
-                BaseCommand.Set_Protocol(LPR2430ERAV2.Constant.ProtocolMode.PROTOCOL_NORMAL);
+                BaseCommand.Set_Protocol(LPR2430ERAV2.Constant.ProtocolMode.Protocol);
                 this.toolStripComboBoxComPortSelect.Text = Parameter.comPortName;
                 this.toolStripMenuItemComPortName.Text = "接続中 " + Parameter.comPortName.ToString();
                 this.toolStripMenuItemComPortName.BackColor = Color.FromName("LightGreen");

@@ -415,7 +415,7 @@ namespace GarteRo
             
             Form Welcome = new WelComePage(); Welcome.Show();
 
-            LPR2430ERAV2.Parameter.Set_VirtualComport(Constant.BaudRate.BabdRate_9600, Parity.None, StopBits.One);
+            LPR2430ERAV2.Parameter.Set_VirtualComport(Constant.BaudRate.BR9600, Parity.None, StopBits.One);
 
             // The timer starts before the port is found, so ticks can fire while loading is still
             // going on. They only do work once Go_Measure or ParamChanged is set.
@@ -424,7 +424,7 @@ namespace GarteRo
 			timer.Tick += new EventHandler(timer_Tick);
 			timer.Start();
 
-            toolStripComboBoxComPortSelect.Text = LPR2430ERAV2.Utillities.FindBaseStationComPort(ref PortNameArray);
+            toolStripComboBoxComPortSelect.Text = LPR2430ERAV2.Utillities.FindBaseStationComPort(out PortNameArray);
 
             for (int k = 0; k < PortNameArray.Length;k++ )
                 toolStripComboBoxComPortSelect.Items.Add(PortNameArray[k]);

@@ -113,7 +113,7 @@ namespace GarteRo
             buttonTest09.Enabled = false;
             for (int i = 0; i < PosYLimit; i++)
             {
-                PCNW_M3.Acquisition.Blink_Remote(9);
+                Acquisition.Blink_Remote(9);
                 System.Threading.Thread.Sleep(PosYSensor3);
                 // Value ends at PosYLimit, which equals Maximum, so the bar is full on the last
                 // pass.
@@ -545,7 +545,7 @@ namespace GarteRo
             buttonTest10.Enabled = false;
             for (int i = 0; i < PosYLimit; i++)
             {
-                PCNW_M3.Acquisition.Blink_Remote(PosYLimit);
+                Acquisition.Blink_Remote(PosYLimit);
                 System.Threading.Thread.Sleep(PosYSensor3);
                 this.toolStripProgressBarMain.Value = i + 1;
             }
