@@ -328,8 +328,9 @@ namespace GarteRo
             // nothing.
             if (LadyBugNumber < 16 && LadyBugNumber < 20)
             {
-                // The slot is rebuilt from defaults first, so no field of the previous layout
-                // survives the fields that are not copied here.
+                PCNW_S3Parameter.Remote_Type OldRemote = PCNW_S3Parameter.Remote[LadyBugNumber];
+                // The slot is rebuilt from defaults first; only 旧条件を保持する brings the previous
+                // conditions back for a unit found again.
                 PCNW_S3Parameter.Remote[LadyBugNumber] = PCNW_S3Parameter.Init_SingleRemote();      // 目標測定子機の配置情報を初期化
 
                 PCNW_S3Parameter.Remote[LadyBugNumber].Active = PCNW_S3Parameter.LadyBug[LadyBugNumber].Active;               // 設置／未設置フラグ
@@ -354,6 +355,14 @@ namespace GarteRo
                 // The site is reset for every slot, found or not, so the user has to assign sites
                 // again after a new layout.
                 PCNW_S3Parameter.Remote[LadyBugNumber].RemoteSite = "未設定";
+                // 旧条件を保持する：同じ子機が見つかれば、以前の測定条件をそのまま使う
+                if (OldParameter && PCNW_S3Parameter.LadyBug[LadyBugNumber].Active && Utillities.Comp_MAC(OldRemote.MacAddress, PCNW_S3Parameter.LadyBug[LadyBugNumber].MAC))
+                {
+                    OldRemote.Active = true;
+                    OldRemote.RemoteName = PCNW_S3Parameter.LadyBug[LadyBugNumber].Name;
+                    OldRemote.NetworkAddress = PCNW_S3Parameter.LadyBug[LadyBugNumber].NwkAddr;
+                    PCNW_S3Parameter.Remote[LadyBugNumber] = OldRemote;
+                }
             }
 	    }
 

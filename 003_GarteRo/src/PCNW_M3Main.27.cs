@@ -636,34 +636,34 @@ namespace GarteRo
 		}
 
 		/// <summary>
-		/// Checks the chosen unit against the active sensor kinds of the selected slot. Sensors
-		/// that are not active are not compared.
+		/// Checks the chosen unit against the active sensor kinds of the selected slot and returns
+		/// true on a mismatch. Sensors that are not active are not compared.
 		/// </summary>
 		private bool Check_RemoteSensor (int Selected_Remote, int Choiced_Item)
 		{
-			bool Check1 = true;
+			bool Check1 = false;
 
 			if (PCNW_S3Parameter.Remote [Selected_Remote].Sensor1.Active)
 			{
-				if (PCNW_S3Parameter.Remote [Selected_Remote].Sensor1.Kind == PCNW_S3Parameter.LadyBug [Choiced_Item].Sensor1)
+				if (PCNW_S3Parameter.Remote [Selected_Remote].Sensor1.Kind != PCNW_S3Parameter.LadyBug [Choiced_Item].Sensor1)
 				{
-					Check1 &= true;
+					Check1 |= true;
 				}
 			}
 
 			if (PCNW_S3Parameter.Remote [Selected_Remote].Sensor2.Active)
 			{
-				if (PCNW_S3Parameter.Remote [Selected_Remote].Sensor2.Kind == PCNW_S3Parameter.LadyBug [Choiced_Item].Sensor2)
+				if (PCNW_S3Parameter.Remote [Selected_Remote].Sensor2.Kind != PCNW_S3Parameter.LadyBug [Choiced_Item].Sensor2)
 				{
-					Check1 &= true;
+					Check1 |= true;
 				}
 			}
 
 			if (PCNW_S3Parameter.Remote [Selected_Remote].Sensor3.Active)
 			{
-				if (PCNW_S3Parameter.Remote [Selected_Remote].Sensor3.Kind == PCNW_S3Parameter.LadyBug [Choiced_Item].Sensor3)
+				if (PCNW_S3Parameter.Remote [Selected_Remote].Sensor3.Kind != PCNW_S3Parameter.LadyBug [Choiced_Item].Sensor3)
 				{
-					Check1 &= true;
+					Check1 |= true;
 				}
 			}
 

@@ -504,6 +504,7 @@ namespace GarteRo
                     OnOff_Buttons(true);
                     toolStripStatusLabelComment.Text = "測定が完了しました";
                     toolStripMenuItemMeasurement.Text = "測定開始";
+                    toolStripContexMenuMainMeasure.Text = "測定開始";
                     // FirstTime is cleared after a run, so the next start offers the
                     // new-or-continue choice.
                     FirstTime = false;

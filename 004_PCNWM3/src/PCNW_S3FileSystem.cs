@@ -134,7 +134,7 @@ namespace PCNW_M3
 			w.WriteLine("{0}２：許容上限：{1} 許容下限：{2} {3}", PCNW_M3.PCNW_S3Constant.EnumName_SensorKind(Program.Limits2.SensorKind), Program.Limits2.PermittedMax, Program.Limits2.PermittedMin, PCNW_M3.PCNW_S3Constant.EnumName_Unit(Program.Limits2.SensorKind));
 			w.WriteLine("{0}２：絶対上限：{1} 絶対下限：{2} {3}", PCNW_M3.PCNW_S3Constant.EnumName_SensorKind(Program.Limits2.SensorKind), Program.Limits2.AbsoluteMax, Program.Limits2.AbsoluteMin, PCNW_M3.PCNW_S3Constant.EnumName_Unit(Program.Limits2.SensorKind));
 			w.WriteLine("{0}３：許容上限：{1} 許容下限：{2} {3}", PCNW_M3.PCNW_S3Constant.EnumName_SensorKind(Program.Limits3.SensorKind), Program.Limits3.PermittedMax, Program.Limits3.PermittedMin, PCNW_M3.PCNW_S3Constant.EnumName_Unit(Program.Limits3.SensorKind));
-			w.WriteLine("{0}３：角度上限：{1} 移動下限：{2} {3}", PCNW_M3.PCNW_S3Constant.EnumName_SensorKind(Program.Limits3.SensorKind), Program.Limits3.AbsoluteMax, Program.Limits3.AbsoluteMin, PCNW_M3.PCNW_S3Constant.EnumName_Unit(Program.Limits3.SensorKind));
+			w.WriteLine("{0}３：絶対上限：{1} 絶対下限：{2} {3}", PCNW_M3.PCNW_S3Constant.EnumName_SensorKind(Program.Limits3.SensorKind), Program.Limits3.AbsoluteMax, Program.Limits3.AbsoluteMin, PCNW_M3.PCNW_S3Constant.EnumName_Unit(Program.Limits3.SensorKind));
 		}
 
 		public static void Write_ASCII_Remote(System.IO.StreamWriter w, PCNW_S3Parameter.Remote_Type Remote)
