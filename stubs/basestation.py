@@ -68,9 +68,9 @@ class Node:
     def put(self, bank, reg, data, field):
         data = bytes(data)
         if SOP in data:
-            raise ValueError('%s %s: value holds 0xFB, which the protocol cannot carry' % (self.what, field))
+            raise ValueError('%s: value holds 0xFB, which the protocol cannot carry' % field)
         if reg + len(data) > 256:
-            raise ValueError('%s %s: past register 255' % (self.what, field))
+            raise ValueError('%s: past register 255' % field)
         self.bank(bank)[reg:reg + len(data)] = data
 
     def bank(self, b):
@@ -92,75 +92,88 @@ class Node:
             self.put(num(e['bank']), num(e['reg']), [num(x) for x in e['bytes']], 'register %s/%s' % (e['bank'], e['reg']))
 
 
-def check_keys(d, allowed, what):
-    bad = [k for k in d if k not in allowed and not k.startswith('_')]
-    if bad:
-        raise ValueError('%s: unknown keys %s' % (what, ', '.join(bad)))
+def check_keys(d, required, optional):
+    missing = [k for k in required if k not in d]
+    bad = [k for k in d if k not in required | optional and not k.startswith('_')]
+    if missing or bad:
+        raise ValueError('; '.join(x for x in ('missing ' + ', '.join(missing) if missing else '',
+                                               'unknown ' + ', '.join(bad) if bad else '') if x))
 
 
-BASE_KEYS = {'name', 'mac', 'pan_id', 'channel', 'channel_mask', 'hardware_version', 'firmware_version',
-             'firmware_build', 'device_mode', 'protocol_mode', 'link_status', 'registers'}
-UNIT_KEYS = {'address', 'mac', 'name', 'mode', 'kinds', 'lqi', 'temperature', 'battery_adc', 'readings',
-             'device_mode', 'registers'}
-
-
-def load(path):
-    with open(path, encoding='utf-8') as f:
-        spec = json.load(f)
-    check_keys(spec, {'base', 'units'}, path)
-    b = spec['base']
-    check_keys(b, BASE_KEYS, 'base')
+def load_base(b):
+    check_keys(b, {'name', 'mac', 'pan_id', 'channel', 'channel_mask', 'hardware_version', 'firmware_version',
+                   'device_mode', 'protocol_mode'}, {'firmware_build', 'link_status', 'registers'})
     base = Node('base')
-    pan, chan = le(b['pan_id'], 2), num(b['channel'])
     name = b['name'].encode('cp932')  # .NET's Shift_JIS is code page 932
     if len(name) > 16:
-        raise ValueError('base name: %d bytes in Shift_JIS, at most 16' % len(name))
+        raise ValueError('name: %d bytes in Shift_JIS, at most 16' % len(name))
     base.put(0, 0, [num(b['device_mode'])], 'device_mode')
-    base.put(0, 1, pan, 'pan_id')
+    base.put(0, 1, le(b['pan_id'], 2), 'pan_id')
     base.put(0, 28, name.ljust(16, b'\0'), 'name')
     base.put(1, 17, le(b['channel_mask'], 2), 'channel_mask')
     base.put(2, 0, mac_bytes(b['mac']), 'mac')
-    base.put(2, 10, pan, 'pan_id')
-    base.put(2, 12, [chan], 'channel')
+    base.put(2, 10, le(b['pan_id'], 2), 'pan_id')
+    base.put(2, 12, [num(b['channel'])], 'channel')
     base.put(2, 13, [num(b.get('link_status', 0))], 'link_status')
     base.put(2, 14, [num(b['hardware_version']), num(b['firmware_version'])], 'versions')
     base.put(2, 16, le(b.get('firmware_build', 0), 2), 'firmware_build')
     base.put(4, 0, [num(b['protocol_mode'])], 'protocol_mode')
     base.extras(b)
-    units = {}
-    for u in spec['units']:
-        addr = num(u['address'])
-        n = Node('unit %d' % addr)
-        check_keys(u, UNIT_KEYS, n.what)
-        if addr in units or not 0 < addr < 0xFFFF:
-            raise ValueError('%s: address repeated or out of range' % n.what)
-        n.lqi = num(u['lqi'])
-        if not 0 < n.lqi < 256 or n.lqi == SOP:
-            raise ValueError('%s: lqi must be 1..255 and not 251' % n.what)
-        name = u['name'].encode('cp932')
-        if len(name) > 14:
-            raise ValueError('%s: name is %d bytes in Shift_JIS, at most 14' % (n.what, len(name)))
-        k = [num(x) for x in u['kinds']] + [0, 0, 0]
-        if max(k) > 15 or num(u['mode']) > 15:
-            raise ValueError('%s: kinds and mode are 4-bit values' % n.what)
-        tag = name.ljust(14, b'\0') + bytes([num(u['mode']) << 4 | k[2], k[1] << 4 | k[0]])
-        n.put(0, 0, [num(u.get('device_mode', 0))], 'device_mode')
-        n.put(0, 28, tag, 'name/kinds/mode')
-        n.put(2, 0, mac_bytes(u['mac']), 'mac')
-        n.put(2, 8, le(addr, 2), 'address')
-        n.put(2, 10, pan, 'pan_id (from base)')
-        n.put(2, 12, [chan], 'channel (from base)')
-        temp = num(u['temperature'])
-        if temp == SOP:
-            log('%s temperature: 251 is sent as 250' % n.what)
-        n.put(5, 14, [250 if temp == SOP else temp], 'temperature')
-        n.put(5, 12, le(no_fb16(num(u['battery_adc']), n.what + ' battery_adc'), 2), 'battery_adc')
-        for s, vals in enumerate(u.get('readings', [])[:3]):
-            n.readings[s] = [no_fb16(num(v), '%s sensor %d' % (n.what, s + 1)) for v in vals]
-            if n.readings[s]:
-                n.put(5, 6 + 2 * s, le(n.readings[s][0], 2), 'reading')
-        n.extras(u)
-        units[addr] = n
+    return base
+
+
+def load_unit(u, base):
+    check_keys(u, {'address', 'mac', 'name', 'mode', 'kinds', 'lqi', 'temperature', 'battery_adc'},
+               {'readings', 'device_mode', 'registers'})
+    addr = num(u['address'])
+    n = Node('unit %d' % addr)
+    if not 0 < addr < 0xFFFF:
+        raise ValueError('address out of range')
+    n.addr, n.lqi = addr, num(u['lqi'])
+    if not 0 < n.lqi < 256 or n.lqi == SOP:
+        raise ValueError('lqi must be 1..255 and not 251')
+    name = u['name'].encode('cp932')
+    if len(name) > 14:
+        raise ValueError('name is %d bytes in Shift_JIS, at most 14' % len(name))
+    k = [num(x) for x in u['kinds']] + [0, 0, 0]
+    if not all(0 <= x <= 15 for x in k + [num(u['mode'])]):
+        raise ValueError('kinds and mode are 4-bit values')
+    tag = name.ljust(14, b'\0') + bytes([num(u['mode']) << 4 | k[2], k[1] << 4 | k[0]])
+    n.put(0, 0, [num(u.get('device_mode', 0))], 'device_mode')
+    n.put(0, 28, tag, 'name/kinds/mode')
+    n.put(2, 0, mac_bytes(u['mac']), 'mac')
+    n.put(2, 8, le(addr, 2), 'address')
+    n.put(2, 10, base.bank(2)[10:13], 'PAN id and channel (from the base)')
+    temp = num(u['temperature'])
+    if temp == SOP:
+        log('%s temperature: 251 is sent as 250' % n.what)
+    n.put(5, 14, [250 if temp == SOP else temp], 'temperature')
+    n.put(5, 12, le(no_fb16(num(u['battery_adc']), n.what + ' battery_adc'), 2), 'battery_adc')
+    for s, vals in enumerate(u.get('readings', [])[:3]):
+        n.readings[s] = [no_fb16(num(v), '%s sensor %d' % (n.what, s + 1)) for v in vals]
+        if n.readings[s]:
+            n.put(5, 6 + 2 * s, le(n.readings[s][0], 2), 'reading')
+    n.extras(u)
+    return n
+
+
+def load(path):
+    """The base Node and a dict address -> Node of the units, from the JSON input file."""
+    with open(path, encoding='utf-8') as f:
+        spec = json.load(f)
+    what = 'file'
+    try:
+        check_keys(spec, {'base', 'units'}, set())
+        what = 'base'
+        base, units = load_base(spec['base']), {}
+        for i, u in enumerate(spec['units']):
+            what = 'unit #%d' % (i + 1)
+            n = load_unit(u, base)
+            if n.addr in units:
+                raise ValueError('address %d repeated' % n.addr)
+            units[n.addr] = n
+    except (ValueError, KeyError, TypeError, OverflowError, AttributeError, UnicodeError) as e:
+        raise ValueError('%s: %s' % (what, e))
     return base, units
 
 
@@ -218,16 +231,16 @@ def main():
     V = a.v
     try:
         base, units = load(a.input)
-    except (ValueError, KeyError, TypeError, UnicodeError, OSError) as e:
-        raise SystemExit('basestation: %s: %s%s' % (a.input, 'missing key ' if isinstance(e, KeyError) else '', e))
+    except (ValueError, OSError) as e:
+        raise SystemExit('basestation: %s: %s' % (a.input, e))
 
     master, slave = os.openpty()
     tty.setraw(slave)
     slave_name = os.ttyname(slave)
     signal.signal(signal.SIGTERM, lambda *_: sys.exit(0))
     signal.signal(signal.SIGINT, lambda *_: sys.exit(0))
-    make_link(slave_name, a.link)
     try:
+        make_link(slave_name, a.link)
         print('%s -> %s (%d units)' % (a.link, slave_name, len(units)), flush=True)
         buf = None
         while True:
