@@ -16,6 +16,9 @@ namespace SystemTests
             string folder = Path.Combine(Path.GetTempPath(), "pcnw-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             Environment.CurrentDirectory = folder;
+            // A new process starts with these flags cleared.
+            PCNW_S3Parameter.BaseExist = false;
+            PCNW_S3Parameter.NewNetworktoBuild = false;
             return folder;
         }
 
