@@ -12,7 +12,7 @@ namespace SystemTests
     /// </summary>
     internal static class FormDriver
     {
-        internal static List<string> Run(Action body, int timeoutMs = 60000, Func<string, DialogResult> answer = null)
+        internal static List<string> Run(Action body, int timeoutMs = 60000, Func<string, DialogResult> answer = null, Action tick = null)
         {
             var captions = new List<string>();
             Exception failure = null;
@@ -27,6 +27,7 @@ namespace SystemTests
                             captions.Add(f.Text);
                             f.DialogResult = answer == null ? DialogResult.OK : answer(f.Text);
                         }
+                    tick?.Invoke();
                 };
                 timer.Start();
                 try { body(); }

@@ -19,6 +19,7 @@ namespace SystemTests
             // A new process starts with these flags cleared.
             PCNW_S3Parameter.BaseExist = false;
             PCNW_S3Parameter.NewNetworktoBuild = false;
+            Parameter.Buffer_Wait_Time = 30;
             return folder;
         }
 

@@ -16,7 +16,7 @@ namespace SystemTests
         [Fact]
         public void StartFindsTheBaseStationAndReadsItsParameters()
         {
-            MeasuringProgramTests.NewWorkFolder();
+            MeasuringJobsTests.WriteNetwork();
             string menu = null;
             using (new BaseStation(BaseStation.Units(BaseStation.Unit(1, "温度子機1", "1,0,0", "[812]"))))
                 FormDriver.Run(() =>
@@ -24,7 +24,7 @@ namespace SystemTests
                     var main = new PCNW_M3Main();
                     main.Shown += (s, e) => { menu = Field<ToolStripMenuItem>(main, "toolStripMenuItemComPortName").Text; main.Close(); };
                     Application.Run(main);
-                });
+                }, 60000, caption => DialogResult.No);
 
             Assert.Equal(BaseStation.Link, Parameter.comPortName);
             Assert.Equal("接続中 " + BaseStation.Link, menu);
@@ -57,6 +57,7 @@ namespace SystemTests
             {
                 Parameter.comPortName = SilentPort.Link;
                 Assert.True(Transmitter.ComPort_Open());
+                Parameter.received = false;
                 port.Send(0xFB, 6, 5, 0x13, 12, 2);
                 Assert.False(Parameter.received);
                 port.Send(1, 0x19);
