@@ -9,6 +9,7 @@ using System.Windows.Forms;
 
 
 
+#if REPEATED_DECLARATION
 using DBCtrl;
 
 using aSqliteStoreCtrl;
@@ -24,6 +25,7 @@ using rSoundCtrl;
 using userApplicationSettingCtrl;
 
 using PCNW_A3LibCtrl;
+#endif
 
 
 

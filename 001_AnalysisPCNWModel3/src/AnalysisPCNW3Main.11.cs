@@ -22,14 +22,14 @@ namespace AnalysisPCNW_Model3
             this.buttonSelectMAC11.Name = "buttonSelectMAC11";
             // Slot 11 takes its Y coordinate from SpaceXbuttonDataBox, while slots 12 to 17 use
             // fixed rows of 125 and 155. Changing that field moves this button as well.
-            this.buttonSelectMAC11.Location = new System.Drawing.Point(311, this.SpaceXbuttonDataBox);
-            this.buttonSelectMAC11.Size = new System.Drawing.Size(this.SizeXbuttonSelectMAC, 25);
+            this.buttonSelectMAC11.Location = new System.Drawing.Point(311, SpaceXbuttonDataBox);
+            this.buttonSelectMAC11.Size = new System.Drawing.Size(SizeXbuttonSelectMAC, 25);
             // Builds a new font from the button's current font family at 11 points. The family is
             // read from the control's inherited font, which is taken from the panel it was just
             // added to.
             this.buttonSelectMAC11.Font = new System.Drawing.Font(this.buttonSelectMAC11.Font.Name, 11F);
             this.buttonSelectMAC11.FlatStyle = FlatStyle.Flat;
-            this.buttonSelectMAC11.Text = this.DummyStrbuttonSelectMAC;
+            this.buttonSelectMAC11.Text = DummyStrbuttonSelectMAC;
             // Handlers are attached only to the new instance. The disposed button goes with its
             // own subscriptions, so a recreate does not fire the click twice.
             this.buttonSelectMAC11.Click += new System.EventHandler(this.buttonSelectMAC11_Click);
@@ -57,10 +57,10 @@ namespace AnalysisPCNW_Model3
             // Buttons sit in three columns at X = 5, 158 and 311, with rows 30 pixels apart (125,
             // 155). For example, slot 12 is in column one of the 125 row.
             this.buttonSelectMAC12.Location = new System.Drawing.Point(5, 125);
-            this.buttonSelectMAC12.Size = new System.Drawing.Size(this.SizeXbuttonSelectMAC, 25);
+            this.buttonSelectMAC12.Size = new System.Drawing.Size(SizeXbuttonSelectMAC, 25);
             this.buttonSelectMAC12.Font = new System.Drawing.Font(this.buttonSelectMAC12.Font.Name, 11F);
             this.buttonSelectMAC12.FlatStyle = FlatStyle.Flat;
-            this.buttonSelectMAC12.Text = this.DummyStrbuttonSelectMAC;
+            this.buttonSelectMAC12.Text = DummyStrbuttonSelectMAC;
             this.buttonSelectMAC12.Click += new System.EventHandler(this.buttonSelectMAC12_Click);
             this.buttonSelectMAC12.MouseHover += new System.EventHandler(this.buttonSelectMAC12_MouseHover);
 
@@ -80,10 +80,10 @@ namespace AnalysisPCNW_Model3
 
             this.buttonSelectMAC13.Name = "buttonSelectMAC13";
             this.buttonSelectMAC13.Location = new System.Drawing.Point(158, 125);
-            this.buttonSelectMAC13.Size = new System.Drawing.Size(this.SizeXbuttonSelectMAC, 25);
+            this.buttonSelectMAC13.Size = new System.Drawing.Size(SizeXbuttonSelectMAC, 25);
             this.buttonSelectMAC13.Font = new System.Drawing.Font(this.buttonSelectMAC13.Font.Name, 11F);
             this.buttonSelectMAC13.FlatStyle = FlatStyle.Flat;
-            this.buttonSelectMAC13.Text = this.DummyStrbuttonSelectMAC;
+            this.buttonSelectMAC13.Text = DummyStrbuttonSelectMAC;
             this.buttonSelectMAC13.Click += new System.EventHandler(this.buttonSelectMAC13_Click);
             this.buttonSelectMAC13.MouseHover += new System.EventHandler(this.buttonSelectMAC13_MouseHover);
 
@@ -104,10 +104,10 @@ namespace AnalysisPCNW_Model3
             this.buttonSelectMAC14.Name = "buttonSelectMAC14";
             // Slot 14 closes the 125 row in the third column at X = 311.
             this.buttonSelectMAC14.Location = new System.Drawing.Point(311, 125);
-            this.buttonSelectMAC14.Size = new System.Drawing.Size(this.SizeXbuttonSelectMAC, 25);
+            this.buttonSelectMAC14.Size = new System.Drawing.Size(SizeXbuttonSelectMAC, 25);
             this.buttonSelectMAC14.Font = new System.Drawing.Font(this.buttonSelectMAC14.Font.Name, 11F);
             this.buttonSelectMAC14.FlatStyle = FlatStyle.Flat;
-            this.buttonSelectMAC14.Text = this.DummyStrbuttonSelectMAC;
+            this.buttonSelectMAC14.Text = DummyStrbuttonSelectMAC;
             this.buttonSelectMAC14.Click += new System.EventHandler(this.buttonSelectMAC14_Click);
             this.buttonSelectMAC14.MouseHover += new System.EventHandler(this.buttonSelectMAC14_MouseHover);
 
@@ -128,10 +128,10 @@ namespace AnalysisPCNW_Model3
             this.buttonSelectMAC15.Name = "buttonSelectMAC15";
             // Slot 15 starts the 155 row in the first column.
             this.buttonSelectMAC15.Location = new System.Drawing.Point(5, 155);
-            this.buttonSelectMAC15.Size = new System.Drawing.Size(this.SizeXbuttonSelectMAC, 25);
+            this.buttonSelectMAC15.Size = new System.Drawing.Size(SizeXbuttonSelectMAC, 25);
             this.buttonSelectMAC15.Font = new System.Drawing.Font(this.buttonSelectMAC15.Font.Name, 11F);
             this.buttonSelectMAC15.FlatStyle = FlatStyle.Flat;
-            this.buttonSelectMAC15.Text = this.DummyStrbuttonSelectMAC;
+            this.buttonSelectMAC15.Text = DummyStrbuttonSelectMAC;
             this.buttonSelectMAC15.Click += new System.EventHandler(this.buttonSelectMAC15_Click);
             this.buttonSelectMAC15.MouseHover += new System.EventHandler(this.buttonSelectMAC15_MouseHover);
 
@@ -151,10 +151,10 @@ namespace AnalysisPCNW_Model3
 
             this.buttonSelectMAC16.Name = "buttonSelectMAC16";
             this.buttonSelectMAC16.Location = new System.Drawing.Point(158, 155);
-            this.buttonSelectMAC16.Size = new System.Drawing.Size(this.SizeXbuttonSelectMAC, 25);
+            this.buttonSelectMAC16.Size = new System.Drawing.Size(SizeXbuttonSelectMAC, 25);
             this.buttonSelectMAC16.Font = new System.Drawing.Font(this.buttonSelectMAC16.Font.Name, 11F);
             this.buttonSelectMAC16.FlatStyle = FlatStyle.Flat;
-            this.buttonSelectMAC16.Text = this.DummyStrbuttonSelectMAC;
+            this.buttonSelectMAC16.Text = DummyStrbuttonSelectMAC;
             this.buttonSelectMAC16.Click += new System.EventHandler(this.buttonSelectMAC16_Click);
             this.buttonSelectMAC16.MouseHover += new System.EventHandler(this.buttonSelectMAC16_MouseHover);
 
@@ -175,10 +175,10 @@ namespace AnalysisPCNW_Model3
 
             this.buttonSelectMAC17.Name = "buttonSelectMAC17";
             this.buttonSelectMAC17.Location = new System.Drawing.Point(311, 155);
-            this.buttonSelectMAC17.Size = new System.Drawing.Size(this.SizeXbuttonSelectMAC, 25);
+            this.buttonSelectMAC17.Size = new System.Drawing.Size(SizeXbuttonSelectMAC, 25);
             this.buttonSelectMAC17.Font = new System.Drawing.Font(this.buttonSelectMAC17.Font.Name, 11F);
             this.buttonSelectMAC17.FlatStyle = FlatStyle.Flat;
-            this.buttonSelectMAC17.Text = this.DummyStrbuttonSelectMAC;
+            this.buttonSelectMAC17.Text = DummyStrbuttonSelectMAC;
             this.buttonSelectMAC17.Click += new System.EventHandler(this.buttonSelectMAC17_Click);
             this.buttonSelectMAC17.MouseHover += new System.EventHandler(this.buttonSelectMAC17_MouseHover);
 
@@ -200,11 +200,11 @@ namespace AnalysisPCNW_Model3
             this.buttonSelectMAC18.Name = "buttonSelectMAC18";
             // Slots 18 and 19 take their row from TopXdateTimePickerFromSearchDate, so their
             // height follows that field rather than a fixed value.
-            this.buttonSelectMAC18.Location = new System.Drawing.Point(5, this.TopXdateTimePickerFromSearchDate);
-            this.buttonSelectMAC18.Size = new System.Drawing.Size(this.SizeXbuttonSelectMAC, 25);
+            this.buttonSelectMAC18.Location = new System.Drawing.Point(5, TopXdateTimePickerFromSearchDate);
+            this.buttonSelectMAC18.Size = new System.Drawing.Size(SizeXbuttonSelectMAC, 25);
             this.buttonSelectMAC18.Font = new System.Drawing.Font(this.buttonSelectMAC18.Font.Name, 11F);
             this.buttonSelectMAC18.FlatStyle = FlatStyle.Flat;
-            this.buttonSelectMAC18.Text = this.DummyStrbuttonSelectMAC;
+            this.buttonSelectMAC18.Text = DummyStrbuttonSelectMAC;
             this.buttonSelectMAC18.Click += new System.EventHandler(this.buttonSelectMAC18_Click);
             this.buttonSelectMAC18.MouseHover += new System.EventHandler(this.buttonSelectMAC18_MouseHover);
 
@@ -225,11 +225,11 @@ namespace AnalysisPCNW_Model3
 
             this.buttonSelectMAC19.Name = "buttonSelectMAC19";
             // Slot 19 shares slot 18's row, in the second column at X = 158.
-            this.buttonSelectMAC19.Location = new System.Drawing.Point(158, this.TopXdateTimePickerFromSearchDate);
-            this.buttonSelectMAC19.Size = new System.Drawing.Size(this.SizeXbuttonSelectMAC, 25);
+            this.buttonSelectMAC19.Location = new System.Drawing.Point(158, TopXdateTimePickerFromSearchDate);
+            this.buttonSelectMAC19.Size = new System.Drawing.Size(SizeXbuttonSelectMAC, 25);
             this.buttonSelectMAC19.Font = new System.Drawing.Font(this.buttonSelectMAC19.Font.Name, 11F);
             this.buttonSelectMAC19.FlatStyle = FlatStyle.Flat;
-            this.buttonSelectMAC19.Text = this.DummyStrbuttonSelectMAC;
+            this.buttonSelectMAC19.Text = DummyStrbuttonSelectMAC;
             this.buttonSelectMAC19.Click += new System.EventHandler(this.buttonSelectMAC19_Click);
             this.buttonSelectMAC19.MouseHover += new System.EventHandler(this.buttonSelectMAC19_MouseHover);
 

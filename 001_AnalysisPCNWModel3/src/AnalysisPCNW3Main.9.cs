@@ -4,7 +4,9 @@ using System.Windows;
 using System.Windows.Forms;
 using System.Drawing;
 using System.IO.Ports;
+#if REPEATED_DECLARATION
 using PCNW_Global;
+#endif
 using PCNW_M3;
 
 

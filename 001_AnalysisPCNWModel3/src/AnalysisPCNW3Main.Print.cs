@@ -514,7 +514,7 @@ namespace AnalysisPCNW_Model3
     private void menuStripItemCondition_Click(object sender, EventArgs e)
     {
         // Each click opens another conditions window and keeps a reference only to the newest one.
-        Condition = new Condition();
+        Condition = new GarteRo.Condition();
         Condition.Show();
     }
 

@@ -7,6 +7,7 @@ namespace AnalysisPCNW_Model3
 {
     public partial class AnalysisPCNW3Main : Form
     {
+#if REPEATED_DECLARATION
         // -------------------- Define const values --------------------
 
         // ======================================================================
@@ -76,6 +77,7 @@ namespace AnalysisPCNW_Model3
         private Color BorderColorbuttonSelectOffDay;
         private Color BackColorbuttonSelectDay;
 
+#endif
 
         // Process for Month Buttons Change *******************
         // =====================================================
