@@ -866,6 +866,8 @@ namespace AnalysisPCNW_Model3
 
 			}
 
+			// Only the buttons that got a day are shown.
+			foreach (Control DayButton in panelDaySelect.Controls) DayButton.Visible = DayButton.Enabled;
 		}
 
 

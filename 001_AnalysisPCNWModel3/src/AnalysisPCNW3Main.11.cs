@@ -600,6 +600,8 @@ namespace AnalysisPCNW_Model3
                 this.buttonSelectMAC19.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOffMAC;
                 this.buttonSelectMAC19.Enabled = false;
             }
+            // Only the buttons that got a unit are shown.
+            foreach (Control MACButton in panelMACSelect.Controls) MACButton.Visible = MACButton.Enabled;
         }
         /// <summary>
         /// Rebuilds the graph box for sensor 0 inside its own panel. As with the buttons, the old

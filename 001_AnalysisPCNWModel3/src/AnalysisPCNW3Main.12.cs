@@ -641,6 +641,10 @@ namespace AnalysisPCNW_Model3
 			Creat_buttonDataBoxSensor2Abno();
 			Creat_buttonDataBoxSensor2Calc();
 
+			this.Load += new System.EventHandler(this.AnalysisPCNW_A3Main_Load);
+			this.Shown += new System.EventHandler(this.AnalysisPCNW_A3Main_Shown);
+			this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.AnalysisPCNW_A3Main_FormClosed);
+			this.SizeChanged += new System.EventHandler(this.AnalysisPCNW_A3Main_SizeChanged);
 		} // RFEComponentsPage1
 
 

@@ -893,6 +893,7 @@ namespace AnalysisPCNW_Model3
         /// </summary>
         private void Show_Remote()
         {
+            panelRemoteDaySearch.Enabled = true;
             // Each label is its fixed caption followed by the value of the unit being analysed.
             labelRemoteName.Text = NameRemoteName + PCNW_A3Parameter.AnalyticalRemote.RemoteName;
             labelRemoteSite.Text = NameRemoteSite + PCNW_A3Parameter.AnalyticalRemote.RemoteSite;

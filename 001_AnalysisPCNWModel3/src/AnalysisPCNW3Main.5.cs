@@ -182,6 +182,10 @@ namespace AnalysisPCNW_Model3
         /// </summary>
         private void Show_Content()
         {
+            // A new load is shown whole, at magnification 1.
+            Reset_PointRange0();
+            Reset_PointRange1();
+            Reset_PointRange2();
             // Data boxes for all three sensors are refreshed, but only graph 0 is drawn again
             // here.
             for (int i = 0; i < 3; i++)
@@ -214,7 +218,7 @@ namespace AnalysisPCNW_Model3
                  PCNW_A3Parameter.MACFolderNames[0];
 
             // Buffers are set up for 86400 entries before this load.
-            PCNW_S3Parameter.Init_Data(86400);
+            PCNW_A3Parameter.AnalyticalData = PCNW_A3Parameter.Init_AnalyticalData();
             // Loading must come before Show_Content, which reads CurrentTop and the loaded arrays.
             PCNW_A3FileSystem.Load_Acquired_Data();
             Show_Content();

@@ -522,6 +522,13 @@ namespace AnalysisPCNW_Model3
     {
         // The day search panel starts disabled.
         panelRemoteDaySearch.Enabled = false;
+        // The graph, data and unit panels are shown with their parts; the start-time pickers
+        // stay hidden until their buttons open them.
+        foreach (Control Pane in new Control[] { panelGraphBoxSensor0, panelGraphBoxSensor1, panelGraphBoxSensor2, panelDataBoxSensor0, panelDataBoxSensor1, panelDataBoxSensor2, panelRemoteDaySearch })
+        {
+            Pane.Visible = true;
+            foreach (Control Part in Pane.Controls) Part.Visible = !(Part is DateTimePicker);
+        }
     }
 
     }

@@ -16,52 +16,51 @@ namespace AnalysisPCNW_Model3
                 Disk = "C:";
             }
             string Main_Dir_FolderName = Disk;
-            Main_Dir_FolderName = Main_Dir_FolderName + "\\PCNWSystem3";
+            Main_Dir_FolderName = Main_Dir_FolderName + "/PCNWSystem3";
             return Main_Dir_FolderName;
         }
 
         internal static string Data_Dir_FolderName(string Data)
         {
             string Data_Dir_FolderName = Main_Dir_FolderName("");
-            Data_Dir_FolderName = Data_Dir_FolderName + "\\DataFiles";
+            Data_Dir_FolderName = Data_Dir_FolderName + "/DataFiles";
             return Data_Dir_FolderName;
         }
         internal static string System_Dir_FolderName(string Main)
         {
             string System_Dir_FolderName = Main_Dir_FolderName("");
-            System_Dir_FolderName = System_Dir_FolderName + "\\SystemFiles";
+            System_Dir_FolderName = System_Dir_FolderName + "/SystemFiles";
             return System_Dir_FolderName;
         }
 
         internal static string Remote_FileName(string Remote)
         {
             string Remote_FileName = System_Dir_FolderName("");
-            Remote_FileName = Remote_FileName + "\\Remotes.PMT";
+            Remote_FileName = Remote_FileName + "/Remotes.PMT";
             return Remote_FileName;
         }
 
         internal static string Year_FolderName(string Year)
         {
             string Year_FolderName = Data_Dir_FolderName("");
-            // The Year argument is ignored. The folder is always the current year, formatted as
-            // four digits plus the year marker.
-            Year_FolderName = Year_FolderName + "\\" + string.Format("{0:0000}年", DateTime.Now.Year);
+            // The Year argument is ignored. The folder is the year chosen on the form.
+            Year_FolderName = Year_FolderName + "/" + PCNW_A3Parameter.SelectedFile.YearDirectory;
             return Year_FolderName;
         }
 
         internal static string Month_FolderName(string Month)
         {
             string Month_FolderName = Year_FolderName("");
-            Month_FolderName = Month_FolderName + "\\" + string.Format("{0:00}月", DateTime.Now.Month);
+            Month_FolderName = Month_FolderName + "/" + PCNW_A3Parameter.SelectedFile.MonthDirectory;
             return Month_FolderName;
         }
 
         internal static string Date_FolderName(string Date)
         {
             string Date_FolderName = Month_FolderName("");
-            // The Date argument is ignored. The day folder repeats the month, so 7 March becomes
-            // "03月07日" under the "03月" month folder.
-            Date_FolderName = Date_FolderName + "\\" + string.Format("{0:00}月{1:00}日", DateTime.Now.Month, DateTime.Now.Day);
+            // The Date argument is ignored. The day folder is the one chosen on the form; it
+            // repeats the month, so 7 March is "03月07日" under the "03月" month folder.
+            Date_FolderName = Date_FolderName + "/" + PCNW_A3Parameter.SelectedFile.DateDirectory;
             return Date_FolderName;
         }
 
@@ -109,8 +108,7 @@ namespace AnalysisPCNW_Model3
 
             if (YearFolderName == "")
             {
-                // This default always uses the current year from the clock, not a year the user
-                // selected.
+                // This default uses the year the user selected.
                 YearFolderName = PCNW_A3FileSystem.Year_FolderName("");
             }
 
@@ -148,7 +146,7 @@ namespace AnalysisPCNW_Model3
 
             if (MonthFolderName == "")
             {
-                // This default always uses the current month from the clock.
+                // This default uses the month the user selected.
                 MonthFolderName = PCNW_A3FileSystem.Month_FolderName("");
             }
 
@@ -185,7 +183,7 @@ namespace AnalysisPCNW_Model3
 
             if (DateFolderName == "")
             {
-                // This default always uses today's date from the clock.
+                // This default uses the day the user selected.
                 DateFolderName = PCNW_A3FileSystem.Date_FolderName("");
             }
 
@@ -258,12 +256,14 @@ namespace AnalysisPCNW_Model3
 
         public static string[] Get_LogicalDrives()
         {
-            string[] LogicalDrive = Directory.GetLogicalDrives();
+            // Where there are no drive letters (Linux), the drive of the measuring program's folder
+            // is offered: "C:" leads to C:/PCNWSystem3 under the working folder.
+            string[] LogicalDrive = Path.DirectorySeparatorChar == '\\' ? Directory.GetLogicalDrives() : new string[] { PCNW_S3FileSystem.Main_Dir_FolderName() };
 
             for (int i = 0; i < LogicalDrive.Length; i++)
             {
-                // Cuts "C:\" down to "C:", the form Main_Dir_FolderName expects for its Disk
-                // argument.
+                // Cuts "C:\" (or "C:/PCNWSystem3") down to "C:", the form Main_Dir_FolderName
+                // expects for its Disk argument.
                 LogicalDrive[i] = LogicalDrive[i].Substring(0, 2);
             }
 
@@ -273,8 +273,8 @@ namespace AnalysisPCNW_Model3
 
         public static string RemoteData_FolderName()
         {
-            string _ret = PCNW_S3FileSystem.Date_FolderName();
-            _ret = _ret + "\\" + PCNW_A3Parameter.SelectedFile.MACDirectory;
+            string _ret = Date_FolderName("");
+            _ret = _ret + "/" + PCNW_A3Parameter.SelectedFile.MACDirectory;
 
             return _ret;
         }
@@ -465,6 +465,11 @@ namespace AnalysisPCNW_Model3
                         Read_Binary_Header(r);
                         Read_Binary_Data(r);
                     }
+                }
+                else
+                {
+                    // No data file: an empty unit with no sensors, not the one loaded before.
+                    PCNW_A3Parameter.AnalyticalRemote = PCNW_S3Parameter.Init_SingleRemote();
                 }
 
             }
