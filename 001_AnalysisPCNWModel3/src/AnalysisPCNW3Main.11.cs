@@ -366,9 +366,8 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 2)
             {
-                // From slot 2 onward the whole folder name is shown as it stands, with no prefix
-                // stripped. A name longer than the button width is clipped by the button.
-                this.buttonSelectMAC02.Text = PCNW_A3Parameter.MACFolderNames[2];
+                // Every slot is cut like slot 0: 16 characters after the "PCNWM3" prefix.
+                this.buttonSelectMAC02.Text = PCNW_A3Parameter.MACFolderNames[2].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC02.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC02.Enabled = true;
             }
@@ -381,7 +380,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 3)
             {
-                this.buttonSelectMAC03.Text = PCNW_A3Parameter.MACFolderNames[3];
+                this.buttonSelectMAC03.Text = PCNW_A3Parameter.MACFolderNames[3].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC03.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC03.Enabled = true;
             }
@@ -394,7 +393,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 4)
             {
-                this.buttonSelectMAC04.Text = PCNW_A3Parameter.MACFolderNames[4];
+                this.buttonSelectMAC04.Text = PCNW_A3Parameter.MACFolderNames[4].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC04.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC04.Enabled = true;
             }
@@ -407,7 +406,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 5)
             {
-                this.buttonSelectMAC05.Text = PCNW_A3Parameter.MACFolderNames[5];
+                this.buttonSelectMAC05.Text = PCNW_A3Parameter.MACFolderNames[5].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC05.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC05.Enabled = true;
             }
@@ -420,7 +419,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 6)
             {
-                this.buttonSelectMAC06.Text = PCNW_A3Parameter.MACFolderNames[6];
+                this.buttonSelectMAC06.Text = PCNW_A3Parameter.MACFolderNames[6].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC06.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC06.Enabled = true;
             }
@@ -433,7 +432,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 7)
             {
-                this.buttonSelectMAC07.Text = PCNW_A3Parameter.MACFolderNames[7];
+                this.buttonSelectMAC07.Text = PCNW_A3Parameter.MACFolderNames[7].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC07.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC07.Enabled = true;
             }
@@ -446,7 +445,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 8)
             {
-                this.buttonSelectMAC08.Text = PCNW_A3Parameter.MACFolderNames[8];
+                this.buttonSelectMAC08.Text = PCNW_A3Parameter.MACFolderNames[8].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC08.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC08.Enabled = true;
             }
@@ -459,7 +458,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 9)
             {
-                this.buttonSelectMAC09.Text = PCNW_A3Parameter.MACFolderNames[9];
+                this.buttonSelectMAC09.Text = PCNW_A3Parameter.MACFolderNames[9].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC09.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC09.Enabled = true;
             }
@@ -472,7 +471,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 10)
             {
-                this.buttonSelectMAC10.Text = PCNW_A3Parameter.MACFolderNames[10];
+                this.buttonSelectMAC10.Text = PCNW_A3Parameter.MACFolderNames[10].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC10.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC10.Enabled = true;
             }
@@ -485,7 +484,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 11)
             {
-                this.buttonSelectMAC11.Text = PCNW_A3Parameter.MACFolderNames[11];
+                this.buttonSelectMAC11.Text = PCNW_A3Parameter.MACFolderNames[11].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC11.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC11.Enabled = true;
             }
@@ -498,7 +497,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 12)
             {
-                this.buttonSelectMAC12.Text = PCNW_A3Parameter.MACFolderNames[12];
+                this.buttonSelectMAC12.Text = PCNW_A3Parameter.MACFolderNames[12].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC12.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC12.Enabled = true;
             }
@@ -511,7 +510,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 13)
             {
-                this.buttonSelectMAC13.Text = PCNW_A3Parameter.MACFolderNames[13];
+                this.buttonSelectMAC13.Text = PCNW_A3Parameter.MACFolderNames[13].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC13.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC13.Enabled = true;
             }
@@ -524,7 +523,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 14)
             {
-                this.buttonSelectMAC14.Text = PCNW_A3Parameter.MACFolderNames[14];
+                this.buttonSelectMAC14.Text = PCNW_A3Parameter.MACFolderNames[14].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC14.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC14.Enabled = true;
             }
@@ -537,7 +536,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 15)
             {
-                this.buttonSelectMAC15.Text = PCNW_A3Parameter.MACFolderNames[15];
+                this.buttonSelectMAC15.Text = PCNW_A3Parameter.MACFolderNames[15].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC15.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC15.Enabled = true;
             }
@@ -550,7 +549,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 16)
             {
-                this.buttonSelectMAC16.Text = PCNW_A3Parameter.MACFolderNames[16];
+                this.buttonSelectMAC16.Text = PCNW_A3Parameter.MACFolderNames[16].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC16.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC16.Enabled = true;
             }
@@ -563,7 +562,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 17)
             {
-                this.buttonSelectMAC17.Text = PCNW_A3Parameter.MACFolderNames[17];
+                this.buttonSelectMAC17.Text = PCNW_A3Parameter.MACFolderNames[17].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC17.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC17.Enabled = true;
             }
@@ -576,7 +575,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 18)
             {
-                this.buttonSelectMAC18.Text = PCNW_A3Parameter.MACFolderNames[18];
+                this.buttonSelectMAC18.Text = PCNW_A3Parameter.MACFolderNames[18].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC18.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC18.Enabled = true;
             }
@@ -590,7 +589,7 @@ namespace AnalysisPCNW_Model3
             // Index 19 is the last slot; a twentieth array index has no button to land on.
             if (PCNW_A3Parameter.MACFolderNames.Length > 19)
             {
-                this.buttonSelectMAC19.Text = PCNW_A3Parameter.MACFolderNames[19];
+                this.buttonSelectMAC19.Text = PCNW_A3Parameter.MACFolderNames[19].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC19.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC19.Enabled = true;
             }

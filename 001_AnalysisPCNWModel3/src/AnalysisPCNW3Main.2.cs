@@ -344,8 +344,7 @@ namespace AnalysisPCNW_Model3
             PCNW_A3Parameter.SelectedFile.MonthDirectory = PCNW_A3Parameter.MonthFolderNames[0];
             PCNW_A3Parameter.DateFolderNames = PCNW_A3FileSystem.Get_DateFolderNames("");
             Show_DateButton();
-            // Only months 0 and 1 advance the panes to stage 2. The other month handlers refresh
-            // the date buttons without changing stages.
+            // Every month advances the panes to stage 2, the day choice.
             Show_DaySelectPanes(2);
         }
 
@@ -380,6 +379,7 @@ namespace AnalysisPCNW_Model3
             PCNW_A3Parameter.SelectedFile.MonthDirectory = PCNW_A3Parameter.MonthFolderNames[2];
             PCNW_A3Parameter.DateFolderNames = PCNW_A3FileSystem.Get_DateFolderNames("");
             Show_DateButton();
+            Show_DaySelectPanes(2);
         }
 
         private void buttonSelectMonth3_MouseHover(object sender, EventArgs e)
@@ -396,6 +396,7 @@ namespace AnalysisPCNW_Model3
             PCNW_A3Parameter.SelectedFile.MonthDirectory = PCNW_A3Parameter.MonthFolderNames[3];
             PCNW_A3Parameter.DateFolderNames = PCNW_A3FileSystem.Get_DateFolderNames("");
             Show_DateButton();
+            Show_DaySelectPanes(2);
         }
 
         private void buttonSelectMonth4_MouseHover(object sender, EventArgs e)
@@ -412,6 +413,7 @@ namespace AnalysisPCNW_Model3
             PCNW_A3Parameter.SelectedFile.MonthDirectory = PCNW_A3Parameter.MonthFolderNames[4];
             PCNW_A3Parameter.DateFolderNames = PCNW_A3FileSystem.Get_DateFolderNames("");
             Show_DateButton();
+            Show_DaySelectPanes(2);
         }
 
         private void buttonSelectMonth5_MouseHover(object sender, EventArgs e)
@@ -428,6 +430,7 @@ namespace AnalysisPCNW_Model3
             PCNW_A3Parameter.SelectedFile.MonthDirectory = PCNW_A3Parameter.MonthFolderNames[5];
             PCNW_A3Parameter.DateFolderNames = PCNW_A3FileSystem.Get_DateFolderNames("");
             Show_DateButton();
+            Show_DaySelectPanes(2);
         }
 
         private void buttonSelectMonth6_MouseHover(object sender, EventArgs e)
@@ -444,6 +447,7 @@ namespace AnalysisPCNW_Model3
             PCNW_A3Parameter.SelectedFile.MonthDirectory = PCNW_A3Parameter.MonthFolderNames[6];
             PCNW_A3Parameter.DateFolderNames = PCNW_A3FileSystem.Get_DateFolderNames("");
             Show_DateButton();
+            Show_DaySelectPanes(2);
         }
 
         private void buttonSelectMonth7_MouseHover(object sender, EventArgs e)
@@ -460,6 +464,7 @@ namespace AnalysisPCNW_Model3
             PCNW_A3Parameter.SelectedFile.MonthDirectory = PCNW_A3Parameter.MonthFolderNames[7];
             PCNW_A3Parameter.DateFolderNames = PCNW_A3FileSystem.Get_DateFolderNames("");
             Show_DateButton();
+            Show_DaySelectPanes(2);
         }
 
         private void buttonSelectMonth8_MouseHover(object sender, EventArgs e)
@@ -476,6 +481,7 @@ namespace AnalysisPCNW_Model3
             PCNW_A3Parameter.SelectedFile.MonthDirectory = PCNW_A3Parameter.MonthFolderNames[8];
             PCNW_A3Parameter.DateFolderNames = PCNW_A3FileSystem.Get_DateFolderNames("");
             Show_DateButton();
+            Show_DaySelectPanes(2);
         }
 
         private void buttonSelectMonth9_MouseHover(object sender, EventArgs e)
@@ -493,6 +499,7 @@ namespace AnalysisPCNW_Model3
             PCNW_A3Parameter.SelectedFile.MonthDirectory = PCNW_A3Parameter.MonthFolderNames[9];
             PCNW_A3Parameter.DateFolderNames = PCNW_A3FileSystem.Get_DateFolderNames("");
             Show_DateButton();
+            Show_DaySelectPanes(2);
         }
 
         private void buttonSelectMonthA_MouseHover(object sender, EventArgs e)
@@ -509,6 +516,7 @@ namespace AnalysisPCNW_Model3
             PCNW_A3Parameter.SelectedFile.MonthDirectory = PCNW_A3Parameter.MonthFolderNames[10];
             PCNW_A3Parameter.DateFolderNames = PCNW_A3FileSystem.Get_DateFolderNames("");
             Show_DateButton();
+            Show_DaySelectPanes(2);
         }
 
         private void buttonSelectMonthB_MouseHover(object sender, EventArgs e)
@@ -525,6 +533,7 @@ namespace AnalysisPCNW_Model3
             PCNW_A3Parameter.SelectedFile.MonthDirectory = PCNW_A3Parameter.MonthFolderNames[11];
             PCNW_A3Parameter.DateFolderNames = PCNW_A3FileSystem.Get_DateFolderNames("");
             Show_DateButton();
+            Show_DaySelectPanes(2);
         }
 
         private void buttonSelectDay00_MouseHover(object sender, EventArgs e)

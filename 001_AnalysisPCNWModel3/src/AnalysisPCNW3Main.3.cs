@@ -861,10 +861,9 @@ namespace AnalysisPCNW_Model3
         /// <returns>文字</returns>
         private string String_MACInfo(int Number)
         {
-            // Setting MACDirectory first is needed because RemoteData_FolderName builds its path
-            // from the current selection. Number must be a valid index into MACFolderNames.
-            PCNW_A3Parameter.SelectedFile.MACDirectory = PCNW_A3Parameter.MACFolderNames[Number];
-            String FolderPath = PCNW_A3FileSystem.RemoteData_FolderName();
+            // The path is built from the chosen day and this button's unit folder; the selected
+            // unit stays as it is. Number must be a valid index into MACFolderNames.
+            String FolderPath = PCNW_A3FileSystem.Date_FolderName("") + "/" + PCNW_A3Parameter.MACFolderNames[Number];
             // Only files whose names end in PDB are listed. The result lists one line per file.
             String[] FileName = Directory.GetFiles(FolderPath, "*PDB");
             if (FileName.Length > 0)
@@ -874,9 +873,8 @@ namespace AnalysisPCNW_Model3
                 FolderPath = "";
                 for (int I = 0; I < FileName.Length; I++)
                 {
-                    // Only the part of each full path from character 50 onward is shown as the
-                    // unit name.
-                    string strName = FileName[I].Substring(50);
+                    // The file name, without the folder path, is shown as the unit name.
+                    string strName = Path.GetFileName(FileName[I]);
                     FolderPath += String.Format("測定子機名： {0}\n", strName);
                 }
             }

@@ -67,7 +67,7 @@ namespace AnalysisPCNW_Model3
                     }
                     else
                     {
-                        dataBoxSensor0.Text += "第１センサー不在の為、未測定でした";
+                        dataBoxSensor0.Text = "第１センサー不在の為、未測定でした";
                         dataBoxSensor0.BackColor = ColorBackInactive;
                     }
                     break;
@@ -276,9 +276,9 @@ namespace AnalysisPCNW_Model3
                 // Statistics is reset first because Sigma is accumulated with += below and would
                 // otherwise carry over from the previous sensor.
                 PCNW_A3Parameter.Statistics = PCNW_A3Parameter.Init_Statistics();
-                // Minimum is seeded with the first reading so the comparison can only lower it.
-                // This reads index 0 even when CurrentTop is zero.
-                PCNW_A3Parameter.Statistics.Minimum = PCNW_A3Parameter.DispData.CalculatedData1[0];
+                // Maximum and minimum are seeded with the first reading so the comparisons can only
+                // move them outward. This reads index 0 even when CurrentTop is zero.
+                PCNW_A3Parameter.Statistics.Maximum = PCNW_A3Parameter.Statistics.Minimum = PCNW_A3Parameter.DispData.CalculatedData1[0];
 
                 for (Counter = 0; Counter < PCNW_A3Parameter.CurrentTop; Counter++)
                 {
@@ -375,7 +375,7 @@ namespace AnalysisPCNW_Model3
                     }
                     else
                     {
-                        dataBoxSensor0.Text += "第１センサー不在の為、未測定でした";
+                        dataBoxSensor0.Text = "第１センサー不在の為、未測定でした";
                         // An inactive sensor gets a fresh zero-filled array of 24 * 60 * 60 =
                         // 86400 values, so the graph drawn next still has data to index.
                         PCNW_A3Parameter.DispData.CalculatedData1 = new double[24 * 60 * 60];
@@ -506,7 +506,7 @@ namespace AnalysisPCNW_Model3
         }
         /// <summary>
         /// Plots sensor 1's calibrated readings from Start to Stop inclusive as one polyline. X
-        /// comes from the reading index, and y is measured up from AbsoluteMin.
+        /// comes from the reading's offset from Start, and y is measured up from AbsoluteMin.
         /// </summary>
         private void Draw_GraphSensor0(Graphics g, ulong Start, ulong Stop)
         {
@@ -522,7 +522,7 @@ namespace AnalysisPCNW_Model3
                 // edge of the box.
                 VoltView = PCNW_A3Parameter.DispData.CalculatedData1[CounterX] - (double)PCNW_A3Parameter.AnalyticalRemote.Sensor1.AbsoluteMin;
 
-                double tmpX = (double)CounterX * PCNW_S3Parameter.Rect[0].Coef_SX;
+                double tmpX = (double)(CounterX - Start) * PCNW_S3Parameter.Rect[0].Coef_SX;
                 points[CounterX - Start].X = (int)tmpX;
 
                 tmpX = PCNW_S3Parameter.Rect[0].Coef_SY * VoltView;
@@ -537,6 +537,8 @@ namespace AnalysisPCNW_Model3
         /// </summary>
         private void Show_Graph0()
         {
+            // With nothing loaded the box is only repainted, empty, as its Paint handler leaves it.
+            if (PCNW_A3Parameter.CurrentTop <= 0) { graphBoxSensor0.Invalidate(); return; }
             string Unit = PCNW_S3Constant.EnumName_Unit(PCNW_A3Parameter.AnalyticalRemote.Sensor1.Kind);
 
             labelGraph0YMin.Text = String.Format("{0:0.00}{1}", PCNW_A3Parameter.AnalyticalRemote.Sensor1.AbsoluteMin, Unit);
@@ -557,14 +559,14 @@ namespace AnalysisPCNW_Model3
 
             // The scale must be computed before drawing, because both draw methods read their
             // coefficients from Rect.
-            Calcul_Rect(0, PCNW_A3Parameter.CurrentTop); // X ,Y 軸 表示単位計算
+            Calcul_Rect(PCNW_A3Parameter.PointRange[0].StartPoint, PCNW_A3Parameter.PointRange[0].EndPoint - 1); // X ,Y 軸 表示単位計算
             // Drawing made through CreateGraphics is not kept by the control, so it is lost when
             // the box repaints. Dispose releases the Graphics once the drawing is done.
             Graphics g = graphBoxSensor0.CreateGraphics();
             g.Clear(ColorGraphBack);
 
             Draw_LimitLineSnesor0(g);
-            Draw_GraphSensor0(g, 0, PCNW_A3Parameter.CurrentTop);
+            Draw_GraphSensor0(g, PCNW_A3Parameter.PointRange[0].StartPoint, PCNW_A3Parameter.PointRange[0].EndPoint - 1);
 
             g.Dispose();
         }
@@ -585,7 +587,7 @@ namespace AnalysisPCNW_Model3
 
                 // The reset is needed because Sigma accumulates with +=.
                 PCNW_A3Parameter.Statistics = PCNW_A3Parameter.Init_Statistics();
-                PCNW_A3Parameter.Statistics.Minimum = PCNW_A3Parameter.DispData.CalculatedData2[0];
+                PCNW_A3Parameter.Statistics.Maximum = PCNW_A3Parameter.Statistics.Minimum = PCNW_A3Parameter.DispData.CalculatedData2[0];
 
                 for (Counter = 0; Counter < PCNW_A3Parameter.CurrentTop; Counter++)
                 {
@@ -654,7 +656,7 @@ namespace AnalysisPCNW_Model3
             {
                 VoltView = PCNW_A3Parameter.DispData.CalculatedData2[CounterX] - (double)PCNW_A3Parameter.AnalyticalRemote.Sensor2.AbsoluteMin;
 
-                double tmpX = (double)CounterX * PCNW_S3Parameter.Rect[1].Coef_SX;
+                double tmpX = (double)(CounterX - Start) * PCNW_S3Parameter.Rect[1].Coef_SX;
                 points[CounterX - Start].X = (int)tmpX;
 
                 tmpX = PCNW_S3Parameter.Rect[1].Coef_SY * VoltView;
@@ -667,6 +669,7 @@ namespace AnalysisPCNW_Model3
         /// </summary>
         private void Show_Graph1()
         {
+            if (PCNW_A3Parameter.CurrentTop <= 0) { graphBoxSensor1.Invalidate(); return; }
             labelGraph1YMin.Text = String.Format("{0:0.00}", PCNW_A3Parameter.AnalyticalRemote.Sensor2.AbsoluteMin);
             labelGraph1YMax.Text = String.Format("{0:0.00}", PCNW_A3Parameter.AnalyticalRemote.Sensor2.AbsoluteMax);
 
@@ -685,13 +688,13 @@ namespace AnalysisPCNW_Model3
 
             // The coefficients must be ready before Draw_LimitLineSnesor1 and Draw_GraphSensor1
             // read Rect[1].
-            Calcul_Rect(0, PCNW_A3Parameter.CurrentTop); // X ,Y 軸 表示単位計算
+            Calcul_Rect(PCNW_A3Parameter.PointRange[1].StartPoint, PCNW_A3Parameter.PointRange[1].EndPoint - 1); // X ,Y 軸 表示単位計算
             // The drawing is not retained when the control repaints.
             Graphics g = graphBoxSensor1.CreateGraphics();
             g.Clear(ColorGraphBack);
 
             Draw_LimitLineSnesor1(g);
-            Draw_GraphSensor1(g, 0, PCNW_A3Parameter.CurrentTop);
+            Draw_GraphSensor1(g, PCNW_A3Parameter.PointRange[1].StartPoint, PCNW_A3Parameter.PointRange[1].EndPoint - 1);
 
             g.Dispose();
         }

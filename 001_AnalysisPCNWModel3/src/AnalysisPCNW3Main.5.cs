@@ -23,7 +23,7 @@ namespace AnalysisPCNW_Model3
                 // reset, values from the last sensor shown would carry over.
                 PCNW_A3Parameter.Statistics = PCNW_A3Parameter.Init_Statistics();
                 //最大、最小
-                PCNW_A3Parameter.Statistics.Minimum = PCNW_A3Parameter.DispData.CalculatedData3[0];
+                PCNW_A3Parameter.Statistics.Maximum = PCNW_A3Parameter.Statistics.Minimum = PCNW_A3Parameter.DispData.CalculatedData3[0];
 
                 // Only the first CurrentTop entries are used, since the buffer can be longer than
                 // the data loaded. If CurrentTop is 0, the loop is skipped and the average below
@@ -52,20 +52,20 @@ namespace AnalysisPCNW_Model3
                     PCNW_A3Parameter.Statistics.Sigma += wk * wk;
                 }
 
-                PCNW_A3Parameter.Statistics.Sigma = Math.Sqrt(PCNW_A3Parameter.Statistics.Sigma);
                 PCNW_A3Parameter.Statistics.Sigma /= PCNW_A3Parameter.CurrentTop;
+                PCNW_A3Parameter.Statistics.Sigma = Math.Sqrt(PCNW_A3Parameter.Statistics.Sigma);
 
                 //表示
                 wText += string.Format("データ数：{0} 点\n", PCNW_A3Parameter.CurrentTop);
 
                 // The unit text is worked out once and shared by all four value lines below.
-                String wUnitText = PCNW_S3Constant.EnumName_Unit(PCNW_A3Parameter.AnalyticalRemote.Sensor1.Kind);
+                String wUnitText = PCNW_S3Constant.EnumName_Unit(PCNW_A3Parameter.AnalyticalRemote.Sensor3.Kind);
 
                 wText += string.Format("最高値： {0:0.0} {1}\n", PCNW_A3Parameter.Statistics.Maximum, wUnitText);
                 wText += string.Format("最低値： {0:0.0} {1}\n", PCNW_A3Parameter.Statistics.Minimum, wUnitText);
                 wText += string.Format("平均値： {0:0.0} {1}\n", PCNW_A3Parameter.Statistics.Average, wUnitText);
                 wText += string.Format("標準偏差： {0:0.000} {1}\n", PCNW_A3Parameter.Statistics.Sigma, wUnitText);
-                dataBoxSensor0.Text = wText;
+                dataBoxSensor2.Text = wText;
             }
         }
 
@@ -118,9 +118,9 @@ namespace AnalysisPCNW_Model3
                 calculated_data = PCNW_A3Parameter.DispData.CalculatedData3[i] -
                                   PCNW_A3Parameter.AnalyticalRemote.Sensor3.AbsoluteMin;
                 
-                // X comes from the absolute index, not the offset into the range. For example, i =
-                // 100 with Coef_SX 0.5 gives x = 50.
-                double wx = i * PCNW_S3Parameter.Rect[2].Coef_SX;
+                // X comes from the offset into the range. For example, i = 100 with Start 0 and
+                // Coef_SX 0.5 gives x = 50.
+                double wx = (i - Start) * PCNW_S3Parameter.Rect[2].Coef_SX;
                 pp[i - Start].X = (int)wx;
 
                 // Y uses the same mapping as the limit lines, so data and limits share one scale.
@@ -138,6 +138,7 @@ namespace AnalysisPCNW_Model3
         /// </summary>
         private void Show_Graph2()
         {
+            if (PCNW_A3Parameter.CurrentTop <= 0) { graphBoxSensor2.Invalidate(); return; }
             // The axis labels show the absolute range of the sensor, which is the range the
             // drawing coefficients are based on.
             labelGraph2YMin.Text = string.Format("{0:0.00}", PCNW_A3Parameter.AnalyticalRemote.Sensor3.AbsoluteMin);
@@ -158,7 +159,7 @@ namespace AnalysisPCNW_Model3
 
             // The coefficients in Rect must be worked out before either drawing call, because both
             // read Coef_SX and Coef_SY.
-            Calcul_Rect(0, PCNW_A3Parameter.CurrentTop);
+            Calcul_Rect(PCNW_A3Parameter.PointRange[2].StartPoint, PCNW_A3Parameter.PointRange[2].EndPoint - 1);
             
             // Drawing through CreateGraphics isn't kept by the control. A later repaint of the box
             // erases it until this method runs again.
@@ -169,7 +170,7 @@ namespace AnalysisPCNW_Model3
 
             // The limits are drawn before the data, so the curve is painted over them.
             Draw_LimitLineSnesor2(g);
-            Draw_GraphSensor2(g, 0, PCNW_A3Parameter.CurrentTop);
+            Draw_GraphSensor2(g, PCNW_A3Parameter.PointRange[2].StartPoint, PCNW_A3Parameter.PointRange[2].EndPoint - 1);
 
             // The Graphics object is released here because it was created here and is used only in
             // this method.
@@ -741,13 +742,13 @@ namespace AnalysisPCNW_Model3
                     buttonGraphBoxDateStartTime0.Text = string.Format(
                            NamegraphButtonStartPut, StartTime.Hour, StartTime.Minute, StartTime.Second);
                     // The button moves back up once the picker is hidden.
-                    buttonGraphBoxDateStartTime0.Location = new System.Drawing.Point(120, 337);
+                    buttonGraphBoxDateStartTime0.Location = new System.Drawing.Point(5, 122);
                     // Only readings inside the current point range are scanned. A reading is kept
-                    // when its time is at or before StartTime, and kept readings are packed from
+                    // when its time is at or after StartTime, and kept readings are packed from
                     // slot 0.
                     for (ulong i = PCNW_A3Parameter.PointRange[0].StartPoint; i < PCNW_A3Parameter.PointRange[0].EndPoint; i++)
                     {
-                        if (StartTime.CompareTo(PCNW_A3Parameter.AnalyticalData.MeasuredTime[i]) >= 0)
+                        if (StartTime.CompareTo(PCNW_A3Parameter.AnalyticalData.MeasuredTime[i]) <= 0)
                         {
                             PCNW_A3Parameter.DispData.CalculatedData1[wNo++] =
                                 PCNW_A3Parameter.AnalyticalData.CalculatedData1[i];
@@ -762,7 +763,7 @@ namespace AnalysisPCNW_Model3
                 else
                 {
                     // The button moves down to make room for the picker shown below it.
-                    buttonGraphBoxDateStartTime0.Location = new System.Drawing.Point(120, 362);
+                    buttonGraphBoxDateStartTime0.Location = new System.Drawing.Point(5, 147);
                     // The picker opens at the time of the first point in the current range.
                     DateTimePickerStartTime0.Value = PCNW_A3Parameter.AnalyticalData.MeasuredTime[
                            PCNW_A3Parameter.PointRange[0].StartPoint];
@@ -909,14 +910,14 @@ namespace AnalysisPCNW_Model3
                 StartTime = DateTimePickerStartTime1.Value;
                 buttonGraphBoxDateStartTime1.Text = string.Format(
                     NamegraphButtonStartPut, StartTime.Hour, StartTime.Minute, StartTime.Second);
-                buttonGraphBoxDateStartTime1.Location = new System.Drawing.Point(120, 337);
+                buttonGraphBoxDateStartTime1.Location = new System.Drawing.Point(5, 122);
                 DateTimePickerStartTime1.Visible = false;
             }
             else
             {
                 buttonGraphBoxDateStartTime1.Text = NamegraphButtonStartSet;
-                buttonGraphBoxDateStartTime1.Location = new System.Drawing.Point(120, 362);
-                DateTimePickerStartTime1.Value = PCNW_A3Parameter.AnalyticalData.MeasuredTime[1];
+                buttonGraphBoxDateStartTime1.Location = new System.Drawing.Point(5, 147);
+                DateTimePickerStartTime1.Value = PCNW_A3Parameter.AnalyticalData.MeasuredTime[PCNW_A3Parameter.PointRange[1].StartPoint];
                 DateTimePickerStartTime1.Visible = true;
             }
 
@@ -985,7 +986,7 @@ namespace AnalysisPCNW_Model3
 
             if (OnlyNormal[1])
             {
-                if (PCNW_A3Parameter.AnalyticalRemote.Sensor1.Active)
+                if (PCNW_A3Parameter.AnalyticalRemote.Sensor2.Active)
                 {
                     //正常データを取り出す
                     for (ulong i = 0; i < PCNW_A3Parameter.CurrentTop; i++)

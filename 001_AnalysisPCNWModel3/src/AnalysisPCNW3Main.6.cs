@@ -47,19 +47,19 @@ namespace AnalysisPCNW_Model3
                 // the full DateTime is kept in StartTime.
                 StartTime = DateTimePickerStartTime2.Value;
                 buttonGraphBoxDateStartTime2.Text = String.Format(NamegraphButtonStartPut, StartTime.Hour, StartTime.Minute, StartTime.Second);
-                // The button moves between y=337 and y=362 so there is room for the picker while
+                // The button moves between y=122 and y=147 so there is room for the picker while
                 // it is open. The closed position must match the one Reset_Graphfunction2
                 // restores.
-                buttonGraphBoxDateStartTime2.Location = new System.Drawing.Point(120, 337);
+                buttonGraphBoxDateStartTime2.Location = new System.Drawing.Point(5, 122);
                 DateTimePickerStartTime2.Visible = false;
             }
             else
             {
                 buttonGraphBoxDateStartTime2.Text = NamegraphButtonStartSet;
-                buttonGraphBoxDateStartTime2.Location = new System.Drawing.Point(120, 362);
-                // The picker opens seeded with MeasuredTime[2], so the offered start is that
-                // stored time, not the previous choice.
-                DateTimePickerStartTime2.Value = PCNW_A3Parameter.AnalyticalData.MeasuredTime[2];
+                buttonGraphBoxDateStartTime2.Location = new System.Drawing.Point(5, 147);
+                // The picker opens at the time of the first point in the current range, not at the
+                // previous choice.
+                DateTimePickerStartTime2.Value = PCNW_A3Parameter.AnalyticalData.MeasuredTime[PCNW_A3Parameter.PointRange[2].StartPoint];
                 DateTimePickerStartTime2.Visible = true;
             }
             StartDateChoice[2] ^= true;
@@ -123,8 +123,7 @@ namespace AnalysisPCNW_Model3
         }
 
         /// <summary>
-        /// Only the first sensor's graph honours PointRange. The other two always draw
-        /// 0..CurrentTop.
+        /// Each graph draws its PointRange, StartPoint to EndPoint - 1.
         /// </summary>
         private void graphBoxSensor0_Paint(object sender, PaintEventArgs e)
         {
@@ -133,10 +132,10 @@ namespace AnalysisPCNW_Model3
             if (PCNW_A3Parameter.CurrentTop <= 0) return;
             // Calcul_Rect must run before drawing because the draw calls and the click handler use
             // the scale it sets in Rect.
-            Calcul_Rect(PCNW_A3Parameter.PointRange[0].StartPoint, PCNW_A3Parameter.PointRange[0].EndPoint);
+            Calcul_Rect(PCNW_A3Parameter.PointRange[0].StartPoint, PCNW_A3Parameter.PointRange[0].EndPoint - 1);
             System.Drawing.Graphics g = e.Graphics;
             Draw_LimitLineSnesor0(g);
-            Draw_GraphSensor0(g, PCNW_A3Parameter.PointRange[0].StartPoint, PCNW_A3Parameter.PointRange[0].EndPoint);
+            Draw_GraphSensor0(g, PCNW_A3Parameter.PointRange[0].StartPoint, PCNW_A3Parameter.PointRange[0].EndPoint - 1);
         }
 
         /// <summary>
@@ -157,7 +156,7 @@ namespace AnalysisPCNW_Model3
                 buttonGraphBoxDateStartTime0.Text = NamegraphButtonStart;
                 // This must be the closed-picker position that the start-time click handler also
                 // uses.
-                buttonGraphBoxDateStartTime0.Location = new System.Drawing.Point(120, 337);
+                buttonGraphBoxDateStartTime0.Location = new System.Drawing.Point(5, 122);
                 buttonGraphBoxDateStartTime0.BackColor = System.Drawing.SystemColors.Control;
                 DateTimePickerStartTime0.Visible = false;
             }
@@ -240,11 +239,10 @@ namespace AnalysisPCNW_Model3
         private void graphBoxSensor1_Paint(object sender, PaintEventArgs e)
         {
             if (PCNW_A3Parameter.CurrentTop <= 0) return;
-            // This graph ignores its PointRange and always scales and draws the whole recording.
-            Calcul_Rect(0, PCNW_A3Parameter.CurrentTop);
+            Calcul_Rect(PCNW_A3Parameter.PointRange[1].StartPoint, PCNW_A3Parameter.PointRange[1].EndPoint - 1);
             System.Drawing.Graphics g = e.Graphics;
             Draw_LimitLineSnesor1(g);
-            Draw_GraphSensor1(g, 0, PCNW_A3Parameter.CurrentTop);
+            Draw_GraphSensor1(g, PCNW_A3Parameter.PointRange[1].StartPoint, PCNW_A3Parameter.PointRange[1].EndPoint - 1);
         }
 
         private void Reset_Graphfunction1(int Pos)
@@ -259,7 +257,7 @@ namespace AnalysisPCNW_Model3
             {
                 StartDateChoice[1] = false;
                 buttonGraphBoxDateStartTime1.Text = NamegraphButtonStart;
-                buttonGraphBoxDateStartTime1.Location = new System.Drawing.Point(120, 337);
+                buttonGraphBoxDateStartTime1.Location = new System.Drawing.Point(5, 122);
                 buttonGraphBoxDateStartTime1.BackColor = System.Drawing.SystemColors.Control;
                 DateTimePickerStartTime1.Visible = false;
             }
@@ -306,8 +304,8 @@ namespace AnalysisPCNW_Model3
 
         private void graphBoxSensor1_MouseClick(object sender, MouseEventArgs e)
         {
-            // Uses Rect[1]. Because this graph always spans the full recording, the index maps
-            // directly to a stored reading.
+            // Uses Rect[1]. The range starts at reading 0, so the index maps directly to a stored
+            // reading.
             ulong Fix = (ulong)(e.X / PCNW_S3Parameter.Rect[1].Coef_SX);
             string Msg = String.Format("測定値：開始より {0}回目\n", Fix);
             if (Fix < 0 || Fix >= PCNW_A3Parameter.CurrentTop)
@@ -329,12 +327,10 @@ namespace AnalysisPCNW_Model3
         private void graphBoxSensor2_Paint(object sender, PaintEventArgs e)
         {
             if (PCNW_A3Parameter.CurrentTop <= 0) return;
-            // This graph also ignores PointRange, so the packed normal-only count set in EndPoint
-            // is not used here.
-            Calcul_Rect(0, PCNW_A3Parameter.CurrentTop);
+            Calcul_Rect(PCNW_A3Parameter.PointRange[2].StartPoint, PCNW_A3Parameter.PointRange[2].EndPoint - 1);
             System.Drawing.Graphics g = e.Graphics;
             Draw_LimitLineSnesor2(g);
-            Draw_GraphSensor2(g, 0, PCNW_A3Parameter.CurrentTop);
+            Draw_GraphSensor2(g, PCNW_A3Parameter.PointRange[2].StartPoint, PCNW_A3Parameter.PointRange[2].EndPoint - 1);
         }
 
         private void Reset_Graphfunction2(int Pos)
@@ -349,7 +345,7 @@ namespace AnalysisPCNW_Model3
             {
                 StartDateChoice[2] = false;
                 buttonGraphBoxDateStartTime2.Text = NamegraphButtonStart;
-                buttonGraphBoxDateStartTime2.Location = new System.Drawing.Point(120, 337);
+                buttonGraphBoxDateStartTime2.Location = new System.Drawing.Point(5, 122);
                 buttonGraphBoxDateStartTime2.BackColor = System.Drawing.SystemColors.Control;
                 DateTimePickerStartTime2.Visible = false;
             }
@@ -566,14 +562,14 @@ namespace AnalysisPCNW_Model3
         }
 
         /// <summary>
-        /// This handler refreshes the second sensor's buffer, not the first's, before showing
-        /// abnormal readings for index 0.
+        /// This handler refreshes the first sensor's buffer before showing abnormal readings for
+        /// index 0.
         /// </summary>
         private void buttonDataBoxSensor0Abno_Click(object sender, System.EventArgs e)
         {
             for (ulong k = 0; k < PCNW_A3Parameter.CurrentTop; k++)
             {
-                PCNW_A3Parameter.DispData.CalculatedData2[k] = PCNW_A3Parameter.AnalyticalData.CalculatedData2[k];
+                PCNW_A3Parameter.DispData.CalculatedData1[k] = PCNW_A3Parameter.AnalyticalData.CalculatedData1[k];
             }
             Show_Abnormal(0);
         }
@@ -608,7 +604,11 @@ namespace AnalysisPCNW_Model3
 
         private void buttonDataBoxSensor1Data_Click(object sender, System.EventArgs e)
         {
-
+            for (ulong k = 0; k < PCNW_A3Parameter.CurrentTop; k++)
+            {
+                PCNW_A3Parameter.DispData.CalculatedData2[k] = PCNW_A3Parameter.AnalyticalData.CalculatedData2[k];
+            }
+            Show_Data(1);
         }
 
         private void buttonDataBoxSensor1Stat_MouseHover(object sender, System.EventArgs e)
@@ -636,6 +636,10 @@ namespace AnalysisPCNW_Model3
 
         private void buttonDataBoxSensor1Abno_Click(object sender, System.EventArgs e)
         {
+            for (ulong k = 0; k < PCNW_A3Parameter.CurrentTop; k++)
+            {
+                PCNW_A3Parameter.DispData.CalculatedData2[k] = PCNW_A3Parameter.AnalyticalData.CalculatedData2[k];
+            }
             Show_Abnormal(1);
         }
 
@@ -671,7 +675,11 @@ namespace AnalysisPCNW_Model3
 
         private void buttonDataBoxSensor2Data_Click(object sender, System.EventArgs e)
         {
-
+            for (ulong k = 0; k < PCNW_A3Parameter.CurrentTop; k++)
+            {
+                PCNW_A3Parameter.DispData.CalculatedData3[k] = PCNW_A3Parameter.AnalyticalData.CalculatedData3[k];
+            }
+            Show_Data(2);
         }
 
         private void buttonDataBoxSensor2Stat_MouseHover(object sender, System.EventArgs e)
@@ -698,6 +706,10 @@ namespace AnalysisPCNW_Model3
 
         private void buttonDataBoxSensor2Abno_Click(object sender, System.EventArgs e)
         {
+            for (ulong k = 0; k < PCNW_A3Parameter.CurrentTop; k++)
+            {
+                PCNW_A3Parameter.DispData.CalculatedData3[k] = PCNW_A3Parameter.AnalyticalData.CalculatedData3[k];
+            }
             Show_Abnormal(2);
         }
 

@@ -495,10 +495,10 @@ namespace AnalysisPCNW_Model3
             if (buttonGraphBoxMagnification0 != null) buttonGraphBoxMagnification0.Dispose();
             buttonGraphBoxMagnification0 = new Button();
             panelGraphBoxSensor0.Controls.Add(buttonGraphBoxMagnification0);
-            // The three command buttons are each 640 by 300 and start at y = 32, 337 and 642,
-            // which is 305 apart, so they stack with a 5-pixel gap between them.
-            buttonGraphBoxMagnification0.Size = new Size(640, 300);
-            buttonGraphBoxMagnification0.Location = new Point(120, 32);
+            // The three command buttons are each 110 by 25 and sit in the margin left of the
+            // graph at y = 62, 122 and 182, clear of the graph and its axis labels.
+            buttonGraphBoxMagnification0.Size = new Size(110, 25);
+            buttonGraphBoxMagnification0.Location = new Point(5, 62);
             buttonGraphBoxMagnification0.Text = NamegraphButtonMag;
             buttonGraphBoxMagnification0.Font = new Font(buttonGraphBoxMagnification0.Font.Name, 11);
             buttonGraphBoxMagnification0.MouseHover += new System.EventHandler(buttonGraphBoxMagnification0_MouseHover);
@@ -513,10 +513,9 @@ namespace AnalysisPCNW_Model3
             if (buttonGraphBoxDateStartTime0 != null) buttonGraphBoxDateStartTime0.Dispose();
             buttonGraphBoxDateStartTime0 = new Button();
             panelGraphBoxSensor0.Controls.Add(buttonGraphBoxDateStartTime0);
-            buttonGraphBoxDateStartTime0.Size = new Size(640, 300);
-            // The start-time picker is placed at the same spot, 120 by 337, as this button; the
-            // two share one place in the panel.
-            buttonGraphBoxDateStartTime0.Location = new Point(120, 337);
+            buttonGraphBoxDateStartTime0.Size = new Size(110, 25);
+            // The start-time picker opens below the graph, at 120 by 337.
+            buttonGraphBoxDateStartTime0.Location = new Point(5, 122);
             buttonGraphBoxDateStartTime0.Font = new Font(buttonGraphBoxDateStartTime0.Font.Name, 11);
             buttonGraphBoxDateStartTime0.Text = NamegraphButtonStart;
             buttonGraphBoxDateStartTime0.MouseHover += new System.EventHandler(buttonGraphBoxDateStartTime0_MouseHover);
@@ -548,8 +547,8 @@ namespace AnalysisPCNW_Model3
             if (buttonGraphBoxOnlyNormal0 != null) buttonGraphBoxOnlyNormal0.Dispose();
             buttonGraphBoxOnlyNormal0 = new Button();
             panelGraphBoxSensor0.Controls.Add(buttonGraphBoxOnlyNormal0);
-            buttonGraphBoxOnlyNormal0.Size = new Size(640, 300);
-            buttonGraphBoxOnlyNormal0.Location = new Point(120, 642);
+            buttonGraphBoxOnlyNormal0.Size = new Size(110, 25);
+            buttonGraphBoxOnlyNormal0.Location = new Point(5, 182);
             buttonGraphBoxOnlyNormal0.Font = new Font(buttonGraphBoxOnlyNormal0.Font.Name, 11);
             buttonGraphBoxOnlyNormal0.Text = NamegraphButtonAllData;
             buttonGraphBoxOnlyNormal0.MouseHover += new System.EventHandler(buttonGraphBoxOnlyNormal0_MouseHover);

@@ -130,11 +130,10 @@ namespace AnalysisPCNW_Model3
             }
             buttonGraphBoxMagnification1 = new Button();
             panelGraphBoxSensor1.Controls.Add(buttonGraphBoxMagnification1);
-            // The three action buttons in each graph panel are 640×300 and stacked at y = 32, 337
-            // and 642. That is a step of 300 plus a 5 px gap, so changing the height means
-            // changing all three Y values.
-            buttonGraphBoxMagnification1.Size = new Size(640, 300);
-            buttonGraphBoxMagnification1.Location = new Point(120, 32);
+            // The three action buttons in each graph panel are 110×25 and stacked in the left
+            // margin at y = 62, 122 and 182, clear of the graph.
+            buttonGraphBoxMagnification1.Size = new Size(110, 25);
+            buttonGraphBoxMagnification1.Location = new Point(5, 62);
             buttonGraphBoxMagnification1.Text = NamegraphButtonMag;
             buttonGraphBoxMagnification1.Font = new Font(buttonGraphBoxMagnification1.Font.Name, 11);
             // The handlers are attached to a new instance each time, so the disposed button's
@@ -151,11 +150,11 @@ namespace AnalysisPCNW_Model3
             }
             buttonGraphBoxDateStartTime1 = new Button();
             panelGraphBoxSensor1.Controls.Add(buttonGraphBoxDateStartTime1);
-            // This button gets no Text here, so its caption has to be set elsewhere before it is
-            // shown.
-            buttonGraphBoxDateStartTime1.Size = new Size(640, 300);
-            buttonGraphBoxDateStartTime1.Location = new Point(120, 337);
+            // The caption is the same as on the first graph's start-time button.
+            buttonGraphBoxDateStartTime1.Size = new Size(110, 25);
+            buttonGraphBoxDateStartTime1.Location = new Point(5, 122);
             buttonGraphBoxDateStartTime1.Font = new Font(buttonGraphBoxDateStartTime1.Font.Name, 11);
+            buttonGraphBoxDateStartTime1.Text = NamegraphButtonStart;
             buttonGraphBoxDateStartTime1.MouseHover += new EventHandler(buttonGraphBoxDateStartTime1_MouseHover);
             buttonGraphBoxDateStartTime1.Click += new System.EventHandler(buttonGraphBoxDateStartTime1_Click);
             buttonGraphBoxDateStartTime1.Visible = false ;
@@ -192,8 +191,8 @@ namespace AnalysisPCNW_Model3
             panelGraphBoxSensor1.Controls.Add(buttonGraphBoxOnlyNormal1);
             // The data-filter button starts with the all-data caption. Its Click handler is the
             // place that switches modes.
-            buttonGraphBoxOnlyNormal1.Size = new Size(640, 300);
-            buttonGraphBoxOnlyNormal1.Location = new Point(120, 642);
+            buttonGraphBoxOnlyNormal1.Size = new Size(110, 25);
+            buttonGraphBoxOnlyNormal1.Location = new Point(5, 182);
             buttonGraphBoxOnlyNormal1.Font = new Font(buttonGraphBoxOnlyNormal1.Font.Name, 11);
             buttonGraphBoxOnlyNormal1.Text = NamegraphButtonAllData;
             buttonGraphBoxOnlyNormal1.MouseHover += new EventHandler(buttonGraphBoxOnlyNormal1_MouseHover);
@@ -333,8 +332,8 @@ namespace AnalysisPCNW_Model3
             }
             buttonGraphBoxMagnification2 = new Button();
             panelGraphBoxSensor2.Controls.Add(buttonGraphBoxMagnification2);
-            buttonGraphBoxMagnification2.Size = new Size(640, 300);
-            buttonGraphBoxMagnification2.Location = new Point(120, 32);
+            buttonGraphBoxMagnification2.Size = new Size(110, 25);
+            buttonGraphBoxMagnification2.Location = new Point(5, 62);
             buttonGraphBoxMagnification2.Text = NamegraphButtonMag;
             buttonGraphBoxMagnification2.Font = new Font(buttonGraphBoxMagnification2.Font.Name, 11);
             buttonGraphBoxMagnification2.MouseHover += new System.EventHandler(buttonGraphBoxMagnification2_MouseHover);
@@ -349,9 +348,10 @@ namespace AnalysisPCNW_Model3
             }
             buttonGraphBoxDateStartTime2 = new Button();
             panelGraphBoxSensor2.Controls.Add(buttonGraphBoxDateStartTime2);
-            buttonGraphBoxDateStartTime2.Size = new Size(640, 300);
-            buttonGraphBoxDateStartTime2.Location = new Point(120, 337);
+            buttonGraphBoxDateStartTime2.Size = new Size(110, 25);
+            buttonGraphBoxDateStartTime2.Location = new Point(5, 122);
             buttonGraphBoxDateStartTime2.Font = new Font(buttonGraphBoxDateStartTime2.Font.Name, 11);
+            buttonGraphBoxDateStartTime2.Text = NamegraphButtonStart;
             buttonGraphBoxDateStartTime2.MouseHover += new EventHandler(buttonGraphBoxDateStartTime2_MouseHover);
             buttonGraphBoxDateStartTime2.Click += new System.EventHandler(buttonGraphBoxDateStartTime2_Click);
             buttonGraphBoxDateStartTime2.Visible = false ;
@@ -379,8 +379,8 @@ namespace AnalysisPCNW_Model3
             }
             buttonGraphBoxOnlyNormal2 = new Button();
             panelGraphBoxSensor2.Controls.Add(buttonGraphBoxOnlyNormal2);
-            buttonGraphBoxOnlyNormal2.Size = new Size(640, 300);
-            buttonGraphBoxOnlyNormal2.Location = new Point(120, 642);
+            buttonGraphBoxOnlyNormal2.Size = new Size(110, 25);
+            buttonGraphBoxOnlyNormal2.Location = new Point(5, 182);
             buttonGraphBoxOnlyNormal2.Font = new Font(buttonGraphBoxOnlyNormal2.Font.Name, 11);
             buttonGraphBoxOnlyNormal2.Text = NamegraphButtonAllData;
             buttonGraphBoxOnlyNormal2.MouseHover += new EventHandler(buttonGraphBoxOnlyNormal2_MouseHover);
