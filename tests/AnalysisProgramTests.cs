@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -91,29 +90,50 @@ namespace SystemTests
             return other;
         }
 
-        internal static object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        internal static object Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args);
-        internal static object Param(string name) => typeof(AnalysisPCNW3Main).Assembly.GetType("AnalysisPCNW_Model3.PCNW_A3Parameter").GetField(name, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).GetValue(null);
-        internal static void Pick(object form, string combo, string item)
+        static readonly Assembly Analysis = typeof(AnalysisPCNW3Main).Assembly;
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+        internal static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
+        internal static object Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, Any).Invoke(o, args);
+        // The analysis program's own statics (PCNW_A3Parameter, PCNW_A3FileSystem).
+        internal static Type A3(string type) => Analysis.GetType("AnalysisPCNW_Model3." + type);
+        internal static T Param<T>(string name) => (T)A3("PCNW_A3Parameter").GetField(name, Any).GetValue(null);
+        internal static object Static(string type, string name, params object[] args) => A3(type).GetMethod(name, Any).Invoke(null, args);
+        // Sets fields of a static struct of PCNW_A3Parameter (SelectedFile, ControlParam).
+        internal static void SetParam(string name, params (string field, object value)[] values)
         {
-            var box = (ComboBox)Field(form, combo);
-            box.SelectedIndex = box.Items.IndexOf(item);
-            Call(form, combo + "_SelectionChangeCommitted", box, EventArgs.Empty);
+            FieldInfo f = A3("PCNW_A3Parameter").GetField(name, Any);
+            object box = f.GetValue(null);
+            foreach (var v in values) box.GetType().GetField(v.field, Any).SetValue(box, v.value);
+            f.SetValue(null, box);
         }
-        // Clicks the button that shows the given folder of a list, as a user would (only a shown,
-        // enabled button takes the click).
-        internal static void Click(object form, string list, string prefix, string folder, string[] suffixes)
-        {
-            int i = Array.IndexOf((string[])Param(list), folder);
-            Assert.True(i >= 0, folder);
-            ((Button)Field(form, prefix + suffixes[i])).PerformClick();
-        }
+        internal static void SelectDay(DateTime day, string unit) =>
+            SetParam("SelectedFile", ("YearDirectory", string.Format("{0:0000}年", day.Year)), ("MonthDirectory", MonthName(day)), ("DateDirectory", DayName(day)), ("MACDirectory", unit));
+
+        internal const string UnitA = "PCNWM3001120000000000A", UnitB = "PCNWM3001120000000000B";
         internal static readonly string[] Months = { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9", "A", "B" };
         internal static readonly string[] Two = Enumerable.Range(0, 31).Select(i => i.ToString("00")).ToArray();
 
-        // Starts the analysis program's window and walks drive → year → month → day.
-        internal static AnalysisPCNW3Main OpenDay(DateTime day)
+        // Clicks the button that shows the given folder of a list, as a user would: only a shown,
+        // enabled button takes the click.
+        internal static void Click(object form, string list, string prefix, string folder, string[] suffixes)
         {
+            int i = Array.IndexOf(Param<string[]>(list), folder);
+            Assert.True(i >= 0, folder);
+            Field<Button>(form, prefix + suffixes[i]).PerformClick();
+        }
+        internal static void Pick(object form, string combo, string item)
+        {
+            var box = Field<ComboBox>(form, combo);
+            box.SelectedIndex = box.Items.IndexOf(item);
+            Call(form, combo + "_SelectionChangeCommitted", box, EventArgs.Empty);
+        }
+        internal static string Text(object form, string control) => Field<Control>(form, control).Text;
+
+        // Starts the analysis program's window and walks drive → year → month → day → unit.
+        internal static AnalysisPCNW3Main OpenUnit(DateTime day, string unit)
+        {
+            // A fresh program run: nothing loaded yet.
+            A3("PCNW_A3Parameter").GetField("CurrentTop", Any).SetValue(null, 0UL);
             var form = new AnalysisPCNW3Main();
             form.Show();
             Application.DoEvents();
@@ -121,27 +141,138 @@ namespace SystemTests
             Pick(form, "comboBoxYearSelect", string.Format("{0:0000}年", day.Year));
             Click(form, "MonthFolderNames", "buttonSelectMonth", MonthName(day), Months);
             Click(form, "DateFolderNames", "buttonSelectDay", DayName(day), Two);
+            Click(form, "MACFolderNames", "buttonSelectMAC", unit, Two);
             return form;
         }
 
+        internal static string Tip(object form) => Field<Control>(Field<ToolTip>(form, "toolTipMain"), "tooltip_window").Text;
+        internal static string[] Shown(object form, string panel) => Field<Panel>(form, panel).Controls.Cast<Control>().Where(b => b.Visible).Select(b => b.Text).OrderBy(t => t).ToArray();
+
         [Fact]
-        public void DateSearchShowsAUnitOfTheChosenDayFromTheMeasuringProgramsFiles()
+        public void DateSearchShowsTheUnitsOfTheChosenDay()
         {
             MeasuringProgramTests.NewWorkFolder();
             DateTime[] other = WriteDays();
             FormDriver.Run(() =>
             {
-                var form = OpenDay(other[0]);
-                Assert.Equal(3, ((string[])Param("MonthFolderNames")).Length);
-                Click(form, "MACFolderNames", "buttonSelectMAC", "PCNWM3001120000000000A", Two);
-                Assert.Equal("001120000000000A", ((Button)Field(form, "buttonSelectMAC00")).Text);
-                Assert.Contains("成形機A", ((Label)Field(form, "labelRemoteName")).Text);
-                string list = ((RichTextBox)Field(form, "dataBoxSensor0")).Text;
+                var form = OpenUnit(other[0], UnitA);
+                Assert.Contains("成形機A", Text(form, "labelRemoteName"));
+                Assert.Contains("0011-2000-0000-000A", Text(form, "labelRemoteMAC"));
+                string list = Text(form, "dataBoxSensor0");
                 Assert.Equal(10, list.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries).Length);
-                Assert.StartsWith(string.Format("{0}月20日8時0分0秒　160.00 度C", other[0].Month), list);
-                Assert.Contains("210.00 度C ↑", list);
-                Assert.Contains("140.00 度C ↓", list);
-                Assert.Equal("第３センサー不在の為、未測定でした", ((RichTextBox)Field(form, "dataBoxSensor2")).Text);
+                Assert.StartsWith(string.Format("{0}月20日8時0分0秒　160.00 度C \n", other[0].Month), list);
+                Assert.Contains("8時4分0秒　210.00 度C ↑\n", list);
+                Assert.Contains("8時6分0秒　140.00 度C ↓\n", list);
+                Assert.Equal("第３センサー不在の為、未測定でした", Text(form, "dataBoxSensor2"));
+                Field<Button>(form, "buttonDataBoxSensor1Data").PerformClick();
+                Assert.Contains("8時2分0秒　0.40 MPa ↓\n", Text(form, "dataBoxSensor1"));
+                // The tooltip of a point: 640 px over readings 0..9, so x = 300 is reading 4.
+                Call(form, "graphBoxSensor0_MouseClick", null, new MouseEventArgs(MouseButtons.Left, 1, 300, 100, 0));
+                Assert.Equal("測定値：開始より 4回目\n8時4分0秒\n210.00 度C", Tip(form));
+
+                // Every month leads to its day; the day whose unit lost its .PDB shows an empty unit.
+                foreach (DateTime day in new[] { DateTime.Now, other[1] })
+                {
+                    Click(form, "MonthFolderNames", "buttonSelectMonth", MonthName(day), Months);
+                    Assert.Equal(new[] { DayName(day) }, Shown(form, "panelDaySelect"));
+                }
+                Click(form, "DateFolderNames", "buttonSelectDay", DayName(other[1]), Two);
+                Click(form, "MACFolderNames", "buttonSelectMAC", UnitA, Two);
+                Assert.Equal("第１センサー不在の為、未測定でした", Text(form, "dataBoxSensor0"));
+                Assert.Equal("測定件数： 0件を取り込みました", Field<StatusStrip>(form, "statusStripAnalysisPCNW_A3").Items[1].Text);
+
+                // Today: both units; pointing at one tells its file without choosing it.
+                Click(form, "MonthFolderNames", "buttonSelectMonth", MonthName(DateTime.Now), Months);
+                Click(form, "DateFolderNames", "buttonSelectDay", DayName(DateTime.Now), Two);
+                Assert.Equal(new[] { "001120000000000A", "001120000000000B" }, Shown(form, "panelMACSelect"));
+                Click(form, "MACFolderNames", "buttonSelectMAC", UnitB, Two);
+                Call(form, "buttonSelectMAC0" + Array.IndexOf(Param<string[]>("MACFolderNames"), UnitA) + "_MouseHover", null, EventArgs.Empty);
+                Assert.Equal("測定子機名： 成形機A.PDB\n", Tip(form));
+                Assert.Equal(UnitB, Field<string>(Param<object>("SelectedFile"), "MACDirectory"));
+                Assert.Contains("成形機B", Text(form, "labelRemoteName"));
+                form.Close();
+            });
+        }
+
+        [Fact]
+        public void FolderListsFollowTheChosenDayUnderTheDriveOffered()
+        {
+            MeasuringProgramTests.NewWorkFolder();
+            DateTime[] other = WriteDays();
+            Assert.Equal(new[] { "C:" }, (string[])Static("PCNW_A3FileSystem", "Get_LogicalDrives"));
+            SelectDay(other[0], "");
+            Assert.Equal(3, ((string[])Static("PCNW_A3FileSystem", "Get_MonthFolderNames", "")).Length);
+            Assert.Equal(new[] { DayName(other[0]) }, (string[])Static("PCNW_A3FileSystem", "Get_DateFolderNames", ""));
+            Assert.Equal(new[] { UnitA }, (string[])Static("PCNW_A3FileSystem", "Get_MACFolderNames", ""));
+            SelectDay(other[0].AddDays(1), "");
+            Assert.Null(Static("PCNW_A3FileSystem", "Get_MACFolderNames", ""));
+            Assert.Equal("測定子機ディレクトリーがありません", Param<string>("FileWarning"));
+        }
+
+        [Fact]
+        public void PdbReadingGivesTheWritersRecordsOrAnEmptyUnit()
+        {
+            MeasuringProgramTests.NewWorkFolder();
+            DateTime[] other = WriteDays();
+            Static("PCNW_A3Parameter", "Init_AnalysisData");
+            SelectDay(other[0], UnitA);
+            Assert.True((bool)Static("PCNW_A3FileSystem", "Load_Acquired_Data"));
+            Assert.Equal(10UL, Param<ulong>("CurrentTop"));
+            var data = Param<PCNW_S3Parameter.Data_Type>("AnalyticalData");
+            Assert.Equal(other[0].AddMinutes(9), data.MeasuredTime[9]);
+            Assert.Equal(TempA, data.CalculatedData1.Take(10));
+            Assert.Equal(PresA, data.CalculatedData2.Take(10));
+            Assert.Equal(22000, data.MeasuredData1[4]);
+            Assert.Equal(new byte[] { 0, 0, 8, 4, 1, 0, 2, 0, 0, 0 }, data.MeasuredStatus.Take(10));
+            var remote = Param<PCNW_S3Parameter.Remote_Type>("AnalyticalRemote");
+            Assert.Equal("成形機A", remote.RemoteName);
+            Assert.False(remote.Sensor3.Active);
+
+            SelectDay(other[1], UnitA);
+            Static("PCNW_A3FileSystem", "Load_Acquired_Data");
+            Assert.Equal(0UL, Param<ulong>("CurrentTop"));
+            remote = Param<PCNW_S3Parameter.Remote_Type>("AnalyticalRemote");
+            Assert.Equal("", remote.RemoteName);
+            Assert.False(remote.Sensor1.Active);
+        }
+
+        [Fact]
+        public void StatisticsOfEachSensorGoToItsOwnBox()
+        {
+            MeasuringProgramTests.NewWorkFolder();
+            WriteDays();
+            FormDriver.Run(() =>
+            {
+                var form = OpenUnit(DateTime.Now, UnitB);
+                Field<Button>(form, "buttonDataBoxSensor0Stat").PerformClick();
+                Field<Button>(form, "buttonDataBoxSensor2Stat").PerformClick();
+                // 20..30 by 2: mean 25, squares 70 / 6 → σ 3.416. -4..-1: mean -2.67, squares 5.833 / 6 → σ 0.986.
+                Assert.Equal("データ数：6 点\n最高値： 30.0 度C\n最低値： 20.0 度C\n平均値： 25.0 度C\n標準偏差： 3.416 度C\n", Text(form, "dataBoxSensor0"));
+                Assert.Equal("データ数：6 点\n最高値： -1.0 G\n最低値： -4.0 G\n平均値： -2.7 G\n標準偏差： 0.986 G\n", Text(form, "dataBoxSensor2"));
+                form.Close();
+            });
+        }
+
+        [Fact]
+        public void StartTimeKeepsTheReadingsFromTheChosenTime()
+        {
+            MeasuringProgramTests.NewWorkFolder();
+            DateTime[] other = WriteDays();
+            FormDriver.Run(() =>
+            {
+                var form = OpenUnit(other[0], UnitA);
+                SetParam("ControlParam", ("UsePickerforStartDate", true));
+                var button = Field<Button>(form, "buttonGraphBoxDateStartTime0");
+                var picker = Field<DateTimePicker>(form, "DateTimePickerStartTime0");
+                button.PerformClick();
+                Assert.Equal(other[0], picker.Value);
+                picker.Value = other[0].AddMinutes(6);
+                button.PerformClick();
+                Assert.Equal(4UL, Field<ulong>(Param<Array>("PointRange").GetValue(0), "EndPoint"));
+                Assert.Equal(TempA.Skip(6), Field<double[]>(Param<object>("DispData"), "CalculatedData1").Take(4));
+                // The other graphs' pickers open at their range start too.
+                Field<Button>(form, "buttonGraphBoxDateStartTime1").PerformClick();
+                Assert.Equal(other[0], Field<DateTimePicker>(form, "DateTimePickerStartTime1").Value);
                 form.Close();
             });
         }
