@@ -171,8 +171,9 @@ namespace SystemTests
                 Assert.Equal("測定値：開始より 4回目\n8時4分0秒\n210.00 度C", Tip(form));
 
                 // Every month leads to its day; the day whose unit lost its .PDB shows an empty unit.
-                foreach (DateTime day in new[] { DateTime.Now, other[1] })
+                foreach (DateTime day in new[] { other[0], DateTime.Now, other[1] })
                 {
+                    Pick(form, "comboBoxYearSelect", string.Format("{0:0000}年", day.Year));
                     Click(form, "MonthFolderNames", "buttonSelectMonth", MonthName(day), Months);
                     Assert.Equal(new[] { DayName(day) }, Shown(form, "panelDaySelect"));
                 }
