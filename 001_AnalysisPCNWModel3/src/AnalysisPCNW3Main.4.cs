@@ -537,8 +537,8 @@ namespace AnalysisPCNW_Model3
         /// </summary>
         private void Show_Graph0()
         {
-            // With nothing loaded the box is only repainted, empty, as its Paint handler leaves it.
-            if (PCNW_A3Parameter.CurrentTop <= 0) { graphBoxSensor0.Invalidate(); return; }
+            // With fewer than two readings (no line) the box is only repainted, as Paint leaves it.
+            if (PCNW_A3Parameter.CurrentTop <= 1) { graphBoxSensor0.Invalidate(); return; }
             string Unit = PCNW_S3Constant.EnumName_Unit(PCNW_A3Parameter.AnalyticalRemote.Sensor1.Kind);
 
             labelGraph0YMin.Text = String.Format("{0:0.00}{1}", PCNW_A3Parameter.AnalyticalRemote.Sensor1.AbsoluteMin, Unit);
@@ -669,7 +669,7 @@ namespace AnalysisPCNW_Model3
         /// </summary>
         private void Show_Graph1()
         {
-            if (PCNW_A3Parameter.CurrentTop <= 0) { graphBoxSensor1.Invalidate(); return; }
+            if (PCNW_A3Parameter.CurrentTop <= 1) { graphBoxSensor1.Invalidate(); return; }
             labelGraph1YMin.Text = String.Format("{0:0.00}", PCNW_A3Parameter.AnalyticalRemote.Sensor2.AbsoluteMin);
             labelGraph1YMax.Text = String.Format("{0:0.00}", PCNW_A3Parameter.AnalyticalRemote.Sensor2.AbsoluteMax);
 

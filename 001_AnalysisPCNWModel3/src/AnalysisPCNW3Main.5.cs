@@ -138,7 +138,7 @@ namespace AnalysisPCNW_Model3
         /// </summary>
         private void Show_Graph2()
         {
-            if (PCNW_A3Parameter.CurrentTop <= 0) { graphBoxSensor2.Invalidate(); return; }
+            if (PCNW_A3Parameter.CurrentTop <= 1) { graphBoxSensor2.Invalidate(); return; }
             // The axis labels show the absolute range of the sensor, which is the range the
             // drawing coefficients are based on.
             labelGraph2YMin.Text = string.Format("{0:0.00}", PCNW_A3Parameter.AnalyticalRemote.Sensor3.AbsoluteMin);

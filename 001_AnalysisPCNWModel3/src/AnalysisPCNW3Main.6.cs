@@ -127,9 +127,9 @@ namespace AnalysisPCNW_Model3
         /// </summary>
         private void graphBoxSensor0_Paint(object sender, PaintEventArgs e)
         {
-            // CurrentTop is compared as unsigned here, so this only skips painting when nothing
-            // has been recorded.
-            if (PCNW_A3Parameter.CurrentTop <= 0) return;
+            // A line needs two readings (the last one drawn is EndPoint - 1), so painting is
+            // skipped with fewer.
+            if (PCNW_A3Parameter.CurrentTop <= 1) return;
             // Calcul_Rect must run before drawing because the draw calls and the click handler use
             // the scale it sets in Rect.
             Calcul_Rect(PCNW_A3Parameter.PointRange[0].StartPoint, PCNW_A3Parameter.PointRange[0].EndPoint - 1);
@@ -238,7 +238,7 @@ namespace AnalysisPCNW_Model3
 
         private void graphBoxSensor1_Paint(object sender, PaintEventArgs e)
         {
-            if (PCNW_A3Parameter.CurrentTop <= 0) return;
+            if (PCNW_A3Parameter.CurrentTop <= 1) return;
             Calcul_Rect(PCNW_A3Parameter.PointRange[1].StartPoint, PCNW_A3Parameter.PointRange[1].EndPoint - 1);
             System.Drawing.Graphics g = e.Graphics;
             Draw_LimitLineSnesor1(g);
@@ -326,7 +326,7 @@ namespace AnalysisPCNW_Model3
 
         private void graphBoxSensor2_Paint(object sender, PaintEventArgs e)
         {
-            if (PCNW_A3Parameter.CurrentTop <= 0) return;
+            if (PCNW_A3Parameter.CurrentTop <= 1) return;
             Calcul_Rect(PCNW_A3Parameter.PointRange[2].StartPoint, PCNW_A3Parameter.PointRange[2].EndPoint - 1);
             System.Drawing.Graphics g = e.Graphics;
             Draw_LimitLineSnesor2(g);
