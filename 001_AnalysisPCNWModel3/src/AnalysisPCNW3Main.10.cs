@@ -9,6 +9,7 @@ using System.Windows.Forms;
 
 
 
+#if REPEATED_DECLARATION
 using DBCtrl;
 
 using aSqliteStoreCtrl;
@@ -24,6 +25,7 @@ using rSoundCtrl;
 using userApplicationSettingCtrl;
 
 using PCNW_A3LibCtrl;
+#endif
 
 
 
@@ -864,6 +866,8 @@ namespace AnalysisPCNW_Model3
 
 			}
 
+			// Only the buttons that got a day are shown.
+			foreach (Control DayButton in panelDaySelect.Controls) DayButton.Visible = DayButton.Enabled;
 		}
 
 

@@ -22,14 +22,14 @@ namespace AnalysisPCNW_Model3
             this.buttonSelectMAC11.Name = "buttonSelectMAC11";
             // Slot 11 takes its Y coordinate from SpaceXbuttonDataBox, while slots 12 to 17 use
             // fixed rows of 125 and 155. Changing that field moves this button as well.
-            this.buttonSelectMAC11.Location = new System.Drawing.Point(311, this.SpaceXbuttonDataBox);
-            this.buttonSelectMAC11.Size = new System.Drawing.Size(this.SizeXbuttonSelectMAC, 25);
+            this.buttonSelectMAC11.Location = new System.Drawing.Point(311, SpaceXbuttonDataBox);
+            this.buttonSelectMAC11.Size = new System.Drawing.Size(SizeXbuttonSelectMAC, 25);
             // Builds a new font from the button's current font family at 11 points. The family is
             // read from the control's inherited font, which is taken from the panel it was just
             // added to.
             this.buttonSelectMAC11.Font = new System.Drawing.Font(this.buttonSelectMAC11.Font.Name, 11F);
             this.buttonSelectMAC11.FlatStyle = FlatStyle.Flat;
-            this.buttonSelectMAC11.Text = this.DummyStrbuttonSelectMAC;
+            this.buttonSelectMAC11.Text = DummyStrbuttonSelectMAC;
             // Handlers are attached only to the new instance. The disposed button goes with its
             // own subscriptions, so a recreate does not fire the click twice.
             this.buttonSelectMAC11.Click += new System.EventHandler(this.buttonSelectMAC11_Click);
@@ -57,10 +57,10 @@ namespace AnalysisPCNW_Model3
             // Buttons sit in three columns at X = 5, 158 and 311, with rows 30 pixels apart (125,
             // 155). For example, slot 12 is in column one of the 125 row.
             this.buttonSelectMAC12.Location = new System.Drawing.Point(5, 125);
-            this.buttonSelectMAC12.Size = new System.Drawing.Size(this.SizeXbuttonSelectMAC, 25);
+            this.buttonSelectMAC12.Size = new System.Drawing.Size(SizeXbuttonSelectMAC, 25);
             this.buttonSelectMAC12.Font = new System.Drawing.Font(this.buttonSelectMAC12.Font.Name, 11F);
             this.buttonSelectMAC12.FlatStyle = FlatStyle.Flat;
-            this.buttonSelectMAC12.Text = this.DummyStrbuttonSelectMAC;
+            this.buttonSelectMAC12.Text = DummyStrbuttonSelectMAC;
             this.buttonSelectMAC12.Click += new System.EventHandler(this.buttonSelectMAC12_Click);
             this.buttonSelectMAC12.MouseHover += new System.EventHandler(this.buttonSelectMAC12_MouseHover);
 
@@ -80,10 +80,10 @@ namespace AnalysisPCNW_Model3
 
             this.buttonSelectMAC13.Name = "buttonSelectMAC13";
             this.buttonSelectMAC13.Location = new System.Drawing.Point(158, 125);
-            this.buttonSelectMAC13.Size = new System.Drawing.Size(this.SizeXbuttonSelectMAC, 25);
+            this.buttonSelectMAC13.Size = new System.Drawing.Size(SizeXbuttonSelectMAC, 25);
             this.buttonSelectMAC13.Font = new System.Drawing.Font(this.buttonSelectMAC13.Font.Name, 11F);
             this.buttonSelectMAC13.FlatStyle = FlatStyle.Flat;
-            this.buttonSelectMAC13.Text = this.DummyStrbuttonSelectMAC;
+            this.buttonSelectMAC13.Text = DummyStrbuttonSelectMAC;
             this.buttonSelectMAC13.Click += new System.EventHandler(this.buttonSelectMAC13_Click);
             this.buttonSelectMAC13.MouseHover += new System.EventHandler(this.buttonSelectMAC13_MouseHover);
 
@@ -104,10 +104,10 @@ namespace AnalysisPCNW_Model3
             this.buttonSelectMAC14.Name = "buttonSelectMAC14";
             // Slot 14 closes the 125 row in the third column at X = 311.
             this.buttonSelectMAC14.Location = new System.Drawing.Point(311, 125);
-            this.buttonSelectMAC14.Size = new System.Drawing.Size(this.SizeXbuttonSelectMAC, 25);
+            this.buttonSelectMAC14.Size = new System.Drawing.Size(SizeXbuttonSelectMAC, 25);
             this.buttonSelectMAC14.Font = new System.Drawing.Font(this.buttonSelectMAC14.Font.Name, 11F);
             this.buttonSelectMAC14.FlatStyle = FlatStyle.Flat;
-            this.buttonSelectMAC14.Text = this.DummyStrbuttonSelectMAC;
+            this.buttonSelectMAC14.Text = DummyStrbuttonSelectMAC;
             this.buttonSelectMAC14.Click += new System.EventHandler(this.buttonSelectMAC14_Click);
             this.buttonSelectMAC14.MouseHover += new System.EventHandler(this.buttonSelectMAC14_MouseHover);
 
@@ -128,10 +128,10 @@ namespace AnalysisPCNW_Model3
             this.buttonSelectMAC15.Name = "buttonSelectMAC15";
             // Slot 15 starts the 155 row in the first column.
             this.buttonSelectMAC15.Location = new System.Drawing.Point(5, 155);
-            this.buttonSelectMAC15.Size = new System.Drawing.Size(this.SizeXbuttonSelectMAC, 25);
+            this.buttonSelectMAC15.Size = new System.Drawing.Size(SizeXbuttonSelectMAC, 25);
             this.buttonSelectMAC15.Font = new System.Drawing.Font(this.buttonSelectMAC15.Font.Name, 11F);
             this.buttonSelectMAC15.FlatStyle = FlatStyle.Flat;
-            this.buttonSelectMAC15.Text = this.DummyStrbuttonSelectMAC;
+            this.buttonSelectMAC15.Text = DummyStrbuttonSelectMAC;
             this.buttonSelectMAC15.Click += new System.EventHandler(this.buttonSelectMAC15_Click);
             this.buttonSelectMAC15.MouseHover += new System.EventHandler(this.buttonSelectMAC15_MouseHover);
 
@@ -151,10 +151,10 @@ namespace AnalysisPCNW_Model3
 
             this.buttonSelectMAC16.Name = "buttonSelectMAC16";
             this.buttonSelectMAC16.Location = new System.Drawing.Point(158, 155);
-            this.buttonSelectMAC16.Size = new System.Drawing.Size(this.SizeXbuttonSelectMAC, 25);
+            this.buttonSelectMAC16.Size = new System.Drawing.Size(SizeXbuttonSelectMAC, 25);
             this.buttonSelectMAC16.Font = new System.Drawing.Font(this.buttonSelectMAC16.Font.Name, 11F);
             this.buttonSelectMAC16.FlatStyle = FlatStyle.Flat;
-            this.buttonSelectMAC16.Text = this.DummyStrbuttonSelectMAC;
+            this.buttonSelectMAC16.Text = DummyStrbuttonSelectMAC;
             this.buttonSelectMAC16.Click += new System.EventHandler(this.buttonSelectMAC16_Click);
             this.buttonSelectMAC16.MouseHover += new System.EventHandler(this.buttonSelectMAC16_MouseHover);
 
@@ -175,10 +175,10 @@ namespace AnalysisPCNW_Model3
 
             this.buttonSelectMAC17.Name = "buttonSelectMAC17";
             this.buttonSelectMAC17.Location = new System.Drawing.Point(311, 155);
-            this.buttonSelectMAC17.Size = new System.Drawing.Size(this.SizeXbuttonSelectMAC, 25);
+            this.buttonSelectMAC17.Size = new System.Drawing.Size(SizeXbuttonSelectMAC, 25);
             this.buttonSelectMAC17.Font = new System.Drawing.Font(this.buttonSelectMAC17.Font.Name, 11F);
             this.buttonSelectMAC17.FlatStyle = FlatStyle.Flat;
-            this.buttonSelectMAC17.Text = this.DummyStrbuttonSelectMAC;
+            this.buttonSelectMAC17.Text = DummyStrbuttonSelectMAC;
             this.buttonSelectMAC17.Click += new System.EventHandler(this.buttonSelectMAC17_Click);
             this.buttonSelectMAC17.MouseHover += new System.EventHandler(this.buttonSelectMAC17_MouseHover);
 
@@ -200,11 +200,11 @@ namespace AnalysisPCNW_Model3
             this.buttonSelectMAC18.Name = "buttonSelectMAC18";
             // Slots 18 and 19 take their row from TopXdateTimePickerFromSearchDate, so their
             // height follows that field rather than a fixed value.
-            this.buttonSelectMAC18.Location = new System.Drawing.Point(5, this.TopXdateTimePickerFromSearchDate);
-            this.buttonSelectMAC18.Size = new System.Drawing.Size(this.SizeXbuttonSelectMAC, 25);
+            this.buttonSelectMAC18.Location = new System.Drawing.Point(5, TopXdateTimePickerFromSearchDate);
+            this.buttonSelectMAC18.Size = new System.Drawing.Size(SizeXbuttonSelectMAC, 25);
             this.buttonSelectMAC18.Font = new System.Drawing.Font(this.buttonSelectMAC18.Font.Name, 11F);
             this.buttonSelectMAC18.FlatStyle = FlatStyle.Flat;
-            this.buttonSelectMAC18.Text = this.DummyStrbuttonSelectMAC;
+            this.buttonSelectMAC18.Text = DummyStrbuttonSelectMAC;
             this.buttonSelectMAC18.Click += new System.EventHandler(this.buttonSelectMAC18_Click);
             this.buttonSelectMAC18.MouseHover += new System.EventHandler(this.buttonSelectMAC18_MouseHover);
 
@@ -225,11 +225,11 @@ namespace AnalysisPCNW_Model3
 
             this.buttonSelectMAC19.Name = "buttonSelectMAC19";
             // Slot 19 shares slot 18's row, in the second column at X = 158.
-            this.buttonSelectMAC19.Location = new System.Drawing.Point(158, this.TopXdateTimePickerFromSearchDate);
-            this.buttonSelectMAC19.Size = new System.Drawing.Size(this.SizeXbuttonSelectMAC, 25);
+            this.buttonSelectMAC19.Location = new System.Drawing.Point(158, TopXdateTimePickerFromSearchDate);
+            this.buttonSelectMAC19.Size = new System.Drawing.Size(SizeXbuttonSelectMAC, 25);
             this.buttonSelectMAC19.Font = new System.Drawing.Font(this.buttonSelectMAC19.Font.Name, 11F);
             this.buttonSelectMAC19.FlatStyle = FlatStyle.Flat;
-            this.buttonSelectMAC19.Text = this.DummyStrbuttonSelectMAC;
+            this.buttonSelectMAC19.Text = DummyStrbuttonSelectMAC;
             this.buttonSelectMAC19.Click += new System.EventHandler(this.buttonSelectMAC19_Click);
             this.buttonSelectMAC19.MouseHover += new System.EventHandler(this.buttonSelectMAC19_MouseHover);
 
@@ -366,9 +366,8 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 2)
             {
-                // From slot 2 onward the whole folder name is shown as it stands, with no prefix
-                // stripped. A name longer than the button width is clipped by the button.
-                this.buttonSelectMAC02.Text = PCNW_A3Parameter.MACFolderNames[2];
+                // Every slot is cut like slot 0: 16 characters after the "PCNWM3" prefix.
+                this.buttonSelectMAC02.Text = PCNW_A3Parameter.MACFolderNames[2].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC02.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC02.Enabled = true;
             }
@@ -381,7 +380,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 3)
             {
-                this.buttonSelectMAC03.Text = PCNW_A3Parameter.MACFolderNames[3];
+                this.buttonSelectMAC03.Text = PCNW_A3Parameter.MACFolderNames[3].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC03.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC03.Enabled = true;
             }
@@ -394,7 +393,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 4)
             {
-                this.buttonSelectMAC04.Text = PCNW_A3Parameter.MACFolderNames[4];
+                this.buttonSelectMAC04.Text = PCNW_A3Parameter.MACFolderNames[4].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC04.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC04.Enabled = true;
             }
@@ -407,7 +406,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 5)
             {
-                this.buttonSelectMAC05.Text = PCNW_A3Parameter.MACFolderNames[5];
+                this.buttonSelectMAC05.Text = PCNW_A3Parameter.MACFolderNames[5].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC05.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC05.Enabled = true;
             }
@@ -420,7 +419,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 6)
             {
-                this.buttonSelectMAC06.Text = PCNW_A3Parameter.MACFolderNames[6];
+                this.buttonSelectMAC06.Text = PCNW_A3Parameter.MACFolderNames[6].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC06.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC06.Enabled = true;
             }
@@ -433,7 +432,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 7)
             {
-                this.buttonSelectMAC07.Text = PCNW_A3Parameter.MACFolderNames[7];
+                this.buttonSelectMAC07.Text = PCNW_A3Parameter.MACFolderNames[7].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC07.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC07.Enabled = true;
             }
@@ -446,7 +445,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 8)
             {
-                this.buttonSelectMAC08.Text = PCNW_A3Parameter.MACFolderNames[8];
+                this.buttonSelectMAC08.Text = PCNW_A3Parameter.MACFolderNames[8].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC08.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC08.Enabled = true;
             }
@@ -459,7 +458,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 9)
             {
-                this.buttonSelectMAC09.Text = PCNW_A3Parameter.MACFolderNames[9];
+                this.buttonSelectMAC09.Text = PCNW_A3Parameter.MACFolderNames[9].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC09.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC09.Enabled = true;
             }
@@ -472,7 +471,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 10)
             {
-                this.buttonSelectMAC10.Text = PCNW_A3Parameter.MACFolderNames[10];
+                this.buttonSelectMAC10.Text = PCNW_A3Parameter.MACFolderNames[10].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC10.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC10.Enabled = true;
             }
@@ -485,7 +484,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 11)
             {
-                this.buttonSelectMAC11.Text = PCNW_A3Parameter.MACFolderNames[11];
+                this.buttonSelectMAC11.Text = PCNW_A3Parameter.MACFolderNames[11].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC11.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC11.Enabled = true;
             }
@@ -498,7 +497,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 12)
             {
-                this.buttonSelectMAC12.Text = PCNW_A3Parameter.MACFolderNames[12];
+                this.buttonSelectMAC12.Text = PCNW_A3Parameter.MACFolderNames[12].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC12.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC12.Enabled = true;
             }
@@ -511,7 +510,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 13)
             {
-                this.buttonSelectMAC13.Text = PCNW_A3Parameter.MACFolderNames[13];
+                this.buttonSelectMAC13.Text = PCNW_A3Parameter.MACFolderNames[13].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC13.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC13.Enabled = true;
             }
@@ -524,7 +523,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 14)
             {
-                this.buttonSelectMAC14.Text = PCNW_A3Parameter.MACFolderNames[14];
+                this.buttonSelectMAC14.Text = PCNW_A3Parameter.MACFolderNames[14].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC14.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC14.Enabled = true;
             }
@@ -537,7 +536,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 15)
             {
-                this.buttonSelectMAC15.Text = PCNW_A3Parameter.MACFolderNames[15];
+                this.buttonSelectMAC15.Text = PCNW_A3Parameter.MACFolderNames[15].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC15.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC15.Enabled = true;
             }
@@ -550,7 +549,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 16)
             {
-                this.buttonSelectMAC16.Text = PCNW_A3Parameter.MACFolderNames[16];
+                this.buttonSelectMAC16.Text = PCNW_A3Parameter.MACFolderNames[16].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC16.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC16.Enabled = true;
             }
@@ -563,7 +562,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 17)
             {
-                this.buttonSelectMAC17.Text = PCNW_A3Parameter.MACFolderNames[17];
+                this.buttonSelectMAC17.Text = PCNW_A3Parameter.MACFolderNames[17].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC17.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC17.Enabled = true;
             }
@@ -576,7 +575,7 @@ namespace AnalysisPCNW_Model3
 
             if (PCNW_A3Parameter.MACFolderNames.Length > 18)
             {
-                this.buttonSelectMAC18.Text = PCNW_A3Parameter.MACFolderNames[18];
+                this.buttonSelectMAC18.Text = PCNW_A3Parameter.MACFolderNames[18].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC18.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC18.Enabled = true;
             }
@@ -590,7 +589,7 @@ namespace AnalysisPCNW_Model3
             // Index 19 is the last slot; a twentieth array index has no button to land on.
             if (PCNW_A3Parameter.MACFolderNames.Length > 19)
             {
-                this.buttonSelectMAC19.Text = PCNW_A3Parameter.MACFolderNames[19];
+                this.buttonSelectMAC19.Text = PCNW_A3Parameter.MACFolderNames[19].Substring("PCNWM3".Length, 16);
                 this.buttonSelectMAC19.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOnMAC;
                 this.buttonSelectMAC19.Enabled = true;
             }
@@ -600,6 +599,8 @@ namespace AnalysisPCNW_Model3
                 this.buttonSelectMAC19.FlatAppearance.BorderColor = this.BorderColorbuttonSelectOffMAC;
                 this.buttonSelectMAC19.Enabled = false;
             }
+            // Only the buttons that got a unit are shown.
+            foreach (Control MACButton in panelMACSelect.Controls) MACButton.Visible = MACButton.Enabled;
         }
         /// <summary>
         /// Rebuilds the graph box for sensor 0 inside its own panel. As with the buttons, the old
