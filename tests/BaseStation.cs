@@ -19,11 +19,11 @@ namespace SystemTests
             return Path.Combine(dir, relative);
         }
 
-        internal BaseStation(string json)
+        internal BaseStation(string json, string link = Link)
         {
             string input = Path.Combine(Path.GetTempPath(), "units-" + Guid.NewGuid().ToString("N") + ".json");
             File.WriteAllText(input, json);
-            process = Process.Start(new ProcessStartInfo("python3", $"\"{RepoFile("stubs/basestation.py")}\" --link {Link} \"{input}\"")
+            process = Process.Start(new ProcessStartInfo("python3", $"\"{RepoFile("stubs/basestation.py")}\" --link {link} \"{input}\"")
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,

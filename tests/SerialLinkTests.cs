@@ -36,6 +36,33 @@ namespace SystemTests
         }
 
         [Fact]
+        public void PortMenuReconnectsToTheChosenPort()
+        {
+            MeasuringJobsTests.WriteNetwork();
+            string chosen = null, menu = null;
+            string units = BaseStation.Units(BaseStation.Unit(1, "温度子機1", "1,0,0", "[812]"));
+            using (new BaseStation(units))
+            using (new BaseStation(units, "/dev/ttyUSB7"))
+                FormDriver.Run(() =>
+                {
+                    var main = new PCNW_M3Main();
+                    main.Shown += (s, e) =>
+                    {
+                        chosen = Parameter.comPortName == BaseStation.Link ? "/dev/ttyUSB7" : BaseStation.Link;
+                        MeasuringJobsTests.Call(main, "toolStripMenuItemComPortName_Click", null, System.EventArgs.Empty);
+                        var ports = Field<ToolStripComboBox>(main, "toolStripComboBoxComPortSelect");
+                        ports.SelectedIndex = ports.Items.IndexOf(chosen);
+                        menu = Field<ToolStripMenuItem>(main, "toolStripMenuItemComPortName").Text;
+                        main.Close();
+                    };
+                    Application.Run(main);
+                }, 60000, caption => DialogResult.No);
+
+            Assert.Equal(chosen, Parameter.comPortName);
+            Assert.Equal("接続中 " + chosen, menu);
+        }
+
+        [Fact]
         public void PortThatNeverAnswersIsNotTaken()
         {
             Parameter.Init_Parameter();
