@@ -138,10 +138,10 @@ namespace AnalysisPCNW_Model3
             switch (SensorNum)
             {
                 case 0:
-                    // Seeding the minimum with the first reading means it can only fall to a real
-                    // sample. This needs at least one reading in the array even when CurrentTop is
-                    // zero.
-                    PCNW_A3Parameter.Statistics.Minimum= PCNW_A3Parameter.DispData.CalculatedData1[0];
+                    // Seeding the maximum and minimum with the first reading means they can only
+                    // move to a real sample. This needs at least one reading in the array even when
+                    // CurrentTop is zero.
+                    PCNW_A3Parameter.Statistics.Maximum = PCNW_A3Parameter.Statistics.Minimum= PCNW_A3Parameter.DispData.CalculatedData1[0];
                     PCNW_A3Parameter.Statistics.Number = PCNW_A3Parameter.CurrentTop;
 
                     for (UInt64 cnt = 0; cnt < PCNW_A3Parameter.CurrentTop; cnt++)
@@ -169,7 +169,7 @@ namespace AnalysisPCNW_Model3
                     break;
 
                 case 1:
-                    PCNW_A3Parameter.Statistics.Minimum = PCNW_A3Parameter.DispData.CalculatedData2[0];
+                    PCNW_A3Parameter.Statistics.Maximum = PCNW_A3Parameter.Statistics.Minimum = PCNW_A3Parameter.DispData.CalculatedData2[0];
                     PCNW_A3Parameter.Statistics.Number = PCNW_A3Parameter.CurrentTop;
 
                     for (UInt64 cnt = 0; cnt < PCNW_A3Parameter.CurrentTop; cnt++)
@@ -192,7 +192,7 @@ namespace AnalysisPCNW_Model3
                     break;
 
                 case 2:
-                    PCNW_A3Parameter.Statistics.Minimum = PCNW_A3Parameter.DispData.CalculatedData3[0];
+                    PCNW_A3Parameter.Statistics.Maximum = PCNW_A3Parameter.Statistics.Minimum = PCNW_A3Parameter.DispData.CalculatedData3[0];
                     PCNW_A3Parameter.Statistics.Number = PCNW_A3Parameter.CurrentTop;
 
                     for (UInt64 cnt = 0; cnt < PCNW_A3Parameter.CurrentTop; cnt++)
@@ -265,6 +265,10 @@ namespace AnalysisPCNW_Model3
             e.DrawString(String.Format("{0}", SensorKind), printFont, printBrush,
                                        (TopX + 452 + 180), (TopY + 20 + SizeYbuttonSearchItemUpDown));
             Calculate_Stat(1);
+            e.DrawString(String.Format(DispFormat + "{1}", PCNW_A3Parameter.Statistics.Maximum, UnitSensor1), printFont, printBrush, (TopX + 452 + 180), (TopY + 20 + 60));
+            e.DrawString(String.Format(DispFormat + "{1}", PCNW_A3Parameter.Statistics.Minimum, UnitSensor1), printFont, printBrush, (TopX + 452 + 180), (TopY + 20 + 80));
+            e.DrawString(String.Format(DispFormat + "{1}", PCNW_A3Parameter.Statistics.Average, UnitSensor1), printFont, printBrush, (TopX + 452 + 180), (TopY + 20 + 100));
+            e.DrawString(String.Format("{0:0.00000}", PCNW_A3Parameter.Statistics.Sigma), printFont, printBrush, (TopX + 452 + 180), (TopY + 20 + 120));
 
             DispFormat = PCNW_M3.PCNW_S3Constant.EnumFormat_Data(PCNW_A3Parameter.AnalyticalRemote.Sensor3.Kind);
             UnitSensor1 = PCNW_M3.PCNW_S3Constant.EnumName_Unit(PCNW_A3Parameter.AnalyticalRemote.Sensor3.Kind);
@@ -272,6 +276,10 @@ namespace AnalysisPCNW_Model3
             e.DrawString(String.Format("{0}", SensorKind), printFont, printBrush, 
                                        (TopX + 452 + 270), (TopY + 20 + SizeYbuttonSearchItemUpDown));
             Calculate_Stat(2);
+            e.DrawString(String.Format(DispFormat + "{1}", PCNW_A3Parameter.Statistics.Maximum, UnitSensor1), printFont, printBrush, (TopX + 452 + 270), (TopY + 20 + 60));
+            e.DrawString(String.Format(DispFormat + "{1}", PCNW_A3Parameter.Statistics.Minimum, UnitSensor1), printFont, printBrush, (TopX + 452 + 270), (TopY + 20 + 80));
+            e.DrawString(String.Format(DispFormat + "{1}", PCNW_A3Parameter.Statistics.Average, UnitSensor1), printFont, printBrush, (TopX + 452 + 270), (TopY + 20 + 100));
+            e.DrawString(String.Format("{0:0.00000}", PCNW_A3Parameter.Statistics.Sigma), printFont, printBrush, (TopX + 452 + 270), (TopY + 20 + 120));
         }
         /// <summary>
         /// Tallies status flags for readings in the half-open range [Start, End). Bits 1, 4 and 16
@@ -287,19 +295,19 @@ namespace AnalysisPCNW_Model3
             {
                 if (PCNW_A3Parameter.AnalyticalData.MeasuredStatus[cnt] != 0)
                 {
-                  // Every limit bit adds to slot 0 of the limit counters.
+                  // Each sensor's pair of limit bits adds to that sensor's slot.
                   if ((PCNW_A3Parameter.AnalyticalData.MeasuredStatus[cnt] & 1) != 0)
                   { PCNW_A3Parameter.OutOfRange.OverUpperLimit[0]++;  }
                   if ((PCNW_A3Parameter.AnalyticalData.MeasuredStatus[cnt] & 2) != 0) 
                   { PCNW_A3Parameter.OutOfRange.BelowLowerLimit[0]++; }
                   if ((PCNW_A3Parameter.AnalyticalData.MeasuredStatus[cnt] & 4) != 0)
-                  { PCNW_A3Parameter.OutOfRange.OverUpperLimit[0]++;  }
+                  { PCNW_A3Parameter.OutOfRange.OverUpperLimit[1]++;  }
                   if ((PCNW_A3Parameter.AnalyticalData.MeasuredStatus[cnt] & 8) != 0)
-                  { PCNW_A3Parameter.OutOfRange.BelowLowerLimit[0]++; }
+                  { PCNW_A3Parameter.OutOfRange.BelowLowerLimit[1]++; }
                   if ((PCNW_A3Parameter.AnalyticalData.MeasuredStatus[cnt] & 16) != 0)
-                  { PCNW_A3Parameter.OutOfRange.OverUpperLimit[0]++;  }
+                  { PCNW_A3Parameter.OutOfRange.OverUpperLimit[2]++;  }
                   if ((PCNW_A3Parameter.AnalyticalData.MeasuredStatus[cnt] & 32) != 0)
-                  { PCNW_A3Parameter.OutOfRange.BelowLowerLimit[0]++; }
+                  { PCNW_A3Parameter.OutOfRange.BelowLowerLimit[2]++; }
                   if ((PCNW_A3Parameter.AnalyticalData.MeasuredStatus[cnt] & 64) != 0)          
                   { PCNW_A3Parameter.OutOfRange.ZeroValue++;          }
                   if ((PCNW_A3Parameter.AnalyticalData.MeasuredStatus[cnt] & 128) != 0)            
@@ -330,9 +338,9 @@ namespace AnalysisPCNW_Model3
              if (PCNW_A3Parameter.AnalyticalRemote.Sensor1.Active == true)
              {
                  e.DrawString(String.Format("{0}", PCNW_A3Parameter.OutOfRange.OverUpperLimit[0]), printFont, printBrush,
-                              (TopX + 452), (TopY + 182 + 40));
+                              (TopX + 452 + 90), (TopY + 182 + 40));
                  e.DrawString(String.Format("{0}", PCNW_A3Parameter.OutOfRange.BelowLowerLimit[0]), printFont, printBrush,
-                              (TopX + 452), (TopY + 182 + 60));
+                              (TopX + 452 + 90), (TopY + 182 + 60));
              }
 
              SensorKind = PCNW_M3.PCNW_S3Constant.EnumName_SensorKind(PCNW_A3Parameter.AnalyticalRemote.Sensor2.Kind);
@@ -340,19 +348,19 @@ namespace AnalysisPCNW_Model3
              if (PCNW_A3Parameter.AnalyticalRemote.Sensor2.Active == true)
              {
                  e.DrawString(String.Format("{0}", PCNW_A3Parameter.OutOfRange.OverUpperLimit[1]), printFont, printBrush, 
-                              (TopX + 452), (TopY + 182 + 40));
+                              (TopX + 452 + 180), (TopY + 182 + 40));
                  e.DrawString(String.Format("{0}", PCNW_A3Parameter.OutOfRange.BelowLowerLimit[1]), printFont, printBrush, 
-                              (TopX + 452), (TopY + 182 + 60));
+                              (TopX + 452 + 180), (TopY + 182 + 60));
              }
 
              SensorKind = PCNW_M3.PCNW_S3Constant.EnumName_SensorKind(PCNW_A3Parameter.AnalyticalRemote.Sensor3.Kind);
              e.DrawString(String.Format("{0}", SensorKind), printFont, printBrush, (TopX + 452 + 270), (TopY + 182 + 20));
              if (PCNW_A3Parameter.AnalyticalRemote.Sensor3.Active == true)
              {
-                 e.DrawString(String.Format("{0}", PCNW_A3Parameter.OutOfRange.OverUpperLimit[1]), printFont, printBrush,
-                              (TopX + 452), (TopY + 182 + 40));
-                 e.DrawString(String.Format("{0}", PCNW_A3Parameter.OutOfRange.BelowLowerLimit[1]), printFont, printBrush,
-                              (TopX + 452), (TopY + 182 + 60));
+                 e.DrawString(String.Format("{0}", PCNW_A3Parameter.OutOfRange.OverUpperLimit[2]), printFont, printBrush,
+                              (TopX + 452 + 270), (TopY + 182 + 40));
+                 e.DrawString(String.Format("{0}", PCNW_A3Parameter.OutOfRange.BelowLowerLimit[2]), printFont, printBrush,
+                              (TopX + 452 + 270), (TopY + 182 + 60));
              }
 
              // Zero-value and no-reply counts are single totals for the whole unit, not per
@@ -382,6 +390,8 @@ namespace AnalysisPCNW_Model3
          }
       private void Print_Document1(Graphics e, Font printFont, Brush printBrush, Pen printPen, int TopX, int TopY)
       {
+          // 画面コピー: the window as copied when it was asked for, scaled to the report's width.
+          e.DrawImage(HardCopy, TopX, TopY, 800, 800 * HardCopy.Height / HardCopy.Width);
       }
       private void Print_Document2(Graphics e, Font printFont, Brush printBrush, Pen printPen, int TopX, int TopY)
       {
@@ -437,8 +447,8 @@ namespace AnalysisPCNW_Model3
         // Copies the printer chosen in the report dialog onto this page's settings. This relies on
         // Print_Document having created MDTWDialog.
         e.PageSettings.PrinterSettings = MDTWDialog.PrinterSettings;
-        // AnalysedPage selects the layout. Values 1 and 2 call layouts that draw nothing, and
-        // other values leave the page blank.
+        // AnalysedPage selects the layout: 0 the report, 1 the screen copy. Value 2 calls a
+        // layout that draws nothing, and other values leave the page blank.
         switch (AnalysedPage)
         {
             case 0:
@@ -509,10 +519,21 @@ namespace AnalysisPCNW_Model3
 
     private void menuStripItemPrintHardCopy_Click(object sender, EventArgs e)
     {
+        // The window is copied from the screen before the print dialog covers it.
+        HardCopy = new Bitmap(ClientSize.Width, ClientSize.Height);
+        Graphics.FromImage(HardCopy).CopyFromScreen(PointToScreen(Point.Empty), Point.Empty, ClientSize);
+        AnalysedPage = 1;
+        Print_Document();
+        AnalysedPage = 0;
     }
 
     private void menuStripItemCondition_Click(object sender, EventArgs e)
     {
+        // The conditions window reads the measuring program's tables: they are set up and read
+        // from its system files as the measuring program does at its start.
+        LPR2430ERAV2.Parameter.Init_Parameter();
+        GarteRo.PCNW_M3Parameter.Init_Parameter(16);
+        PCNW_S3FileSystem.Load_SystemFiles(false);
         // Each click opens another conditions window and keeps a reference only to the newest one.
         Condition = new GarteRo.Condition();
         Condition.Show();

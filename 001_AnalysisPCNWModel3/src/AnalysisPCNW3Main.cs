@@ -215,7 +215,7 @@ namespace AnalysisPCNW_Model3
 			}
 			// DrawLines needs at least two points, so the range must span two or more samples for
 			// the trace to be drawn.
-			e.DrawLines(myPen, myArray);
+			if (PrintEndPoint > PrintStartPoint) e.DrawLines(myPen, myArray);
 		}
 		private void Print_Graph1(Graphics e, int TopX, int TopY)						/// к┌╦└мYQ╔╜2коШ 
 		{
@@ -227,16 +227,16 @@ namespace AnalysisPCNW_Model3
             String SensorUnitName = PCNW_S3Constant.EnumName_Unit(PCNW_A3Parameter.AnalyticalRemote.Sensor2.Kind);
             System.String StringUnit = PCNW_S3Constant.EnumName_Unit(PCNW_A3Parameter.AnalyticalRemote.Sensor2.Kind);
             System.String StringFormat = PCNW_S3Constant.EnumFormat_Data(PCNW_A3Parameter.AnalyticalRemote.Sensor2.Kind); 
-			UInt64 PrintStartPoint = PCNW_A3Parameter.PointRange[0].StartPoint;
+			UInt64 PrintStartPoint = PCNW_A3Parameter.PointRange[1].StartPoint;
             // As in Print_Graph0, EndPoint is exclusive and guarded against unsigned wrap-around
             // at 0.
-            UInt64 PrintEndPoint = (PCNW_A3Parameter.PointRange[0].EndPoint < 1 ? 0 : PCNW_A3Parameter.PointRange[0].EndPoint - 1);
+            UInt64 PrintEndPoint = (PCNW_A3Parameter.PointRange[1].EndPoint < 1 ? 0 : PCNW_A3Parameter.PointRange[1].EndPoint - 1);
 
             // The magnification label is printed only when the rate is above 1.
             if (PCNW_A3Parameter.PointRange[1].Magnification > 1)
                 e.DrawString(String.Format(NamegraphButtonMagRate, PCNW_A3Parameter.PointRange[1].Magnification), sampFont, Brushes.Black, graphBoxSensor0.Location.X - OffsetXgraphBoxYAxis - 30 + TopX, graphBoxSensor0.Location.Y - 10 + SizeYbuttonSearchItemUpDown + TopY);
 
-            e.DrawString(NamegraphBox0Title, sampFont, Brushes.Black, 5 + TopX, 5 + TopY);
+            e.DrawString(NamegraphBox1Title, sampFont, Brushes.Black, 5 + TopX, 5 + TopY);
             e.DrawRectangle(myPen, 120 + TopX, 32 + TopY, 640, 300);
             e.DrawString(String.Format(NamegraphBoxPermittedMin + StringFormat + " {1}", PCNW_A3Parameter.AnalyticalRemote.Sensor2.PermittedMin, StringUnit), sampFont, Brushes.Black, 520 + TopX, 10 + TopY);
             e.DrawString(String.Format(NamegraphBoxPermittedMax + StringFormat + " {1}", PCNW_A3Parameter.AnalyticalRemote.Sensor2.PermittedMax, StringUnit), sampFont, Brushes.Black, 220 + TopX, 10 + TopY);
@@ -252,15 +252,15 @@ namespace AnalysisPCNW_Model3
             e.DrawString(LineData, sampFont, Brushes.Black, graphBoxSensor0.Location.X + graphBoxSensor0.Width - 120 + TopX, graphBoxSensor0.Location.Y + graphBoxSensor0.Height + 5 + TopY);
 
 
-			// The coefficients from Rect[0] are used after this call, so it must stay before the
+			// The coefficients from Rect[1] are used after this call, so it must stay before the
 			// limit lines.
 			Calcul_Rect(PrintStartPoint, PrintEndPoint);										// ╤±╙╧╬М╪відЧ╤║пу
 			ScaledData = PCNW_A3Parameter.AnalyticalRemote.Sensor2.PermittedMax - PCNW_A3Parameter.AnalyticalRemote.Sensor2.AbsoluteMin;
 			Double ScaledDataMin = PCNW_A3Parameter.AnalyticalRemote.Sensor2.PermittedMin - PCNW_A3Parameter.AnalyticalRemote.Sensor2.AbsoluteMin;
-			Int32 TempYMax = 32 + graphBoxSensor0.Height - (Int32)((ScaledData) * PCNW_S3Parameter.Rect[0].Coef_SY);
+			Int32 TempYMax = 32 + graphBoxSensor0.Height - (Int32)((ScaledData) * PCNW_S3Parameter.Rect[1].Coef_SY);
 			myPen = new Pen(ColorOutHighLimit);
 			e.DrawLine(myPen, 120 + TopX, TempYMax + TopY, graphBoxSensor0.Width + 120 + TopX, TempYMax + TopY);
-			TempYMax = 32 + graphBoxSensor0.Height - (Int32)((ScaledDataMin) * PCNW_S3Parameter.Rect[0].Coef_SY);
+			TempYMax = 32 + graphBoxSensor0.Height - (Int32)((ScaledDataMin) * PCNW_S3Parameter.Rect[1].Coef_SY);
 			myPen = new Pen(ColorOutLowLimit);
 			e.DrawLine(myPen, 120 + TopX, TempYMax + TopY, graphBoxSensor0.Width + 120 + TopX, TempYMax + TopY);
 
@@ -277,12 +277,12 @@ namespace AnalysisPCNW_Model3
 					ScaledData = PCNW_A3Parameter.DispData.CalculatedData2[Index] - PCNW_A3Parameter.AnalyticalRemote.Sensor2.AbsoluteMin;
 					if (ScaledData < 0) ScaledData = 0;
 				}
-				Double Temp = (Double)((Index - PrintStartPoint) * PCNW_S3Parameter.Rect[0].Coef_SX);
+				Double Temp = (Double)((Index - PrintStartPoint) * PCNW_S3Parameter.Rect[1].Coef_SX);
 				myArray[Index - PrintStartPoint].X = (Int32)Temp + 120 + TopX;
-				Temp = (Double)(PCNW_S3Parameter.Rect[0].Coef_SY * ScaledData);
+				Temp = (Double)(PCNW_S3Parameter.Rect[1].Coef_SY * ScaledData);
 				myArray[Index - PrintStartPoint].Y = graphBoxSensor0.Height - (Int32)Temp + 32 + TopY;
 			}
-			e.DrawLines(myPen, myArray);
+			if (PrintEndPoint > PrintStartPoint) e.DrawLines(myPen, myArray);
 		}
 		private void Print_Graph2(Graphics e, int TopX, int TopY)						/// к┌╦└мYQ╔╜3коШ 
 		{
@@ -294,12 +294,12 @@ namespace AnalysisPCNW_Model3
             String SensorUnitName = PCNW_S3Constant.EnumName_Unit(PCNW_A3Parameter.AnalyticalRemote.Sensor3.Kind);
             System.String StringUnit = PCNW_S3Constant.EnumName_Unit(PCNW_A3Parameter.AnalyticalRemote.Sensor3.Kind);
             System.String StringFormat = PCNW_S3Constant.EnumFormat_Data(PCNW_A3Parameter.AnalyticalRemote.Sensor3.Kind); 
-			UInt64 PrintStartPoint = PCNW_A3Parameter.PointRange[0].StartPoint;
+			UInt64 PrintStartPoint = PCNW_A3Parameter.PointRange[2].StartPoint;
             // As in Print_Graph0, EndPoint is exclusive and guarded against unsigned wrap-around
             // at 0.
-            UInt64 PrintEndPoint = (PCNW_A3Parameter.PointRange[0].EndPoint < 1 ? 0 : PCNW_A3Parameter.PointRange[0].EndPoint - 1);
+            UInt64 PrintEndPoint = (PCNW_A3Parameter.PointRange[2].EndPoint < 1 ? 0 : PCNW_A3Parameter.PointRange[2].EndPoint - 1);
 
-            e.DrawString(NamegraphBox0Title, sampFont, Brushes.Black, 5 + TopX, 5 + TopY);
+            e.DrawString(NamegraphBox2Title, sampFont, Brushes.Black, 5 + TopX, 5 + TopY);
             e.DrawRectangle(myPen, 120 + TopX, 32 + TopY, 640, 300);
             e.DrawString(String.Format(NamegraphBoxPermittedMin + StringFormat + " {1}", PCNW_A3Parameter.AnalyticalRemote.Sensor3.PermittedMin, StringUnit), sampFont, Brushes.Black, 520 + TopX, 10 + TopY);
             e.DrawString(String.Format(NamegraphBoxPermittedMax + StringFormat + " {1}", PCNW_A3Parameter.AnalyticalRemote.Sensor3.PermittedMax, StringUnit), sampFont, Brushes.Black, 220 + TopX, 10 + TopY);
@@ -317,15 +317,15 @@ namespace AnalysisPCNW_Model3
             LineData = String.Format(LineData, PCNW_A3Parameter.AnalyticalData.MeasuredTime[PrintEndPoint].Day, PCNW_A3Parameter.AnalyticalData.MeasuredTime[PrintEndPoint].Hour, PCNW_A3Parameter.AnalyticalData.MeasuredTime[PrintEndPoint].Minute, PCNW_A3Parameter.AnalyticalData.MeasuredTime[PrintEndPoint].Second);
             e.DrawString(LineData, sampFont, Brushes.Black, graphBoxSensor0.Location.X + graphBoxSensor0.Width - 120 + TopX, graphBoxSensor0.Location.Y + graphBoxSensor0.Height + 5 + TopY);
 
-			// The coefficients from Rect[0] are used after this call, so it must stay before the
+			// The coefficients from Rect[2] are used after this call, so it must stay before the
 			// limit lines.
 			Calcul_Rect(PrintStartPoint, PrintEndPoint);										// ╤±╙╧╬М╪відЧ╤║пу
 			ScaledData = PCNW_A3Parameter.AnalyticalRemote.Sensor3.PermittedMax - PCNW_A3Parameter.AnalyticalRemote.Sensor3.AbsoluteMin;
 			Double ScaledDataMin = PCNW_A3Parameter.AnalyticalRemote.Sensor3.PermittedMin - PCNW_A3Parameter.AnalyticalRemote.Sensor3.AbsoluteMin;
-			Int32 TempYMax = 32 + graphBoxSensor0.Height - (Int32)((ScaledData) * PCNW_S3Parameter.Rect[0].Coef_SY);
+			Int32 TempYMax = 32 + graphBoxSensor0.Height - (Int32)((ScaledData) * PCNW_S3Parameter.Rect[2].Coef_SY);
 			myPen = new Pen(ColorOutHighLimit);
 			e.DrawLine(myPen, 120 + TopX, TempYMax + TopY, graphBoxSensor0.Width + 120 + TopX, TempYMax + TopY);
-			TempYMax = 32 + graphBoxSensor0.Height - (Int32)((ScaledDataMin) * PCNW_S3Parameter.Rect[0].Coef_SY);
+			TempYMax = 32 + graphBoxSensor0.Height - (Int32)((ScaledDataMin) * PCNW_S3Parameter.Rect[2].Coef_SY);
 			myPen = new Pen(ColorOutLowLimit);
 			e.DrawLine(myPen, 120 + TopX, TempYMax + TopY, graphBoxSensor0.Width + 120 + TopX, TempYMax + TopY);
 
@@ -342,12 +342,12 @@ namespace AnalysisPCNW_Model3
 					ScaledData = PCNW_A3Parameter.DispData.CalculatedData3[Index] - PCNW_A3Parameter.AnalyticalRemote.Sensor3.AbsoluteMin;
 					if (ScaledData < 0) ScaledData = 0;
 				}
-				Double Temp = (Double)((Index - PrintStartPoint) * PCNW_S3Parameter.Rect[0].Coef_SX);
+				Double Temp = (Double)((Index - PrintStartPoint) * PCNW_S3Parameter.Rect[2].Coef_SX);
 				myArray[Index - PrintStartPoint].X = (Int32)Temp + 120 + TopX;
-				Temp = (Double)(PCNW_S3Parameter.Rect[0].Coef_SY * ScaledData);
+				Temp = (Double)(PCNW_S3Parameter.Rect[2].Coef_SY * ScaledData);
 				myArray[Index - PrintStartPoint].Y = graphBoxSensor0.Height - (Int32)Temp + 32 + TopY;
 			}
-			e.DrawLines(myPen, myArray);
+			if (PrintEndPoint > PrintStartPoint) e.DrawLines(myPen, myArray);
 		}
     }
 }

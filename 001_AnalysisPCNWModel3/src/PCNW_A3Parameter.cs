@@ -193,6 +193,7 @@ namespace AnalysisPCNW_Model3
 
             PCNW_A3Parameter.Statistics = PCNW_A3Parameter.Init_Statistics();
             PCNW_A3Parameter.AnalyticalData = PCNW_A3Parameter.Init_AnalyticalData();
+            PCNW_A3Parameter.AnalyticalRemote = PCNW_S3Parameter.Init_SingleRemote();
             PCNW_A3Parameter.DispData.CalculatedData1 = new double[86400];
             PCNW_A3Parameter.DispData.CalculatedData2 = new double[86400];
             PCNW_A3Parameter.DispData.CalculatedData3 = new double[86400];

@@ -618,6 +618,7 @@ namespace AnalysisPCNW_Model3 {
         //----------------------------------------------------- 状態
         private int AnalysedPage;
         private int GraphedPage;
+        private System.Drawing.Bitmap HardCopy; // 画面コピーの画像
 
         //----------------------------------------------------- 画面部品
         private System.ComponentModel.IContainer components;
