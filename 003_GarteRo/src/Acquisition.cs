@@ -1115,8 +1115,8 @@ namespace GarteRo
 
         /// <summary>
         /// Writes the name and mode to the node's 16-byte name register. The name must fit in 14
-        /// single-byte characters, because bytes 14–15 carry the mode. Each character is cut to one
-        /// byte.
+        /// bytes, because bytes 14–15 carry the mode. The name is written as Shift_JIS, as
+        /// Read_UserTagSensor reads it.
         /// </summary>
         internal static bool Write_UserTagSensor(int LadyBugNumber)
         {
@@ -1134,7 +1134,7 @@ namespace GarteRo
                 LPR2430ERAV2.Parameter.Sending.Reg = 0x1C;
                 LPR2430ERAV2.Parameter.Sending.Span = 0x10;
 
-                for (int i = 0; i < PCNW_S3Parameter.LadyBug[LadyBugNumber].Name.Length; i++) Send_Val[i] = (byte)PCNW_S3Parameter.LadyBug[LadyBugNumber].Name[i];
+                System.Text.Encoding.GetEncoding("Shift_JIS").GetBytes(PCNW_S3Parameter.LadyBug[LadyBugNumber].Name, 0, PCNW_S3Parameter.LadyBug[LadyBugNumber].Name.Length, Send_Val, 0);
 
                 LadyBugMode.Mode = PCNW_S3Parameter.LadyBug[LadyBugNumber].Mode;
 

@@ -304,14 +304,13 @@ namespace GarteRo
         //親機の通信モードを取得
         internal static LPR2430ERAV2.Constant.ProtocolMode Get_CommuniMode()
         {
-            // Reads the same register as Get_DeviceMode and casts the same first byte to
-            // ProtocolMode instead of DeviceMode.
+            // Reads the protocol mode register of bank 4.
             LPR2430ERAV2.Constant.ProtocolMode ReadData = 0;
 
             LPR2430ERAV2.Parameter.Sending.Packet_Type = (int)LPR2430ERAV2.Constant.Command.GetRegister;
-            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.Bank_Type.Bank00;
-            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Bank00_Reg.DeviceMode;
-            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.Bank00_Span.DeviceMode;
+            LPR2430ERAV2.Parameter.Sending.Bank = (byte)LPR2430ERAV2.Constant.Bank_Type.Bank04;
+            LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Bank04_Reg.ProtocolMode;
+            LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.Bank04_Span.ProtocolMode;
 
             LPR2430ERAV2.Parameter.Send_Buffer_Length = LPR2430ERAV2.Transmitter.Command_GetRegister(
                  LPR2430ERAV2.Parameter.Sending.Reg, LPR2430ERAV2.Parameter.Sending.Bank,
@@ -368,8 +367,7 @@ namespace GarteRo
         //親機のチャンネルマスク設定
         internal static bool Set_BaseChannelMask(byte[] ChannelMask)
         {
-            // Never changes, so this method always returns false whatever the reply; use BaseExist
-            // to see whether the unit answered.
+            // True when the base unit answers the write.
             bool ReadData = false;
 
             //送信データ設定
@@ -378,6 +376,7 @@ namespace GarteRo
             LPR2430ERAV2.Parameter.Sending.Reg = (byte)LPR2430ERAV2.Constant.Bank01_Reg.ChannelList;
             LPR2430ERAV2.Parameter.Sending.Span = (byte)LPR2430ERAV2.Constant.Bank01_Span.ChannelList;
             // ChannelMask needs at least two bytes or indexing throws.
+            LPR2430ERAV2.Parameter.Sending.Val = new byte[2];
             LPR2430ERAV2.Parameter.Sending.Val[0] = ChannelMask[0];
             LPR2430ERAV2.Parameter.Sending.Val[1] = ChannelMask[1];
 
@@ -388,7 +387,7 @@ namespace GarteRo
             LPR2430ERAV2.Transmitter.Send_Network_Command();
 
             //親機からの応答待ち
-            PCNW_M3.PCNW_S3Parameter.BaseExist = LPR2430ERAV2.Utillities.Wait_BaseReply(5, 300);
+            PCNW_M3.PCNW_S3Parameter.BaseExist = ReadData = LPR2430ERAV2.Utillities.Wait_BaseReply(5, 300);
 
             //親機が居てコネクト状態であれば
             PCNW_M3.PCNW_S3Parameter.BaseExist |= LPR2430ERAV2.Transmitter.ComPortIsOpen();

@@ -1512,6 +1512,7 @@ namespace GarteRo
             // Only sensor 1 also clears HighValue and LowValue. Sensors 2 and 3 keep the results
             // of any earlier calculation.
             SelectedSensor = 0;
+            DummySensor = ezM3.PCNW_S3Parameter.Remote[ezM3.PCNW_S3Parameter.Selected_Remote].Sensor1;
             HighValue = 0;
             LowValue = 0;
             // The sensor buttons stay disabled until Show_ADCRemote runs again after Set or Init.
@@ -1523,6 +1524,7 @@ namespace GarteRo
         private void buttonADCSensor2_Click(object sender, EventArgs e)
         {
             SelectedSensor = 1;
+            DummySensor = ezM3.PCNW_S3Parameter.Remote[ezM3.PCNW_S3Parameter.Selected_Remote].Sensor2;
             Disable_ADCSensorButton(true);
             panelCalculADC.Visible = true;
         }
@@ -1530,6 +1532,7 @@ namespace GarteRo
         private void buttonADCSensor3_Click(object sender, EventArgs e)
         {
             SelectedSensor = 2;
+            DummySensor = ezM3.PCNW_S3Parameter.Remote[ezM3.PCNW_S3Parameter.Selected_Remote].Sensor3;
             Disable_ADCSensorButton(true);
             panelCalculADC.Visible = true;
         }
@@ -1628,9 +1631,9 @@ namespace GarteRo
             #endregion 高い値と低い値を取得
 
             #region デフォルトADC係数を読み込む
-            // The default gain comes from DummySensor, which is built once by Init_SingleSensor
-            // and is never changed in this class. A nonzero ADCA on it takes precedence over the
-            // per-kind values below.
+            // The default gain comes from DummySensor, the selected sensor as it was when its
+            // button was pressed. A nonzero ADCA on it takes precedence over the per-kind values
+            // below.
             if (DummySensor.ADCA != 0)
                 ValueHold = DummySensor.ADCA;
             else
@@ -1926,6 +1929,7 @@ namespace GarteRo
         private void buttonCoefSensor1_Click(object sender, EventArgs e)
         {
             SelectedSensor = 0;
+            DummySensor = ezM3.PCNW_S3Parameter.Remote[ezM3.PCNW_S3Parameter.Selected_Remote].Sensor1;
             // The current coefficients are shown before any input, so the user sees the values
             // that will be replaced.
             textBoxOldCoefA.Text = ezM3.PCNW_S3Parameter.Remote[ezM3.PCNW_S3Parameter.Selected_Remote].Sensor1.CoefA.ToString("0.00000000");
@@ -1939,6 +1943,7 @@ namespace GarteRo
         private void buttonCoefSensor2_Click(object sender, EventArgs e)
         {
             SelectedSensor = 1;
+            DummySensor = ezM3.PCNW_S3Parameter.Remote[ezM3.PCNW_S3Parameter.Selected_Remote].Sensor2;
             textBoxOldCoefA.Text = ezM3.PCNW_S3Parameter.Remote[ezM3.PCNW_S3Parameter.Selected_Remote].Sensor2.CoefA.ToString("0.00000000");
             textBoxOldCoefB.Text = ezM3.PCNW_S3Parameter.Remote[ezM3.PCNW_S3Parameter.Selected_Remote].Sensor2.CoefB.ToString("0.00000");
             panelCalculCoef.Show();
@@ -1950,6 +1955,7 @@ namespace GarteRo
         private void buttonCoefSensor3_Click(object sender, EventArgs e)
         {
             SelectedSensor = 2;
+            DummySensor = ezM3.PCNW_S3Parameter.Remote[ezM3.PCNW_S3Parameter.Selected_Remote].Sensor3;
             textBoxOldCoefA.Text = ezM3.PCNW_S3Parameter.Remote[ezM3.PCNW_S3Parameter.Selected_Remote].Sensor3.CoefA.ToString("0.00000000");
             textBoxOldCoefB.Text = ezM3.PCNW_S3Parameter.Remote[ezM3.PCNW_S3Parameter.Selected_Remote].Sensor3.CoefB.ToString("0.00000");
             panelCalculCoef.Show();

@@ -151,9 +151,6 @@ namespace GarteRo
 			int i;
 			int space = -1;
 
-			// The restore point comes from the slot selected before this click, not from the new
-			// slot picked below.
-			DummySensor = PCNW_S3Parameter.Sensor[SelectedSensor];	// Dummyにコピーする
 			// With slots 0 to 4 active and slot 5 inactive, space ends at 4 and becomes 5 below.
 			// With no active slots it stays -1 and becomes 0.
 			for (i=0; i<28; i++){
@@ -168,6 +165,7 @@ namespace GarteRo
 			// nothing is created.
 			if (space < 28){	// 空きが有る
 				SelectedSensor = space;
+				DummySensor = PCNW_S3Parameter.Sensor[SelectedSensor];	// Dummyにコピーする
 				Set_SensorButtonColor(SelectedSensor);
 				// 標準センサーを作成し、指定フィールドに組み込む
 				PCNW_S3Constant.SensorKind_Type stype;
@@ -405,7 +403,7 @@ namespace GarteRo
 		// レディバグ情報表示
 		private void Show_LadyBug(int LadyBugNumber){
 
-			switch (LadyBugNumber % 8){
+			switch (LadyBugNumber - LadyBugGroup){
 				case 0 :
 					// Only the first byte of NwkAddr is shown, as two hex digits; for example 10
 					// shows as 0A.
@@ -511,7 +509,7 @@ namespace GarteRo
 
 			// レディバグ
 			for(i=0; i<8; i++){
-				Show_LadyBug(i);
+				Show_LadyBug(LadyBugGroup + i);
 			}
 		}
 

@@ -128,6 +128,10 @@ namespace GarteRo
             checkBoxDoAlarm.Checked = PCNW_S3Parameter.Others.DoAlarm;
             checkBoxLargeAlarm.Checked = PCNW_S3Parameter.Others.LargeAlarm;
             checkBoxOthersMeasureTimeOut.Checked = PCNW_S3Parameter.Others.MeasureTimeoutEnable;
+            checkBoxBaseTimeOut.Checked = PCNW_S3Parameter.Others.MeasureTimeoutEnable;
+            checkBoxSustainPrevious.Checked = PCNW_S3Parameter.Others.SustainPreviousValue;
+            checkBoxDoubleRegistration.Checked = PCNW_S3Parameter.Others.DoubleRegistration;
+            checkBoxNewNetworkCreation.Checked = PCNW_S3Parameter.NewNetworktoBuild;
             // The method combo shows the form's DummyMethod value, not a value read from a node.
             comboBoxBasicMethodSelect.Text = PCNW_S3Constant.EnumName_Method(DummyMethod);
 
@@ -205,6 +209,7 @@ namespace GarteRo
                 Acquisition.Read_UserTagSensor(i);
             }
 
+            LadyBugGroup = 0;
             buttonRMACDown.Visible = false;
             buttonRMACUp.Visible = true;
 

@@ -111,9 +111,9 @@ namespace GarteRo
                     ChannelMask[1] = 0x40;
                     break;
                 // ALL and any value not listed above fall here and enable every channel bit: 0xFF
-                // in byte 0, and 0x8F in byte 1, which sets bits 0..3 and bit 7 of that byte.
+                // in byte 0, and 0x7F in byte 1 (bits 0..6, 2445 to 2475).
                 default:
-                    ChannelMask[1] = 0x8F;
+                    ChannelMask[1] = 0x7F;
                     ChannelMask[0] = 0xFF;
                     break;
             }

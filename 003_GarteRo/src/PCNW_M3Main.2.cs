@@ -2926,6 +2926,7 @@ namespace GarteRo
             this.toolStripContexMenuMainCondition.Name = "toolStripContexMenuMainCondition";
             this.toolStripContexMenuMainCondition.Size = new System.Drawing.Size(PosXRichText, 22);
             this.toolStripContexMenuMainCondition.Text = "条件";
+            this.toolStripContexMenuMainCondition.Click += new System.EventHandler(this.toolStripMenuItemParameter_Click);
             // 
             // toolStripContexMenuMainCalibration
             // 

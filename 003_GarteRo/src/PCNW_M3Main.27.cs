@@ -215,7 +215,7 @@ namespace GarteRo
 			PCNW_S3Parameter.Selected_Item = (int) PCNW_S3Constant.ListBoxTitle_Type.Sensor;
 			PCNW_S3Parameter.Selected_Sensor = (int) PCNW_S3Constant.TypeSensor_Type.Sensor2nd;
 			PCNW_S3Parameter.Choiced_Item = -1;
-			this.DummySensor = PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Sensor1;
+			this.DummySensor = PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Sensor2;
 			Flush_LadyBugButton ();
 			this.labelSelectType.Text = Set_labelSelectType( );
 			Show_ItemButton (false);
@@ -235,7 +235,7 @@ namespace GarteRo
 			PCNW_S3Parameter.Selected_Item = (int) PCNW_S3Constant.ListBoxTitle_Type.Sensor;
 			PCNW_S3Parameter.Selected_Sensor = (int) PCNW_S3Constant.TypeSensor_Type.Sensor3rd;
 			PCNW_S3Parameter.Choiced_Item = -1;
-			this.DummySensor = PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Sensor1;
+			this.DummySensor = PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Sensor3;
 			Flush_LadyBugButton ();
 			this.labelSelectType.Text = Set_labelSelectType( );
 			Show_SelectButtons (true);

@@ -356,7 +356,7 @@ namespace GarteRo {
                         // This restores the whole program snapshot, but the sensor limits copied
                         // by Put_ProgramCondition are not undone.
                         PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Program = DummyProgram;
-                        this.buttonLadyBugProgram.Text = PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Program.ProductName;
+                        this.buttonLadyBugProgram.Text = PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Program.ProgramName;
                         break;
                     case 3:                                                     //- センサー ---
                         switch (PCNW_S3Parameter.Selected_Sensor) {
@@ -386,7 +386,7 @@ namespace GarteRo {
                         break;
                     case 2:                                                     //- プログラム ---
                         PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Program = PCNW_S3Parameter.Init_SingleProgram();
-                        this.buttonLadyBugProgram.Text = PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Program.ProductName;
+                        this.buttonLadyBugProgram.Text = PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Program.ProgramName;
                         break;
                     case 3:                                                     //- センサー ---
                         switch (PCNW_S3Parameter.Selected_Sensor) {

@@ -210,28 +210,28 @@ namespace GarteRo
         {
             // The list is cleared first so repeated double-clicks don't add the minute choices
             // again.
-            comboBoxLadyBugMeasureTimeMinute.Items.Clear();
+            comboBoxLadyBugConditionMeasureMinuteSelect.Items.Clear();
             for (int i = 0; i < PCNW_S3Parameter.MeasureMinute.Length; i++)
-                comboBoxLadyBugMeasureTimeMinute.Items.Add(PCNW_S3Parameter.MeasureMinute[i]);
+                comboBoxLadyBugConditionMeasureMinuteSelect.Items.Add(PCNW_S3Parameter.MeasureMinute[i]);
             // The combo box is placed over the text box and starts with its current value, so it
             // appears to replace the field while a choice is made.
-            comboBoxLadyBugMeasureTimeMinute.Location = textBoxLadyBugConditionMeasureTimeMinute.Location;
-            comboBoxLadyBugMeasureTimeMinute.Text = textBoxLadyBugConditionMeasureTimeMinute.Text;
-            comboBoxLadyBugMeasureTimeMinute.Visible = true;
+            comboBoxLadyBugConditionMeasureMinuteSelect.Location = textBoxLadyBugConditionMeasureTimeMinute.Location;
+            comboBoxLadyBugConditionMeasureMinuteSelect.Text = textBoxLadyBugConditionMeasureTimeMinute.Text;
+            comboBoxLadyBugConditionMeasureMinuteSelect.Visible = true;
         }
         private void textBoxLadyBugConditionMeasureTimeSecond_DoubleClick(object sender, EventArgs e)
         //-------------------------------------------------------------------------
         {
             // The list is cleared first so repeated double-clicks don't stack the second choices.
-            comboBoxLadyBugMeasureTimeSecond.Items.Clear();
+            comboBoxLadyBugConditionMeasureSecondSelect.Items.Clear();
             for (int i = 0; i < PCNW_S3Parameter.MeasureSecond.Length; i++)
-                comboBoxLadyBugMeasureTimeSecond.Items.Add(PCNW_S3Parameter.MeasureSecond[i]);
+                comboBoxLadyBugConditionMeasureSecondSelect.Items.Add(PCNW_S3Parameter.MeasureSecond[i]);
 
             // The combo box is laid over the text box and starts with its value, the same as for
             // minutes.
-            comboBoxLadyBugMeasureTimeSecond.Location = textBoxLadyBugConditionMeasureTimeSecond.Location;
-            comboBoxLadyBugMeasureTimeSecond.Text = textBoxLadyBugConditionMeasureTimeSecond.Text;
-            comboBoxLadyBugMeasureTimeSecond.Visible = true;
+            comboBoxLadyBugConditionMeasureSecondSelect.Location = textBoxLadyBugConditionMeasureTimeSecond.Location;
+            comboBoxLadyBugConditionMeasureSecondSelect.Text = textBoxLadyBugConditionMeasureTimeSecond.Text;
+            comboBoxLadyBugConditionMeasureSecondSelect.Visible = true;
         }
 
         private void comboBoxLadyBugConditionMeasureMethodSelect_SelectionChangeCommitted(object sender, EventArgs e)

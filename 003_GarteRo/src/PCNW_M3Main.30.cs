@@ -184,8 +184,8 @@ namespace GarteRo {
 
 		// 設定タブ:LadyBug 測定間隔(分)Combobox:項目選択コミット
 		private void comboBoxLadyBugConditionMeasureMinuteSelect_SelectionChangeCommitted(object sender, EventArgs e) {
-			// These handlers store Sampling in seconds. For example, 2 minutes and 30 seconds
-			// gives 2 * 60 + 30 = 150.
+			// These handlers store Sampling in milliseconds. For example, 2 minutes and 30 seconds
+			// gives (2 * 60 + 30) * 1000 = 150000.
 			UInt64 num = 0;
 			string str_temp;
 			str_temp = comboBoxLadyBugConditionMeasureMinuteSelect.Items[comboBoxLadyBugConditionMeasureMinuteSelect.SelectedIndex].ToString();
@@ -195,11 +195,11 @@ namespace GarteRo {
 			// If the minutes do not parse, Sampling keeps its old value and the seconds box is not
 			// read.
 			if (UInt64.TryParse(str_temp, out num)) {
-				PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Sampling = num * 60;
+				PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Sampling = num * 60 * 1000;
 				// If the seconds box does not parse, only the minutes count. For example, 2
-				// minutes alone gives 120.
+				// minutes alone gives 120000.
 				if (UInt64.TryParse(textBoxLadyBugConditionMeasureTimeSecond.Text, out num)) {
-					PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Sampling += num;
+					PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Sampling += num * 1000;
 				}
 			}
 		}
@@ -215,9 +215,9 @@ namespace GarteRo {
 			if (UInt64.TryParse(str_temp, out num)) {
 				// Sampling is overwritten with the seconds value before the minutes are added, so
 				// the total is rebuilt from both boxes each time and never accumulates.
-				PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Sampling = num;
+				PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Sampling = num * 1000;
 				if (UInt64.TryParse(textBoxLadyBugConditionMeasureTimeMinute.Text, out num)) {
-					PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Sampling += num * 60;
+					PCNW_S3Parameter.Remote[PCNW_S3Parameter.Selected_Remote].Sampling += num * 60 * 1000;
 				}
 			}
 		}
