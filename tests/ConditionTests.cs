@@ -25,16 +25,6 @@ namespace SystemTests
             Click(form, combo + "_SelectionChangeCommitted");
         }
 
-        /// <summary>
-        /// A start leaves the link marked connected and the receive wait lengthened past the port
-        /// search's; a new process has neither.
-        /// </summary>
-        static void AsANewProcess()
-        {
-            Parameter.connected = false;
-            Parameter.Buffer_Wait_Time = 30;
-        }
-
         /// <summary>A new work folder with the default system files, as a first start leaves them.</summary>
         static void DefaultFiles()
         {
@@ -91,7 +81,6 @@ namespace SystemTests
             // start sets to Protocol.
             string units = BaseStation.Units(BaseStation.Unit(1, "温度子機1", "1,0,0", "[812]"))
                 .Replace("\"device_mode\": 2", "\"device_mode\": 0").Replace("\"protocol_mode\": 2", "\"protocol_mode\": 1");
-            AsANewProcess();
             using (new BaseStation(units))
                 FormDriver.Run(() =>
                 {
@@ -112,7 +101,6 @@ namespace SystemTests
                     };
                     Application.Run(main);
                 });
-            AsANewProcess();
 
             Assert.True(loaded);
             Assert.True(maskAccepted);

@@ -62,7 +62,7 @@ namespace SystemTests
                 caption => caption == "測定子機登録" ? DialogResult.No : caption == "新ネットワーク構成" ? DialogResult.OK : DialogResult.Yes,
                 () =>
                 {
-                    var creation = Application.OpenForms.OfType<NewNetworkCreation>().FirstOrDefault(f => f.Visible);
+                    var creation = window == null ? null : SerialLinkTests.Field<Form>(window, "NewNetworkCreation");
                     if (creation != null && SerialLinkTests.Field<Panel>(creation, "panelCreation").Visible && !created)
                     {
                         created = true;

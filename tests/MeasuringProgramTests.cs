@@ -20,6 +20,7 @@ namespace SystemTests
             PCNW_S3Parameter.BaseExist = false;
             PCNW_S3Parameter.NewNetworktoBuild = false;
             Parameter.Buffer_Wait_Time = 30;
+            Parameter.connected = false;
             return folder;
         }
 
