@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using GarteRo;
 using LPR2430ERAV2;
@@ -11,16 +10,11 @@ namespace SystemTests
     /// <summary>The condition jobs of the measuring program: the 条件選択 tab, the 条件 window and the 校正 window.</summary>
     public class ConditionTests
     {
-        static object Call(object form, string method, params object[] args) =>
-            form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-
-        static void Click(object form, string handler) => Call(form, handler, null, EventArgs.Empty);
-
-        static T Field<T>(object form, string name) => SerialLinkTests.Field<T>(form, name);
+        static void Click(object form, string handler) => AnalysisProgramTests.Call(form, handler, null, EventArgs.Empty);
 
         static void Pick(object form, string combo, object item)
         {
-            var box = Field<ComboBox>(form, combo);
+            var box = AnalysisProgramTests.Field<ComboBox>(form, combo);
             box.SelectedIndex = box.Items.IndexOf(item);
             Click(form, combo + "_SelectionChangeCommitted");
         }
@@ -53,7 +47,7 @@ namespace SystemTests
                 Click(main, "buttonLadyBugProgram_Click");
                 Click(main, "buttonItem01_Click");
                 Click(main, "buttonLadyBugCancel_Click");
-                programButton = Field<Button>(main, "buttonLadyBugProgram").Text;
+                programButton = AnalysisProgramTests.Field<Button>(main, "buttonLadyBugProgram").Text;
 
                 Click(main, "panelLadyBug_DoubleClick");
                 Click(main, "textBoxLadyBugConditionMeasureTimeMinute_DoubleClick");
@@ -88,10 +82,10 @@ namespace SystemTests
                     main.Shown += (s, e) =>
                     {
                         PCNW_S3Parameter.Others.DoubleRegistration = true;
-                        Field<ToolStripMenuItem>(main, "toolStripContexMenuMainCondition").PerformClick();
-                        var condition = Field<Condition>(main, "Condition");
-                        loaded = Field<CheckBox>(condition, "checkBoxDoubleRegistration").Checked;
-                        Field<CheckBox>(condition, "checkBoxCH2475").Checked = false;
+                        AnalysisProgramTests.Field<ToolStripMenuItem>(main, "toolStripContexMenuMainCondition").PerformClick();
+                        var condition = AnalysisProgramTests.Field<Condition>(main, "Condition");
+                        loaded = AnalysisProgramTests.Field<CheckBox>(condition, "checkBoxDoubleRegistration").Checked;
+                        AnalysisProgramTests.Field<CheckBox>(condition, "checkBoxCH2475").Checked = false;
                         Click(condition, "buttonSetChannelMask_Click");
                         maskAccepted = PCNW_S3Parameter.Others.ChannelMask[1] == 0x3F;
                         Click(condition, "buttonGetBseInfo_Click");
@@ -124,11 +118,11 @@ namespace SystemTests
                 var calibration = new Calibration();
                 calibration.Show();
                 Click(calibration, "buttonADCSensor2_Click");
-                Field<RadioButton>(calibration, "radioButtonAny2Points").Checked = true;
-                Field<TextBox>(calibration, "textBoxADCActualHigh").Text = "1.8";
-                Field<TextBox>(calibration, "textBoxADCActualLow").Text = "0.2";
-                Field<TextBox>(calibration, "textBoxADCCalculHigh").Text = "1.75";
-                Field<TextBox>(calibration, "textBoxADCCalculLow").Text = "0.25";
+                AnalysisProgramTests.Field<RadioButton>(calibration, "radioButtonAny2Points").Checked = true;
+                AnalysisProgramTests.Field<TextBox>(calibration, "textBoxADCActualHigh").Text = "1.8";
+                AnalysisProgramTests.Field<TextBox>(calibration, "textBoxADCActualLow").Text = "0.2";
+                AnalysisProgramTests.Field<TextBox>(calibration, "textBoxADCCalculHigh").Text = "1.75";
+                AnalysisProgramTests.Field<TextBox>(calibration, "textBoxADCCalculLow").Text = "0.25";
                 Click(calibration, "buttonADCCalcul_Click");
                 Click(calibration, "buttonADCSet_Click");
                 calibration.Close();
@@ -154,15 +148,15 @@ namespace SystemTests
             {
                 var calibration = new Calibration();
                 Click(calibration, "buttonCoefSensor1_Click");
-                Field<TextBox>(calibration, "textBoxCoefActualHigh").Text = "30";
-                Field<TextBox>(calibration, "textBoxCoefActualLow").Text = "10";
-                Field<TextBox>(calibration, "textBoxCoefCalculLow").Text = "11";
+                AnalysisProgramTests.Field<TextBox>(calibration, "textBoxCoefActualHigh").Text = "30";
+                AnalysisProgramTests.Field<TextBox>(calibration, "textBoxCoefActualLow").Text = "10";
+                AnalysisProgramTests.Field<TextBox>(calibration, "textBoxCoefCalculLow").Text = "11";
                 foreach (int i in new[] { 0, 2 })
                 {
-                    Field<TextBox>(calibration, "textBoxCoefCalculHigh").Text = i == 0 ? "21" : "11";
+                    AnalysisProgramTests.Field<TextBox>(calibration, "textBoxCoefCalculHigh").Text = i == 0 ? "21" : "11";
                     Click(calibration, "buttonCoefCalcul_Click");
-                    fits[i] = Field<double>(calibration, "HighValue");
-                    fits[i + 1] = Field<double>(calibration, "LowValue");
+                    fits[i] = AnalysisProgramTests.Field<double>(calibration, "HighValue");
+                    fits[i + 1] = AnalysisProgramTests.Field<double>(calibration, "LowValue");
                 }
             });
 
@@ -178,15 +172,15 @@ namespace SystemTests
             FormDriver.Run(() =>
             {
                 var condition = new Condition();
-                var all = (byte[])Call(condition, "Set_WorkingChannelList", Constant.CurrentChannel_Type.ALL);
+                var all = (byte[])AnalysisProgramTests.Call(condition, "Set_WorkingChannelList", Constant.CurrentChannel_Type.ALL);
                 Assert.Equal(new byte[] { 0xFF, 0x7F }, all);
-                Assert.Equal(new byte[] { 0x00, 0x40 }, Call(condition, "Set_WorkingChannelList", Constant.CurrentChannel_Type.Channel2475));
-                Call(condition, "Show_ChannelList", all);
+                Assert.Equal(new byte[] { 0x00, 0x40 }, AnalysisProgramTests.Call(condition, "Set_WorkingChannelList", Constant.CurrentChannel_Type.Channel2475));
+                AnalysisProgramTests.Call(condition, "Show_ChannelList", all);
                 foreach (int mhz in new[] { 2405, 2440, 2445, 2465, 2470, 2475 })
-                    Assert.True(Field<CheckBox>(condition, "checkBoxCH" + mhz).Checked, mhz.ToString());
-                Call(condition, "Check_ChannelMask", new byte[] { 0x01, 0x40 });
-                Assert.True(Field<CheckBox>(condition, "checkBoxCH2475").Checked);
-                Assert.False(Field<CheckBox>(condition, "checkBoxCH2470").Checked);
+                    Assert.True(AnalysisProgramTests.Field<CheckBox>(condition, "checkBoxCH" + mhz).Checked, mhz.ToString());
+                AnalysisProgramTests.Call(condition, "Check_ChannelMask", new byte[] { 0x01, 0x40 });
+                Assert.True(AnalysisProgramTests.Field<CheckBox>(condition, "checkBoxCH2475").Checked);
+                Assert.False(AnalysisProgramTests.Field<CheckBox>(condition, "checkBoxCH2470").Checked);
             });
         }
 
@@ -203,13 +197,13 @@ namespace SystemTests
             FormDriver.Run(() =>
             {
                 var condition = new Condition();
-                Call(condition, "Load_OtherCombos");
+                AnalysisProgramTests.Call(condition, "Load_OtherCombos");
                 Click(condition, "buttonRMACUp_Click");
                 Click(condition, "buttonRMACUp_Click");
-                row1 = Field<TextBox>(condition, "textBoxRMac1").Text;
+                row1 = AnalysisProgramTests.Field<TextBox>(condition, "textBoxRMac1").Text;
                 Pick(condition, "comboBoxR1S1", "圧力計");
                 Click(condition, "buttonRMACDown_Click");
-                back = Field<TextBox>(condition, "textBoxRMac1").Text;
+                back = AnalysisProgramTests.Field<TextBox>(condition, "textBoxRMac1").Text;
             });
 
             Assert.Equal(PCNW_S3Parameter.String_LadyBugMAC(12), row1);
@@ -248,12 +242,12 @@ namespace SystemTests
             FormDriver.Run(() =>
             {
                 var condition = new Condition();
-                Call(condition, "Set_SensorCombo", true);
+                AnalysisProgramTests.Call(condition, "Set_SensorCombo", true);
                 Click(condition, "buttonSensor02_Click");
                 Click(condition, "labelSensorDefault_DoubleClick");
                 Pick(condition, "comboBoxSensorDefault", "圧力計");
                 Click(condition, "buttonSensorDefault_Click");
-                created = Field<int>(condition, "SelectedSensor");
+                created = AnalysisProgramTests.Field<int>(condition, "SelectedSensor");
                 Assert.True(PCNW_S3Parameter.Sensor[created].Active);
                 Click(condition, "buttonSensorCancel_Click");
             });

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using GarteRo;
 using LPR2430ERAV2;
@@ -16,9 +15,6 @@ namespace SystemTests
         private static readonly string TwoUnits = BaseStation.Units(
             BaseStation.Unit(1, "温度子機1", "1,0,0", "[812, 0, 815]"),
             BaseStation.Unit(2, "圧力子機2", "1,3,0", "[1010, 1022], [300, 4000]"));
-
-        internal static object Call(object owner, string method, params object[] args) =>
-            owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static).Invoke(owner, args);
 
         // Remotes.PMT as a registered network leaves it: slot n holds the unit at address n+1.
         internal static void WriteNetwork(params int[] addresses)
@@ -58,15 +54,15 @@ namespace SystemTests
             WriteNetwork(1);
             PCNW_M3Main window = null;
             bool created = false;
-            RunMain(main => { window = main; Call(main, "toolStripMenuItemNewNetworkCreation_Click", null, EventArgs.Empty); },
+            RunMain(main => { window = main; AnalysisProgramTests.Call(main, "toolStripMenuItemNewNetworkCreation_Click", null, EventArgs.Empty); },
                 caption => caption == "測定子機登録" ? DialogResult.No : caption == "新ネットワーク構成" ? DialogResult.OK : DialogResult.Yes,
                 () =>
                 {
-                    var creation = window == null ? null : SerialLinkTests.Field<Form>(window, "NewNetworkCreation");
-                    if (creation != null && SerialLinkTests.Field<Panel>(creation, "panelCreation").Visible && !created)
+                    var creation = window == null ? null : AnalysisProgramTests.Field<Form>(window, "NewNetworkCreation");
+                    if (creation != null && AnalysisProgramTests.Field<Panel>(creation, "panelCreation").Visible && !created)
                     {
                         created = true;
-                        creation.BeginInvoke((Action)(() => { Call(creation, "buttonCreation_Click", null, EventArgs.Empty); window.Close(); }));
+                        creation.BeginInvoke((Action)(() => { AnalysisProgramTests.Call(creation, "buttonCreation_Click", null, EventArgs.Empty); window.Close(); }));
                     }
                 });
 
@@ -84,7 +80,7 @@ namespace SystemTests
         {
             WriteNetwork(1, 2, 3);
             string name = null;
-            RunMain(main => { name = SerialLinkTests.Field<Label>(main, "labelLadyBugName01").Text; main.Close(); },
+            RunMain(main => { name = AnalysisProgramTests.Field<Label>(main, "labelLadyBugName01").Text; main.Close(); },
                 caption => DialogResult.Yes);
 
             Assert.Equal(2, Parameter.Registered_Remote);
@@ -103,14 +99,14 @@ namespace SystemTests
             RunMain(main =>
             {
                 for (int n = 0; n < 2; n++) PCNW_S3Parameter.Remote[n].Sampling = 200;
-                Call(main, "Measure");
+                AnalysisProgramTests.Call(main, "Measure");
                 var stop = new Timer { Interval = 2500 };
                 stop.Tick += (s, e) =>
                 {
                     stop.Stop();
-                    Call(main, "Measure");
-                    menu = SerialLinkTests.Field<ToolStripMenuItem>(main, "toolStripMenuItemMeasurement").Text;
-                    context = SerialLinkTests.Field<ToolStripMenuItem>(main, "toolStripContexMenuMainMeasure").Text;
+                    AnalysisProgramTests.Call(main, "Measure");
+                    menu = AnalysisProgramTests.Field<ToolStripMenuItem>(main, "toolStripMenuItemMeasurement").Text;
+                    context = AnalysisProgramTests.Field<ToolStripMenuItem>(main, "toolStripContexMenuMainMeasure").Text;
                     main.Close();
                 };
                 stop.Start();

@@ -1,4 +1,3 @@
-using System.Reflection;
 using System.Windows.Forms;
 using GarteRo;
 using LPR2430ERAV2;
@@ -10,9 +9,6 @@ namespace SystemTests
     /// <summary>The serial link to the base station, through the stand-in and through a silent port.</summary>
     public class SerialLinkTests
     {
-        internal static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-
         [Fact]
         public void StartFindsTheBaseStationAndReadsItsParameters()
         {
@@ -22,7 +18,7 @@ namespace SystemTests
                 FormDriver.Run(() =>
                 {
                     var main = new PCNW_M3Main();
-                    main.Shown += (s, e) => { menu = Field<ToolStripMenuItem>(main, "toolStripMenuItemComPortName").Text; main.Close(); };
+                    main.Shown += (s, e) => { menu = AnalysisProgramTests.Field<ToolStripMenuItem>(main, "toolStripMenuItemComPortName").Text; main.Close(); };
                     Application.Run(main);
                 }, 60000, caption => DialogResult.No);
 
@@ -49,10 +45,10 @@ namespace SystemTests
                     main.Shown += (s, e) =>
                     {
                         chosen = Parameter.comPortName == BaseStation.Link ? "/dev/ttyUSB7" : BaseStation.Link;
-                        MeasuringJobsTests.Call(main, "toolStripMenuItemComPortName_Click", null, System.EventArgs.Empty);
-                        var ports = Field<ToolStripComboBox>(main, "toolStripComboBoxComPortSelect");
+                        AnalysisProgramTests.Call(main, "toolStripMenuItemComPortName_Click", null, System.EventArgs.Empty);
+                        var ports = AnalysisProgramTests.Field<ToolStripComboBox>(main, "toolStripComboBoxComPortSelect");
                         ports.SelectedIndex = ports.Items.IndexOf(chosen);
-                        menu = Field<ToolStripMenuItem>(main, "toolStripMenuItemComPortName").Text;
+                        menu = AnalysisProgramTests.Field<ToolStripMenuItem>(main, "toolStripMenuItemComPortName").Text;
                         main.Close();
                     };
                     Application.Run(main);
