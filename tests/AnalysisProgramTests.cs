@@ -269,11 +269,64 @@ namespace SystemTests
                 Assert.Equal(other[0], picker.Value);
                 picker.Value = other[0].AddMinutes(6);
                 button.PerformClick();
-                Assert.Equal(4UL, Field<ulong>(Param<Array>("PointRange").GetValue(0), "EndPoint"));
+                Assert.Equal(4UL, Range(0, "EndPoint"));
                 Assert.Equal(TempA.Skip(6), Field<double[]>(Param<object>("DispData"), "CalculatedData1").Take(4));
-                // The other graphs' pickers open at their range start too.
-                Field<Button>(form, "buttonGraphBoxDateStartTime1").PerformClick();
-                Assert.Equal(other[0], Field<DateTimePicker>(form, "DateTimePickerStartTime1").Value);
+                // 第2センサー図's picker opens at its range start, and its time cuts that graph.
+                var button1 = Field<Button>(form, "buttonGraphBoxDateStartTime1");
+                var picker1 = Field<DateTimePicker>(form, "DateTimePickerStartTime1");
+                button1.PerformClick();
+                Assert.Equal(other[0], picker1.Value);
+                picker1.Value = other[0].AddMinutes(7);
+                button1.PerformClick();
+                Assert.Equal(3UL, Range(1, "EndPoint"));
+                Assert.Equal(PresA.Skip(7), Field<double[]>(Param<object>("DispData"), "CalculatedData2").Take(3));
+                form.Close();
+            });
+        }
+
+        static ulong Range(int graph, string point) => Field<ulong>(Param<Array>("PointRange").GetValue(graph), point);
+
+        [Fact]
+        public void StartTimeSwitchStartsTheGraphAtTheClickedReading()
+        {
+            MeasuringProgramTests.NewWorkFolder();
+            DateTime[] other = WriteDays();
+            FormDriver.Run(() =>
+            {
+                var form = OpenUnit(other[0], UnitA);
+                var button = Field<Button>(form, "buttonGraphBoxDateStartTime0");
+                button.PerformClick();
+                // 640 px over readings 0..9: x = 300 is reading 4.
+                Call(form, "graphBoxSensor0_MouseClick", null, new MouseEventArgs(MouseButtons.Left, 1, 300, 100, 0));
+                Assert.Equal(6UL, Range(0, "EndPoint"));
+                Assert.Equal(TempA.Skip(4), Field<double[]>(Param<object>("DispData"), "CalculatedData1").Take(6));
+                Assert.Equal("8時4分0秒", button.Text);
+                Assert.False(Field<bool[]>(form, "StartDateChoice")[0]);
+                form.Close();
+            });
+        }
+
+        [Fact]
+        public void MagnificationZoomsAroundTheClickedReading()
+        {
+            MeasuringProgramTests.NewWorkFolder();
+            DateTime[] other = WriteDays();
+            FormDriver.Run(() =>
+            {
+                var form = OpenUnit(other[0], UnitA);
+                var button = Field<Button>(form, "buttonGraphBoxMagnification0");
+                button.PerformClick();
+                // Reading 4 of 10 at 2x: the 5 readings 2..6.
+                Call(form, "graphBoxSensor0_MouseClick", null, new MouseEventArgs(MouseButtons.Left, 1, 300, 100, 0));
+                Assert.Equal((2UL, 7UL), (Range(0, "StartPoint"), Range(0, "EndPoint")));
+                Assert.Equal("倍率 2倍", button.Text);
+                // x = 0 is now reading 2; at 4x the range is the 2 readings 1..2.
+                Call(form, "graphBoxSensor0_MouseClick", null, new MouseEventArgs(MouseButtons.Left, 1, 0, 100, 0));
+                Assert.Equal("測定値：開始より 2回目\n8時2分0秒\n180.00 度C", Tip(form));
+                Assert.Equal((1UL, 3UL), (Range(0, "StartPoint"), Range(0, "EndPoint")));
+                Assert.Equal("倍率 4倍", button.Text);
+                button.PerformClick();
+                Assert.Equal((0UL, 10UL), (Range(0, "StartPoint"), Range(0, "EndPoint")));
                 form.Close();
             });
         }

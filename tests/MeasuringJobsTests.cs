@@ -91,14 +91,15 @@ namespace SystemTests
         }
 
         [Fact]
-        public void MeasurementPollsAndStopWritesTheDataFiles()
+        public void MeasurementPollsAndStopWritesOnlyTakenReadings()
         {
             WriteNetwork(1, 2);
             var captions = new System.Collections.Generic.List<string>();
             string menu = null, context = null;
             RunMain(main =>
             {
-                for (int n = 0; n < 2; n++) PCNW_S3Parameter.Remote[n].Sampling = 200;
+                PCNW_S3Parameter.Remote[0].Sampling = 60000;
+                PCNW_S3Parameter.Remote[1].Sampling = 200;
                 AnalysisProgramTests.Call(main, "Measure");
                 var stop = new Timer { Interval = 2500 };
                 stop.Tick += (s, e) =>
@@ -114,11 +115,14 @@ namespace SystemTests
 
             Assert.Equal("測定開始", menu);
             Assert.Equal("測定開始", context);
-            Assert.True(PCNW_S3Parameter.Remote[0].LastDisplayed > 0 || PCNW_S3Parameter.Remote[0].CurrentPosition > 0);
+            Assert.True(PCNW_S3Parameter.Remote[1].LastDisplayed > 0 || PCNW_S3Parameter.Remote[1].CurrentPosition > 0);
             string pda = File.ReadAllText(PCNW_S3FileSystem.ASCII_DataFileName(1));
             Assert.Contains("第2センサー種：圧力計", pda);
             Assert.Contains("S2:", pda);
-            Assert.True(File.Exists(PCNW_S3FileSystem.Binary_DataFileName(0)));
+            Assert.True(File.Exists(PCNW_S3FileSystem.Binary_DataFileName(1)));
+            // The slow unit's first poll falls after the stop: it leaves no empty records.
+            Assert.False(File.Exists(PCNW_S3FileSystem.ASCII_DataFileName(0)));
+            Assert.False(File.Exists(PCNW_S3FileSystem.Binary_DataFileName(0)));
         }
     }
 }

@@ -912,6 +912,9 @@ namespace AnalysisPCNW_Model3
                     NamegraphButtonStartPut, StartTime.Hour, StartTime.Minute, StartTime.Second);
                 buttonGraphBoxDateStartTime1.Location = new System.Drawing.Point(5, 122);
                 DateTimePickerStartTime1.Visible = false;
+                Reset_Graphfunction1(1);    //倍率操作リセット
+                Cut_PointRange(1, PCNW_A3Parameter.DispData.CalculatedData2, PCNW_A3Parameter.AnalyticalData.CalculatedData2);
+                Show_Graph1();
             }
             else
             {

@@ -52,6 +52,9 @@ namespace AnalysisPCNW_Model3
                 // restores.
                 buttonGraphBoxDateStartTime2.Location = new System.Drawing.Point(5, 122);
                 DateTimePickerStartTime2.Visible = false;
+                Reset_Graphfunction2(1);    //倍率操作リセット
+                Cut_PointRange(2, PCNW_A3Parameter.DispData.CalculatedData3, PCNW_A3Parameter.AnalyticalData.CalculatedData3);
+                Show_Graph2();
             }
             else
             {
@@ -179,6 +182,36 @@ namespace AnalysisPCNW_Model3
         }
 
         /// <summary>
+        /// Doubles graph n's magnification and centres its range on reading Fix: CurrentTop /
+        /// Magnification readings, kept inside 0..CurrentTop. The range never gets under two
+        /// readings; once it is two, the rate stays. The button shows the new rate.
+        /// </summary>
+        private void Magnify_PointRange(int n, ulong Fix, Button Rate)
+        {
+            ulong Top = PCNW_A3Parameter.CurrentTop;
+            if (Top / (ulong)PCNW_A3Parameter.PointRange[n].Magnification > 2) PCNW_A3Parameter.PointRange[n].Magnification *= 2;
+            ulong Width = Math.Min(Top, Math.Max(2UL, Top / (ulong)PCNW_A3Parameter.PointRange[n].Magnification));
+            PCNW_A3Parameter.PointRange[n].StartPoint = Math.Min(Fix - Math.Min(Fix, Width / 2), Top - Width);
+            PCNW_A3Parameter.PointRange[n].EndPoint = PCNW_A3Parameter.PointRange[n].StartPoint + Width;
+            Rate.Text = String.Format(NamegraphButtonMagRate, PCNW_A3Parameter.PointRange[n].Magnification);
+        }
+
+        /// <summary>
+        /// Keeps the readings of graph n's range taken at or after StartTime, packed from slot 0
+        /// of Disp, and makes them the range drawn.
+        /// </summary>
+        private void Cut_PointRange(int n, double[] Disp, double[] Data)
+        {
+            ulong wNo = 0;
+            for (ulong i = PCNW_A3Parameter.PointRange[n].StartPoint; i < PCNW_A3Parameter.PointRange[n].EndPoint; i++)
+            {
+                if (StartTime.CompareTo(PCNW_A3Parameter.AnalyticalData.MeasuredTime[i]) <= 0) Disp[wNo++] = Data[i];
+            }
+            PCNW_A3Parameter.PointRange[n].StartPoint = 0;
+            PCNW_A3Parameter.PointRange[n].EndPoint = wNo;
+        }
+
+        /// <summary>
         /// Rebuilds only the current StartPoint..EndPoint slice of the display buffer. Entries
         /// outside that slice keep whatever they held.
         /// </summary>
@@ -208,12 +241,15 @@ namespace AnalysisPCNW_Model3
         }
 
         /// <summary>
-        /// Converts the click's X pixel to a reading index using the horizontal scale from the last
-        /// Calcul_Rect. For example, X=100 with Coef_SX=2.5 gives reading 40.
+        /// Converts the click's X pixel to a reading index using the graph's horizontal scale, from
+        /// the range's StartPoint. For example, X=100 with Coef_SX=2.5 from StartPoint 0 gives
+        /// reading 40.
         /// </summary>
         private void graphBoxSensor0_MouseClick(object sender, MouseEventArgs e)
         {
-            ulong Fix = (ulong)(e.X / PCNW_S3Parameter.Rect[0].Coef_SX);
+            // The scale is this graph's own range: another graph's Paint may have set Rect last.
+            Calcul_Rect(PCNW_A3Parameter.PointRange[0].StartPoint, PCNW_A3Parameter.PointRange[0].EndPoint - 1);
+            ulong Fix = PCNW_A3Parameter.PointRange[0].StartPoint + (ulong)(e.X / PCNW_S3Parameter.Rect[0].Coef_SX);
             string Msg = String.Format("測定値：開始より {0}回目\n", Fix);
             // Unsigned Fix cannot be below zero, so in practice only clicks past the last reading
             // take this branch.
@@ -227,6 +263,23 @@ namespace AnalysisPCNW_Model3
                 // The value comes from AnalyticalData, not DispData, so the tooltip shows the
                 // stored reading whatever the display filtering is.
                 Msg += String.Format("{0:0.00} {1}", PCNW_A3Parameter.AnalyticalData.CalculatedData1[Fix], PCNW_S3Constant.EnumName_Unit(PCNW_A3Parameter.AnalyticalRemote.Sensor1.Kind));
+                // While 倍率 is on, the click magnifies around the clicked reading.
+                if (MagnifMode[0])
+                {
+                    Magnify_PointRange(0, Fix, buttonGraphBoxMagnification0);
+                    Show_Graph0();
+                }
+                // Without the picker, the switched-on start time takes the clicked reading's time,
+                // as the picker branch does with the chosen time, and the switch turns off.
+                else if (StartDateChoice[0] && !PCNW_A3Parameter.ControlParam.UsePickerforStartDate)
+                {
+                    StartTime = PCNW_A3Parameter.AnalyticalData.MeasuredTime[Fix];
+                    Cut_PointRange(0, PCNW_A3Parameter.DispData.CalculatedData1, PCNW_A3Parameter.AnalyticalData.CalculatedData1);
+                    buttonGraphBoxDateStartTime0.Text = String.Format(NamegraphButtonStartPut, StartTime.Hour, StartTime.Minute, StartTime.Second);
+                    StartDateChoice[0] = false;
+                    buttonGraphBoxDateStartTime0.BackColor = System.Drawing.SystemColors.Control;
+                    Show_Graph0();
+                }
             }
             toolTipMain.Show(Msg, graphBoxSensor0);
         }
@@ -304,9 +357,10 @@ namespace AnalysisPCNW_Model3
 
         private void graphBoxSensor1_MouseClick(object sender, MouseEventArgs e)
         {
-            // Uses Rect[1]. The range starts at reading 0, so the index maps directly to a stored
-            // reading.
-            ulong Fix = (ulong)(e.X / PCNW_S3Parameter.Rect[1].Coef_SX);
+            // Uses Rect[1], set for this graph's own range, as another graph's Paint may have set
+            // it last. The index is counted from the range's StartPoint.
+            Calcul_Rect(PCNW_A3Parameter.PointRange[1].StartPoint, PCNW_A3Parameter.PointRange[1].EndPoint - 1);
+            ulong Fix = PCNW_A3Parameter.PointRange[1].StartPoint + (ulong)(e.X / PCNW_S3Parameter.Rect[1].Coef_SX);
             string Msg = String.Format("測定値：開始より {0}回目\n", Fix);
             if (Fix < 0 || Fix >= PCNW_A3Parameter.CurrentTop)
             {
@@ -316,6 +370,12 @@ namespace AnalysisPCNW_Model3
             {
                 Msg += String.Format("{0}時{1}分{2}秒\n", PCNW_A3Parameter.AnalyticalData.MeasuredTime[Fix].Hour, PCNW_A3Parameter.AnalyticalData.MeasuredTime[Fix].Minute, PCNW_A3Parameter.AnalyticalData.MeasuredTime[Fix].Second);
                 Msg += String.Format("{0:0.00} {1}", PCNW_A3Parameter.AnalyticalData.CalculatedData2[Fix], PCNW_S3Constant.EnumName_Unit(PCNW_A3Parameter.AnalyticalRemote.Sensor2.Kind));
+                // While 倍率 is on, the click magnifies around the clicked reading.
+                if (MagnifMode[1])
+                {
+                    Magnify_PointRange(1, Fix, buttonGraphBoxMagnification1);
+                    Show_Graph1();
+                }
             }
             toolTipMain.Show(Msg, graphBoxSensor1);
         }
@@ -393,7 +453,9 @@ namespace AnalysisPCNW_Model3
         {
             // The index maps onto AnalyticalData even after normal-only packing, because the
             // lookup never goes through DispData.
-            ulong Fix = (ulong)(e.X / PCNW_S3Parameter.Rect[2].Coef_SX);
+            // The scale is this graph's own range: another graph's Paint may have set Rect last.
+            Calcul_Rect(PCNW_A3Parameter.PointRange[2].StartPoint, PCNW_A3Parameter.PointRange[2].EndPoint - 1);
+            ulong Fix = PCNW_A3Parameter.PointRange[2].StartPoint + (ulong)(e.X / PCNW_S3Parameter.Rect[2].Coef_SX);
             string Msg = String.Format("測定値：開始より {0}回目\n", Fix);
             if (Fix < 0 || Fix >= PCNW_A3Parameter.CurrentTop)
             {
@@ -403,6 +465,12 @@ namespace AnalysisPCNW_Model3
             {
                 Msg += String.Format("{0}時{1}分{2}秒\n", PCNW_A3Parameter.AnalyticalData.MeasuredTime[Fix].Hour, PCNW_A3Parameter.AnalyticalData.MeasuredTime[Fix].Minute, PCNW_A3Parameter.AnalyticalData.MeasuredTime[Fix].Second);
                 Msg += String.Format("{0:0.00} {1}", PCNW_A3Parameter.AnalyticalData.CalculatedData3[Fix], PCNW_S3Constant.EnumName_Unit(PCNW_A3Parameter.AnalyticalRemote.Sensor3.Kind));
+                // While 倍率 is on, the click magnifies around the clicked reading.
+                if (MagnifMode[2])
+                {
+                    Magnify_PointRange(2, Fix, buttonGraphBoxMagnification2);
+                    Show_Graph2();
+                }
             }
             toolTipMain.Show(Msg, graphBoxSensor2);
         }

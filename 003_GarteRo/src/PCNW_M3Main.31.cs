@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Drawing;
 using System.Windows.Forms;
 using LPR2430ERAV2;
@@ -492,9 +492,10 @@ namespace GarteRo
                     PCNW_M3.PCNW_S3Parameter.Go_Measure = false;
                     for (int i = 0; i < 16; i++)
                     {
-                        // Data is saved for all sixteen slots, whether or not the remote is
-                        // active.
-                        PCNW_M3.PCNW_S3FileSystem.Save_Acquired_Data(i);
+                        // A slot is saved only when it holds unsaved readings: a position of
+                        // 2047 means no reading this round, or a full buffer already on disk.
+                        if (PCNW_M3.PCNW_S3Parameter.Remote[i].CurrentPosition != 2047)
+                            PCNW_M3.PCNW_S3FileSystem.Save_Acquired_Data(i);
                     }
                     toolTipPCNWM3Main.RemoveAll();
                     toolStripProgressBarMain.Style = ProgressBarStyle.Blocks;
