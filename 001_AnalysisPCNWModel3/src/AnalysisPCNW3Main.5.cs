@@ -732,8 +732,6 @@ namespace AnalysisPCNW_Model3
                 // chosen time.
                 if (StartDateChoice[0])
                 {
-                    ulong wNo = 0;
-
                     // Setting a start time cancels magnification on this graph.
                     Reset_Graphfunction0(1);    //倍率操作リセット
 
@@ -745,17 +743,8 @@ namespace AnalysisPCNW_Model3
                     buttonGraphBoxDateStartTime0.Location = new System.Drawing.Point(5, 122);
                     // Only readings inside the current point range are scanned. A reading is kept
                     // when its time is at or after StartTime, and kept readings are packed from
-                    // slot 0.
-                    for (ulong i = PCNW_A3Parameter.PointRange[0].StartPoint; i < PCNW_A3Parameter.PointRange[0].EndPoint; i++)
-                    {
-                        if (StartTime.CompareTo(PCNW_A3Parameter.AnalyticalData.MeasuredTime[i]) <= 0)
-                        {
-                            PCNW_A3Parameter.DispData.CalculatedData1[wNo++] =
-                                PCNW_A3Parameter.AnalyticalData.CalculatedData1[i];
-                        }
-                    }
-                    // EndPoint becomes the number of readings kept. If none are kept it is 0.
-                    PCNW_A3Parameter.PointRange[0].EndPoint = wNo;
+                    // slot 0. EndPoint becomes the number of readings kept. If none are kept it is 0.
+                    Cut_PointRange(0, PCNW_A3Parameter.DispData.CalculatedData1, PCNW_A3Parameter.AnalyticalData.CalculatedData1);
 
                     Show_Graph0();
                     DateTimePickerStartTime0.Visible = false;
