@@ -330,5 +330,85 @@ namespace SystemTests
                 form.Close();
             });
         }
+
+        static double[] Shown0() => Field<double[]>(Param<object>("DispData"), "CalculatedData1");
+
+        // The rows of graph 1's box that its Paint handler draws in the given colour.
+        static int[] Rows(object form, System.Drawing.Color colour)
+        {
+            var box = Field<Control>(form, "graphBoxSensor1");
+            using (var bmp = new System.Drawing.Bitmap(box.Width, box.Height))
+            using (var g = System.Drawing.Graphics.FromImage(bmp))
+            {
+                Call(form, "graphBoxSensor1_Paint", box, new PaintEventArgs(g, box.ClientRectangle));
+                return Enumerable.Range(0, bmp.Height).Where(y => Enumerable.Range(0, bmp.Width).Any(x => bmp.GetPixel(x, y).ToArgb() == colour.ToArgb())).ToArray();
+            }
+        }
+
+        [Fact]
+        public void RangeUnderTwoReadingsShowsTheLimitLinesWithoutATrace()
+        {
+            MeasuringProgramTests.NewWorkFolder();
+            DateTime[] other = WriteDays();
+            FormDriver.Run(() =>
+            {
+                var form = OpenUnit(other[0], UnitA);
+                var limits = Rows(form, System.Drawing.Color.Red);
+                Assert.NotEmpty(limits);
+                var button = Field<Button>(form, "buttonGraphBoxDateStartTime1");
+                // After the last reading (8:09) the range holds none; at 8:09, one.
+                foreach (var (minute, count) in new[] { (10, 0UL), (9, 1UL) })
+                {
+                    button.PerformClick();
+                    Field<DateTimePicker>(form, "DateTimePickerStartTime1").Value = other[0].AddMinutes(minute);
+                    button.PerformClick();
+                    Assert.Equal(count, Range(1, "EndPoint"));
+                    Assert.Equal(limits, Rows(form, System.Drawing.Color.Red));
+                    Assert.Empty(Rows(form, System.Drawing.Color.Black));
+                }
+                form.Close();
+            });
+        }
+
+        [Fact]
+        public void MagnificationAfterAStartTimeShowsTheWholeRecording()
+        {
+            MeasuringProgramTests.NewWorkFolder();
+            DateTime[] other = WriteDays();
+            FormDriver.Run(() =>
+            {
+                var form = OpenUnit(other[0], UnitA);
+                Field<Button>(form, "buttonGraphBoxDateStartTime0").PerformClick();
+                Call(form, "graphBoxSensor0_MouseClick", null, new MouseEventArgs(MouseButtons.Left, 1, 150, 100, 0));
+                Assert.Equal(TempA.Skip(2), Shown0().Take(8));
+                var magnify = Field<Button>(form, "buttonGraphBoxMagnification0");
+                magnify.PerformClick();
+                magnify.PerformClick();
+                Assert.Equal(10UL, Range(0, "EndPoint"));
+                Assert.Equal(TempA, Shown0().Take(10));
+                form.Close();
+            });
+        }
+
+        [Fact]
+        public void StartTimeAfterNormalOnlyCutsAtTheReadingClicked()
+        {
+            MeasuringProgramTests.NewWorkFolder();
+            DateTime[] other = WriteDays();
+            FormDriver.Run(() =>
+            {
+                var form = OpenUnit(other[0], UnitA);
+                Field<Button>(form, "buttonGraphBoxOnlyNormal0").PerformClick();
+                Assert.Equal(6UL, Range(0, "EndPoint"));
+                var button = Field<Button>(form, "buttonGraphBoxDateStartTime0");
+                button.PerformClick();
+                // The switch shows all ten readings again: x = 360 is reading 5 (8:05).
+                Call(form, "graphBoxSensor0_MouseClick", null, new MouseEventArgs(MouseButtons.Left, 1, 360, 100, 0));
+                Assert.Equal("8時5分0秒", button.Text);
+                Assert.Equal(5UL, Range(0, "EndPoint"));
+                Assert.Equal(TempA.Skip(5), Shown0().Take(5));
+                form.Close();
+            });
+        }
     }
 }

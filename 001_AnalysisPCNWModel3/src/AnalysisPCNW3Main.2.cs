@@ -39,9 +39,10 @@ namespace AnalysisPCNW_Model3
             else
             {
                 // Fallback when the sensor range is flat or the sample range is empty or reversed.
-                // A unit scale keeps later drawing from dividing by zero or producing infinity.
+                // A unit scale keeps later drawing from dividing by zero or producing infinity; a
+                // sensor range that is not flat still sets the Y scale, for the limit lines.
                 PCNW_S3Parameter.Rect[0].Coef_SX = 1.0;
-                PCNW_S3Parameter.Rect[0].Coef_SY = 1.0;
+                PCNW_S3Parameter.Rect[0].Coef_SY = diff != 0.0 ? (double)graphBoxSensor0.Height / diff : 1.0;
                 // In the fallback, the large-view factor is the ratio of the tab page to the graph
                 // box. Example: an 1280-pixel page over a 640-pixel box gives 2.0.
                 PCNW_S3Parameter.Rect[0].Coef_LX = (double)tabPageMainSearchByDate.Width / (double)graphBoxSensor0.Width;
@@ -58,7 +59,7 @@ namespace AnalysisPCNW_Model3
             else
             {
                 PCNW_S3Parameter.Rect[1].Coef_SX = 1.0;
-                PCNW_S3Parameter.Rect[1].Coef_SY = 1.0;
+                PCNW_S3Parameter.Rect[1].Coef_SY = diff != 0.0 ? (double)graphBoxSensor1.Height / diff : 1.0;
                 PCNW_S3Parameter.Rect[1].Coef_LX = (double)tabPageMainSearchByDate.Width / (double)graphBoxSensor1.Width;
                 PCNW_S3Parameter.Rect[1].Coef_LY = (double)tabPageMainSearchByDate.Height / (double)graphBoxSensor1.Height;
             }
@@ -73,7 +74,7 @@ namespace AnalysisPCNW_Model3
             else
             {
                 PCNW_S3Parameter.Rect[2].Coef_SX = 1.0;
-                PCNW_S3Parameter.Rect[2].Coef_SY = 1.0;
+                PCNW_S3Parameter.Rect[2].Coef_SY = diff != 0.0 ? (double)graphBoxSensor2.Height / diff : 1.0;
                 PCNW_S3Parameter.Rect[2].Coef_LX = (double)tabPageMainSearchByDate.Width / (double)graphBoxSensor2.Width;
                 PCNW_S3Parameter.Rect[2].Coef_LY = (double)tabPageMainSearchByDate.Height / (double)graphBoxSensor2.Height;
             }

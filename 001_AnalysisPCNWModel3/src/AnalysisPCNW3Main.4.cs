@@ -537,8 +537,8 @@ namespace AnalysisPCNW_Model3
         /// </summary>
         private void Show_Graph0()
         {
-            // With fewer than two readings (no line) the box is only repainted, as Paint leaves it.
-            if (PCNW_A3Parameter.CurrentTop <= 1) { graphBoxSensor0.Invalidate(); return; }
+            // With nothing loaded the box is only repainted, empty, as its Paint handler leaves it.
+            if (PCNW_A3Parameter.CurrentTop <= 0) { graphBoxSensor0.Invalidate(); return; }
             string Unit = PCNW_S3Constant.EnumName_Unit(PCNW_A3Parameter.AnalyticalRemote.Sensor1.Kind);
 
             labelGraph0YMin.Text = String.Format("{0:0.00}{1}", PCNW_A3Parameter.AnalyticalRemote.Sensor1.AbsoluteMin, Unit);
@@ -566,7 +566,8 @@ namespace AnalysisPCNW_Model3
             g.Clear(ColorGraphBack);
 
             Draw_LimitLineSnesor0(g);
-            Draw_GraphSensor0(g, PCNW_A3Parameter.PointRange[0].StartPoint, PCNW_A3Parameter.PointRange[0].EndPoint - 1);
+            if (PCNW_A3Parameter.PointRange[0].EndPoint > PCNW_A3Parameter.PointRange[0].StartPoint + 1)
+                Draw_GraphSensor0(g, PCNW_A3Parameter.PointRange[0].StartPoint, PCNW_A3Parameter.PointRange[0].EndPoint - 1);
 
             g.Dispose();
         }
@@ -669,7 +670,7 @@ namespace AnalysisPCNW_Model3
         /// </summary>
         private void Show_Graph1()
         {
-            if (PCNW_A3Parameter.CurrentTop <= 1) { graphBoxSensor1.Invalidate(); return; }
+            if (PCNW_A3Parameter.CurrentTop <= 0) { graphBoxSensor1.Invalidate(); return; }
             labelGraph1YMin.Text = String.Format("{0:0.00}", PCNW_A3Parameter.AnalyticalRemote.Sensor2.AbsoluteMin);
             labelGraph1YMax.Text = String.Format("{0:0.00}", PCNW_A3Parameter.AnalyticalRemote.Sensor2.AbsoluteMax);
 
@@ -694,7 +695,8 @@ namespace AnalysisPCNW_Model3
             g.Clear(ColorGraphBack);
 
             Draw_LimitLineSnesor1(g);
-            Draw_GraphSensor1(g, PCNW_A3Parameter.PointRange[1].StartPoint, PCNW_A3Parameter.PointRange[1].EndPoint - 1);
+            if (PCNW_A3Parameter.PointRange[1].EndPoint > PCNW_A3Parameter.PointRange[1].StartPoint + 1)
+                Draw_GraphSensor1(g, PCNW_A3Parameter.PointRange[1].StartPoint, PCNW_A3Parameter.PointRange[1].EndPoint - 1);
 
             g.Dispose();
         }

@@ -138,7 +138,7 @@ namespace AnalysisPCNW_Model3
         /// </summary>
         private void Show_Graph2()
         {
-            if (PCNW_A3Parameter.CurrentTop <= 1) { graphBoxSensor2.Invalidate(); return; }
+            if (PCNW_A3Parameter.CurrentTop <= 0) { graphBoxSensor2.Invalidate(); return; }
             // The axis labels show the absolute range of the sensor, which is the range the
             // drawing coefficients are based on.
             labelGraph2YMin.Text = string.Format("{0:0.00}", PCNW_A3Parameter.AnalyticalRemote.Sensor3.AbsoluteMin);
@@ -170,7 +170,8 @@ namespace AnalysisPCNW_Model3
 
             // The limits are drawn before the data, so the curve is painted over them.
             Draw_LimitLineSnesor2(g);
-            Draw_GraphSensor2(g, PCNW_A3Parameter.PointRange[2].StartPoint, PCNW_A3Parameter.PointRange[2].EndPoint - 1);
+            if (PCNW_A3Parameter.PointRange[2].EndPoint > PCNW_A3Parameter.PointRange[2].StartPoint + 1)
+                Draw_GraphSensor2(g, PCNW_A3Parameter.PointRange[2].StartPoint, PCNW_A3Parameter.PointRange[2].EndPoint - 1);
 
             // The Graphics object is released here because it was created here and is used only in
             // this method.
@@ -684,10 +685,11 @@ namespace AnalysisPCNW_Model3
         private void buttonGraphBoxMagnification0_Click(object sender, EventArgs e)
         {
             // The mode is toggled before the range reset, so both turning it on and turning it off
-            // start from a reset range.
+            // start from the whole recording, range and display data.
             MagnifMode[0] = !MagnifMode[0];
  
             Reset_PointRange0();
+            Reset_DispData0();
 
             if (MagnifMode[0])  //倍率有効
             {
@@ -705,10 +707,9 @@ namespace AnalysisPCNW_Model3
             {
                 buttonGraphBoxMagnification0.Text = NamegraphButtonMag;
                 buttonGraphBoxMagnification0.BackColor = SystemColors.Control;
-                // Only turning it off draws the graph again. Turning it on waits for the user to
-                // click a graph point.
-                Show_Graph0();
             }
+            // Both ways draw the whole recording, so a click picks a reading of what is shown.
+            Show_Graph0();
         }
         
         /// <summary>
@@ -734,6 +735,8 @@ namespace AnalysisPCNW_Model3
                 {
                     // Setting a start time cancels magnification on this graph.
                     Reset_Graphfunction0(1);    //倍率操作リセット
+                    Reset_PointRange0();
+                    Reset_DispData0();
 
                     StartTime = DateTimePickerStartTime0.Value;
                     //開始時刻書き換え
@@ -741,9 +744,9 @@ namespace AnalysisPCNW_Model3
                            NamegraphButtonStartPut, StartTime.Hour, StartTime.Minute, StartTime.Second);
                     // The button moves back up once the picker is hidden.
                     buttonGraphBoxDateStartTime0.Location = new System.Drawing.Point(5, 122);
-                    // Only readings inside the current point range are scanned. A reading is kept
-                    // when its time is at or after StartTime, and kept readings are packed from
-                    // slot 0. EndPoint becomes the number of readings kept. If none are kept it is 0.
+                    // The whole recording is scanned. A reading is kept when its time is at or
+                    // after StartTime, and kept readings are packed from slot 0. EndPoint becomes
+                    // the number of readings kept. If none are kept it is 0.
                     Cut_PointRange(0, PCNW_A3Parameter.DispData.CalculatedData1, PCNW_A3Parameter.AnalyticalData.CalculatedData1);
 
                     Show_Graph0();
@@ -772,6 +775,10 @@ namespace AnalysisPCNW_Model3
                 {
                     Reset_Graphfunction0(1);    //倍率操作リセット
                     buttonGraphBoxDateStartTime0.BackColor = Color.FromName("LightBlue");
+                    // The whole recording is drawn, so the click picks a reading of what is shown.
+                    Reset_PointRange0();
+                    Reset_DispData0();
+                    Show_Graph0();
                 }
                 else
                 {
@@ -902,6 +909,8 @@ namespace AnalysisPCNW_Model3
                 buttonGraphBoxDateStartTime1.Location = new System.Drawing.Point(5, 122);
                 DateTimePickerStartTime1.Visible = false;
                 Reset_Graphfunction1(1);    //倍率操作リセット
+                Reset_PointRange1();
+                Reset_DispData1();
                 Cut_PointRange(1, PCNW_A3Parameter.DispData.CalculatedData2, PCNW_A3Parameter.AnalyticalData.CalculatedData2);
                 Show_Graph1();
             }
@@ -930,13 +939,14 @@ namespace AnalysisPCNW_Model3
 
         private void buttonGraphBoxMagnification1_Click(object sender, EventArgs e)
         {
-            // The range and magnification are reset on every toggle, so each mode starts from the
-            // full data at 1x.
+            // The range, display data and magnification are reset on every toggle, so each mode
+            // starts from the full data at 1x, drawn both ways.
             MagnifMode[1] = !MagnifMode[1];
 
             PCNW_A3Parameter.PointRange[1].StartPoint = 0;
             PCNW_A3Parameter.PointRange[1].EndPoint = PCNW_A3Parameter.CurrentTop;
             PCNW_A3Parameter.PointRange[1].Magnification = 1; //倍率初期化
+            Reset_DispData1();
 
             if (MagnifMode[1])  //倍率有効
             {
@@ -946,8 +956,8 @@ namespace AnalysisPCNW_Model3
             else
             {
                 buttonGraphBoxMagnification1.Text = NamegraphButtonMag;
-                Show_Graph1();
             }
+            Show_Graph1();
         }
 
         private void buttonGraphBoxDateStartTime1_MouseHover(object sender, EventArgs e)

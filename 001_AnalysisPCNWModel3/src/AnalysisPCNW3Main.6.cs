@@ -8,8 +8,9 @@ namespace AnalysisPCNW_Model3
     {
 
         /// <summary>
-        /// Each press flips zoom mode for the third sensor's graph and resets its range to the full
-        /// recording at magnification 1, so zoom always starts from the whole data set.
+        /// Each press flips zoom mode for the third sensor's graph and resets its range and display
+        /// data to the full recording at magnification 1, so zoom always starts from the whole
+        /// data set, drawn at once.
         /// </summary>
         private void buttonGraphBoxMagnification2_Click(object sender, System.EventArgs e)
         {
@@ -17,8 +18,9 @@ namespace AnalysisPCNW_Model3
             PCNW_A3Parameter.PointRange[2].StartPoint = 0;
             PCNW_A3Parameter.PointRange[2].EndPoint = PCNW_A3Parameter.CurrentTop;
             PCNW_A3Parameter.PointRange[2].Magnification = 1;
-            // Entering zoom only relabels the button with the current rate and does not redraw.
-            // Leaving zoom redraws, because the range was just reset to full.
+            Reset_DispData2();
+            // Entering zoom relabels the button with the current rate. Both ways redraw, because
+            // the range was just reset to full.
             if (MagnifMode[2])
             {
                 buttonGraphBoxMagnification2.Text = String.Format(NamegraphButtonMagRate, PCNW_A3Parameter.PointRange[2].Magnification);
@@ -26,8 +28,8 @@ namespace AnalysisPCNW_Model3
             else
             {
                 buttonGraphBoxMagnification2.Text = NamegraphButtonMag;
-                Show_Graph2();
             }
+            Show_Graph2();
         }
 
         private void buttonGraphBoxDateStartTime2_MouseHover(object sender, System.EventArgs e)
@@ -53,6 +55,8 @@ namespace AnalysisPCNW_Model3
                 buttonGraphBoxDateStartTime2.Location = new System.Drawing.Point(5, 122);
                 DateTimePickerStartTime2.Visible = false;
                 Reset_Graphfunction2(1);    //倍率操作リセット
+                Reset_PointRange2();
+                Reset_DispData2();
                 Cut_PointRange(2, PCNW_A3Parameter.DispData.CalculatedData3, PCNW_A3Parameter.AnalyticalData.CalculatedData3);
                 Show_Graph2();
             }
@@ -126,19 +130,21 @@ namespace AnalysisPCNW_Model3
         }
 
         /// <summary>
-        /// Each graph draws its PointRange, StartPoint to EndPoint - 1.
+        /// Each graph draws its PointRange, StartPoint to EndPoint - 1, with no trace when that is
+        /// under two readings (DrawLines needs two points), as Print_GraphN does.
         /// </summary>
         private void graphBoxSensor0_Paint(object sender, PaintEventArgs e)
         {
-            // A line needs two readings (the last one drawn is EndPoint - 1), so painting is
-            // skipped with fewer.
-            if (PCNW_A3Parameter.CurrentTop <= 1) return;
+            // CurrentTop is compared as unsigned here, so this only skips painting when nothing
+            // has been recorded.
+            if (PCNW_A3Parameter.CurrentTop <= 0) return;
             // Calcul_Rect must run before drawing because the draw calls and the click handler use
             // the scale it sets in Rect.
             Calcul_Rect(PCNW_A3Parameter.PointRange[0].StartPoint, PCNW_A3Parameter.PointRange[0].EndPoint - 1);
             System.Drawing.Graphics g = e.Graphics;
             Draw_LimitLineSnesor0(g);
-            Draw_GraphSensor0(g, PCNW_A3Parameter.PointRange[0].StartPoint, PCNW_A3Parameter.PointRange[0].EndPoint - 1);
+            if (PCNW_A3Parameter.PointRange[0].EndPoint > PCNW_A3Parameter.PointRange[0].StartPoint + 1)
+                Draw_GraphSensor0(g, PCNW_A3Parameter.PointRange[0].StartPoint, PCNW_A3Parameter.PointRange[0].EndPoint - 1);
         }
 
         /// <summary>
@@ -291,11 +297,12 @@ namespace AnalysisPCNW_Model3
 
         private void graphBoxSensor1_Paint(object sender, PaintEventArgs e)
         {
-            if (PCNW_A3Parameter.CurrentTop <= 1) return;
+            if (PCNW_A3Parameter.CurrentTop <= 0) return;
             Calcul_Rect(PCNW_A3Parameter.PointRange[1].StartPoint, PCNW_A3Parameter.PointRange[1].EndPoint - 1);
             System.Drawing.Graphics g = e.Graphics;
             Draw_LimitLineSnesor1(g);
-            Draw_GraphSensor1(g, PCNW_A3Parameter.PointRange[1].StartPoint, PCNW_A3Parameter.PointRange[1].EndPoint - 1);
+            if (PCNW_A3Parameter.PointRange[1].EndPoint > PCNW_A3Parameter.PointRange[1].StartPoint + 1)
+                Draw_GraphSensor1(g, PCNW_A3Parameter.PointRange[1].StartPoint, PCNW_A3Parameter.PointRange[1].EndPoint - 1);
         }
 
         private void Reset_Graphfunction1(int Pos)
@@ -386,11 +393,12 @@ namespace AnalysisPCNW_Model3
 
         private void graphBoxSensor2_Paint(object sender, PaintEventArgs e)
         {
-            if (PCNW_A3Parameter.CurrentTop <= 1) return;
+            if (PCNW_A3Parameter.CurrentTop <= 0) return;
             Calcul_Rect(PCNW_A3Parameter.PointRange[2].StartPoint, PCNW_A3Parameter.PointRange[2].EndPoint - 1);
             System.Drawing.Graphics g = e.Graphics;
             Draw_LimitLineSnesor2(g);
-            Draw_GraphSensor2(g, PCNW_A3Parameter.PointRange[2].StartPoint, PCNW_A3Parameter.PointRange[2].EndPoint - 1);
+            if (PCNW_A3Parameter.PointRange[2].EndPoint > PCNW_A3Parameter.PointRange[2].StartPoint + 1)
+                Draw_GraphSensor2(g, PCNW_A3Parameter.PointRange[2].StartPoint, PCNW_A3Parameter.PointRange[2].EndPoint - 1);
         }
 
         private void Reset_Graphfunction2(int Pos)
