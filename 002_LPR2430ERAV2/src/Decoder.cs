@@ -945,24 +945,24 @@ namespace LPR2430ERAV2
 		}
 
 		/// <summary>
-		/// Reads the joining unit from Val offsets 5–16, not from the USB buffer. It permits the
-		/// join while Registered_Remote is below Max_Beetle, and denies it otherwise. Each permit
-		/// raises the count by one, even for a unit that has already joined.
+		/// Reads the joining unit from the USB buffer offsets 4–15, the join request layout. It
+		/// permits the join while Registered_Remote is below Max_Beetle, and denies it otherwise.
+		/// Each permit raises the count by one, even for a unit that has already joined.
 		/// </summary>
 		public static bool Join_Reply()
 		{
 			bool result = true;
 			for (int i = 0; i < 8; i++)
 			{
-				Parameter.Receiving.MacAddr[i] = Parameter.Receiving.Val[5 + i];
+				Parameter.Receiving.MacAddr[i] = Parameter.USB_Receive_Buffer[4 + i];
 			}
 			for (int i = 0; i < 2; i++)
 			{
-				Parameter.Receiving.NwkAddr[i] = Parameter.Receiving.Val[13 + i];
+				Parameter.Receiving.NwkAddr[i] = Parameter.USB_Receive_Buffer[12 + i];
 			}
 			Parameter.Receiving.Remote_Num = (short)(Parameter.Receiving.NwkAddr[0] + 256 * Parameter.Receiving.NwkAddr[1]);
-			Parameter.Receiving.DeviceMode = (Constant.DeviceMode)Parameter.Receiving.Val[15];
-			Parameter.Receiving.SleepMode = (Constant.SleepMode)Parameter.Receiving.Val[16];
+			Parameter.Receiving.DeviceMode = (Constant.DeviceMode)Parameter.USB_Receive_Buffer[14];
+			Parameter.Receiving.SleepMode = (Constant.SleepMode)Parameter.USB_Receive_Buffer[15];
 			try
 			{
 				if (Parameter.Registered_Remote < Parameter.Max_Beetle)
