@@ -87,6 +87,7 @@ namespace LPR2430ERAV2
             SerialPort Port = (SerialPort)Sender;
             try
             {                
+                Port.Disposed -= new EventHandler(Port_Disposed);
                 Port.Dispose();
 
                 Thread.Sleep(100);
@@ -94,8 +95,12 @@ namespace LPR2430ERAV2
                 // This opens a new port object with the stored settings. The connected flag tells
                 // the outcome, true only when Open succeeded.
                 Port = new SerialPort(Parameter.comPortName, (int)Parameter.VirtualComport.Baud_Rate, Parameter.VirtualComport.Parity, Parameter.VirtualComport.Data_Bits, Parameter.VirtualComport.StopBits);
+                Port.DataReceived += new SerialDataReceivedEventHandler(SerialPort_DataReceived);
+                Port.ErrorReceived += new SerialErrorReceivedEventHandler(port_ErrorReceived);
+                Port.Disposed += new EventHandler(Port_Disposed);
                 Port.Open();
                 Port.RtsEnable = false;
+                port = Port;
 
                 Parameter.connected = true;
             }
@@ -113,7 +118,7 @@ namespace LPR2430ERAV2
             SerialPort MyPort = (SerialPort)Sender;
             MyPort.DiscardInBuffer();
             SOP_Detected = false;
-            Done = true;
+            Done = false;
             Parameter.received = false;
         }
         
@@ -124,6 +129,7 @@ namespace LPR2430ERAV2
             {
                 // Disposing the previous port releases the COM handle before a new port is opened
                 // on the same name.
+                port.Disposed -= new EventHandler(Port_Disposed);
                 port.Dispose();
 
                 port = new SerialPort(Parameter.comPortName, (int)Parameter.VirtualComport.Baud_Rate, Parameter.VirtualComport.Parity, Parameter.VirtualComport.Data_Bits, Parameter.VirtualComport.StopBits);
@@ -295,7 +301,8 @@ namespace LPR2430ERAV2
             Parameter.USB_Send_Buffer[6] = 1;
             Parameter.USB_Send_Buffer[7] = 0;
 
-            int SendBufferLength = 5;      
+            int SendBufferLength = 8;
+            Parameter.USB_Send_Buffer[1] = (byte)(SendBufferLength - 2);
 
             return SendBufferLength;
         }
@@ -329,8 +336,8 @@ namespace LPR2430ERAV2
                Parameter.USB_Send_Buffer[7] = 1;
             }
 
-            int SendBufferLength = 5;
-
+            int SendBufferLength = 8;
+            Parameter.USB_Send_Buffer[1] = (byte)(SendBufferLength - 2);
 
             return SendBufferLength;
         }
