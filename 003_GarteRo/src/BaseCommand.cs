@@ -509,7 +509,7 @@ namespace GarteRo
             OK = LPR2430ERAV2.Utillities.Wait_BaseReply(5, 300);    // ソフトウェアリセット　Ｏｋ返答は来ない
 
             //約３秒応答を待つ
-            OK &= LPR2430ERAV2.Utillities.Wait_BaseReply(100, 300);
+            OK = LPR2430ERAV2.Utillities.Wait_BaseReply(100, 300);
 
             return OK;
         }
