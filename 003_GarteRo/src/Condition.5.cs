@@ -534,6 +534,7 @@ namespace GarteRo
         private void checkBoxOthersMeasureTimeOut_Click(object sender, EventArgs e)
         {
             PCNW_S3Parameter.Others.MeasureTimeoutEnable = checkBoxOthersMeasureTimeOut.Checked;
+            buttonSaveOthers.Visible = true;
         }
 
         /// <summary>
