@@ -408,7 +408,7 @@ namespace GarteRo
             // the limit lines and the curve use the new sensor's range.
             PCNW_S3Parameter.Set_Rect(1);
             Show_LimitLineMainLadyBug01(true);
-            Show_GraphMainLadyBug01(1, PCNW_S3Parameter.Remote[1].LastDisplayed);
+            Show_GraphMainLadyBug01(1, PCNW_S3Parameter.Remote[1].LastDisplayed - 1);
 
         }
         //===================================================================================
@@ -442,7 +442,7 @@ namespace GarteRo
             labelYDispMin01.Text = PCNW_S3Parameter.EnumValue_SensorPermitted(1, PCNW_S3Parameter.Remote[1].DispSensor, false);
             PCNW_S3Parameter.Set_Rect(1);
             Show_LimitLineMainLadyBug01(true);
-            Show_GraphMainLadyBug01(1, PCNW_S3Parameter.Remote[1].LastDisplayed);
+            Show_GraphMainLadyBug01(1, PCNW_S3Parameter.Remote[1].LastDisplayed - 1);
         }
         private void buttonR01S3_MouseHover(object sender, EventArgs e)
         {
@@ -472,7 +472,7 @@ namespace GarteRo
             labelYDispMin01.Text = PCNW_S3Parameter.EnumValue_SensorPermitted(1, PCNW_S3Parameter.Remote[1].DispSensor, false);
             PCNW_S3Parameter.Set_Rect(1);
             Show_LimitLineMainLadyBug01(true);
-            Show_GraphMainLadyBug01(1, PCNW_S3Parameter.Remote[1].LastDisplayed);
+            Show_GraphMainLadyBug01(1, PCNW_S3Parameter.Remote[1].LastDisplayed - 1);
         }
         #endregion
 
@@ -494,7 +494,7 @@ namespace GarteRo
         private void GraphBoxLadyBug01_Click(object sender, EventArgs e)
         {
             Show_LimitLineMainLadyBug01(true);
-            Show_GraphMainLadyBug01(1, PCNW_S3Parameter.Remote[1].LastDisplayed);
+            Show_GraphMainLadyBug01(1, PCNW_S3Parameter.Remote[1].LastDisplayed - 1);
         }
         private void GraphBoxLadyBug01_Paint(object sender, PaintEventArgs e)
         {
