@@ -379,7 +379,7 @@ namespace GarteRo
             // are redrawn, because both read Rect[2].
             PCNW_S3Parameter.Set_Rect(2);
             Show_LimitLineMainLadyBug02(true);
-            Show_GraphMainLadyBug02(0, PCNW_S3Parameter.Remote[2].LastDisplayed);
+            Show_GraphMainLadyBug02(0, PCNW_S3Parameter.Remote[2].LastDisplayed - 1);
         }
         void buttonR02S2_MouseHover(object sender, EventArgs e)
         {
@@ -408,7 +408,7 @@ namespace GarteRo
             labelYDispMin02.Text = PCNW_S3Parameter.EnumValue_SensorPermitted(2, PCNW_S3Parameter.Remote[2].DispSensor, false);
             PCNW_S3Parameter.Set_Rect(2);
             Show_LimitLineMainLadyBug02(true);
-            Show_GraphMainLadyBug02(0, PCNW_S3Parameter.Remote[2].LastDisplayed);
+            Show_GraphMainLadyBug02(0, PCNW_S3Parameter.Remote[2].LastDisplayed - 1);
         }
         void buttonR02S3_MouseHover(object sender, EventArgs e)
         {
@@ -437,7 +437,7 @@ namespace GarteRo
             labelYDispMin02.Text = PCNW_S3Parameter.EnumValue_SensorPermitted(2, PCNW_S3Parameter.Remote[2].DispSensor, false);
             PCNW_S3Parameter.Set_Rect(2);
             Show_LimitLineMainLadyBug02(true);
-            Show_GraphMainLadyBug02(0, PCNW_S3Parameter.Remote[2].LastDisplayed);
+            Show_GraphMainLadyBug02(0, PCNW_S3Parameter.Remote[2].LastDisplayed - 1);
         }
         void buttonWarning02_MouseHover(object sender, EventArgs e)
         {
@@ -453,7 +453,7 @@ namespace GarteRo
         void GraphBoxLadyBug02_Click(object sender, EventArgs e)
         {
             Show_LimitLineMainLadyBug02(true);
-            Show_GraphMainLadyBug02(0, PCNW_S3Parameter.Remote[2].LastDisplayed);
+            Show_GraphMainLadyBug02(0, PCNW_S3Parameter.Remote[2].LastDisplayed - 1);
         }
         void GraphBoxLadyBug02_Paint(object sender, PaintEventArgs e)
         {
