@@ -461,7 +461,7 @@ namespace GarteRo
 			// Show_GraphMainLadyBug04 clears and draws the limit lines again, so this first call
 			// is followed at once by a full redraw.
 			this.Show_LimitLineMainLadyBug04(true);
-			this.Show_GraphMainLadyBug04(0, PCNW_S3Parameter.Remote[4].LastDisplayed);
+			this.Show_GraphMainLadyBug04(0, PCNW_S3Parameter.Remote[4].LastDisplayed - 1);
 		}
 
 		private void buttonR04S2_MouseHover(object sender, EventArgs e)
@@ -492,7 +492,7 @@ namespace GarteRo
 			labelYDispMin04.Text = PCNW_S3Parameter.EnumValue_SensorPermitted(4, PCNW_S3Parameter.Remote[4].DispSensor, false);
 			PCNW_S3Parameter.Set_Rect(4);
 			this.Show_LimitLineMainLadyBug04(true);
-			this.Show_GraphMainLadyBug04(0, PCNW_S3Parameter.Remote[4].LastDisplayed);
+			this.Show_GraphMainLadyBug04(0, PCNW_S3Parameter.Remote[4].LastDisplayed - 1);
 		}
 
 		private void buttonR04S3_MouseHover(object sender, EventArgs e)
@@ -523,7 +523,7 @@ namespace GarteRo
 			labelYDispMin04.Text = PCNW_S3Parameter.EnumValue_SensorPermitted(4, PCNW_S3Parameter.Remote[4].DispSensor, false);
 			PCNW_S3Parameter.Set_Rect(4);
 			this.Show_LimitLineMainLadyBug04(true);
-			this.Show_GraphMainLadyBug04(0, PCNW_S3Parameter.Remote[4].LastDisplayed);
+			this.Show_GraphMainLadyBug04(0, PCNW_S3Parameter.Remote[4].LastDisplayed - 1);
 		}
 
 		private void buttonWarning04_MouseHover(object sender, EventArgs e)
@@ -543,7 +543,7 @@ namespace GarteRo
 		private void GraphBoxLadyBug04_Click(object sender, EventArgs e)
 		{
 			this.Show_LimitLineMainLadyBug04(true);
-			this.Show_GraphMainLadyBug04(0, PCNW_S3Parameter.Remote[4].LastDisplayed);
+			this.Show_GraphMainLadyBug04(0, PCNW_S3Parameter.Remote[4].LastDisplayed - 1);
 		}
 
 		private void GraphBoxLadyBug04_Paint(object sender, PaintEventArgs e)
