@@ -418,7 +418,7 @@ namespace GarteRo
             // Set_Rect runs before the redraw so that the scale matches the newly chosen sensor.
             PCNW_S3Parameter.Set_Rect(5);
             Show_LimitLineMainLadyBug05(true);
-            Show_GraphMainLadyBug05(0, PCNW_S3Parameter.Remote[5].LastDisplayed);
+            Show_GraphMainLadyBug05(0, PCNW_S3Parameter.Remote[5].LastDisplayed - 1);
         }
 
         private void buttonR05S2_MouseHover(object sender, EventArgs e)
@@ -449,7 +449,7 @@ namespace GarteRo
 
             PCNW_S3Parameter.Set_Rect(5);
             Show_LimitLineMainLadyBug05(true);
-            Show_GraphMainLadyBug05(0, PCNW_S3Parameter.Remote[5].LastDisplayed);
+            Show_GraphMainLadyBug05(0, PCNW_S3Parameter.Remote[5].LastDisplayed - 1);
         }
 
         private void buttonR05S3_MouseHover(object sender, EventArgs e)
@@ -480,7 +480,7 @@ namespace GarteRo
 
             PCNW_S3Parameter.Set_Rect(5);
             Show_LimitLineMainLadyBug05(true);
-            Show_GraphMainLadyBug05(0, PCNW_S3Parameter.Remote[5].LastDisplayed);
+            Show_GraphMainLadyBug05(0, PCNW_S3Parameter.Remote[5].LastDisplayed - 1);
         }
 
         private void buttonWarning05_MouseHover(object sender, EventArgs e)
@@ -499,7 +499,7 @@ namespace GarteRo
         private void GraphBoxLadyBug05_Click(object sender, EventArgs e)
         {
             Show_LimitLineMainLadyBug05(true);
-            Show_GraphMainLadyBug05(0, PCNW_S3Parameter.Remote[5].LastDisplayed);
+            Show_GraphMainLadyBug05(0, PCNW_S3Parameter.Remote[5].LastDisplayed - 1);
         }
 
         private void GraphBoxLadyBug05_Paint(object sender, PaintEventArgs e)
@@ -508,7 +508,7 @@ namespace GarteRo
             Workg.Clear(Color.FromName("Gray"));
             Draw_LimitLineMainLadyBug05(Workg);
             // Paint draws indices 1 through LastDisplayed-1, while clicks and sensor changes
-            // redraw from 0 through LastDisplayed.
+            // redraw from 0 through LastDisplayed-1.
             Draw_GraphMainLadyBug05(Workg, 1, PCNW_S3Parameter.Remote[5].LastDisplayed - 1);
         }
 
