@@ -367,10 +367,10 @@ namespace GarteRo
 			{
 				text = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Parameter.Remote[6].Sensor1.Kind);
 				text += "\n";
-				text += string.Format("下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[6].Sensor1.Kind), PCNW_S3Parameter.Remote[6].Sensor1.PermittedMax);
+				text += string.Format("下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[6].Sensor1.Kind), PCNW_S3Parameter.Remote[6].Sensor1.PermittedMin);
 				text += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[6].Sensor1.Kind);
 				text += "\n";
-				text += string.Format("上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[6].Sensor1.Kind), PCNW_S3Parameter.Remote[6].Sensor1.PermittedMin);
+				text += string.Format("上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[6].Sensor1.Kind), PCNW_S3Parameter.Remote[6].Sensor1.PermittedMax);
 				text += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[6].Sensor1.Kind);
 				this.toolTipPCNWM3Main.Show(text, this.buttonR06S1);
 			}
@@ -392,7 +392,7 @@ namespace GarteRo
 			this.labelYDispMin06.Text = PCNW_S3Parameter.EnumValue_SensorPermitted(6, PCNW_S3Parameter.Remote[6].DispSensor, false);
 			PCNW_S3Parameter.Set_Rect(6);
 			this.Show_LimitLineMainLadyBug06(true);
-			this.Show_GraphMainLadyBug06(0, PCNW_S3Parameter.Remote[6].LastDisplayed);
+			this.Show_GraphMainLadyBug06(0, PCNW_S3Parameter.Remote[6].LastDisplayed - 1);
 		}
 
 		private void buttonR06S2_MouseHover(object sender, EventArgs e)
@@ -402,10 +402,10 @@ namespace GarteRo
 			{
 				text = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Parameter.Remote[6].Sensor2.Kind);
 				text += "\n";
-				text += string.Format("下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[6].Sensor2.Kind), PCNW_S3Parameter.Remote[6].Sensor2.PermittedMax);
+				text += string.Format("下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[6].Sensor2.Kind), PCNW_S3Parameter.Remote[6].Sensor2.PermittedMin);
 				text += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[6].Sensor2.Kind);
 				text += "\n";
-				text += string.Format("上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[6].Sensor2.Kind), PCNW_S3Parameter.Remote[6].Sensor2.PermittedMin);
+				text += string.Format("上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[6].Sensor2.Kind), PCNW_S3Parameter.Remote[6].Sensor2.PermittedMax);
 				text += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[6].Sensor2.Kind);
 				this.toolTipPCNWM3Main.Show(text, this.buttonR06S2);
 			}
@@ -422,7 +422,7 @@ namespace GarteRo
 			this.labelYDispMin06.Text = PCNW_S3Parameter.EnumValue_SensorPermitted(6, PCNW_S3Parameter.Remote[6].DispSensor, false);
 			PCNW_S3Parameter.Set_Rect(6);
 			this.Show_LimitLineMainLadyBug06(true);
-			this.Show_GraphMainLadyBug06(0, PCNW_S3Parameter.Remote[6].LastDisplayed);
+			this.Show_GraphMainLadyBug06(0, PCNW_S3Parameter.Remote[6].LastDisplayed - 1);
 		}
 
 		private void buttonR06S3_MouseHover(object sender, EventArgs e)
@@ -432,10 +432,10 @@ namespace GarteRo
 			{
 				text = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Parameter.Remote[6].Sensor3.Kind);
 				text += "\n";
-				text += string.Format("下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[6].Sensor3.Kind), PCNW_S3Parameter.Remote[6].Sensor3.PermittedMax);
+				text += string.Format("下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[6].Sensor3.Kind), PCNW_S3Parameter.Remote[6].Sensor3.PermittedMin);
 				text += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[6].Sensor3.Kind);
 				text += "\n";
-				text += string.Format("上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[6].Sensor3.Kind), PCNW_S3Parameter.Remote[6].Sensor3.PermittedMin);
+				text += string.Format("上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[6].Sensor3.Kind), PCNW_S3Parameter.Remote[6].Sensor3.PermittedMax);
 				text += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[6].Sensor3.Kind);
 				this.toolTipPCNWM3Main.Show(text, this.buttonR06S3);
 			}
@@ -452,7 +452,7 @@ namespace GarteRo
 			this.labelYDispMin06.Text = PCNW_S3Parameter.EnumValue_SensorPermitted(6, PCNW_S3Parameter.Remote[6].DispSensor, false);
 			PCNW_S3Parameter.Set_Rect(6);
 			this.Show_LimitLineMainLadyBug06(true);
-			this.Show_GraphMainLadyBug06(0, PCNW_S3Parameter.Remote[6].LastDisplayed);
+			this.Show_GraphMainLadyBug06(0, PCNW_S3Parameter.Remote[6].LastDisplayed - 1);
 		}
 
 		private void buttonWarning06_MouseHover(object sender, EventArgs e)
@@ -473,12 +473,12 @@ namespace GarteRo
 		private void GraphBoxLadyBug06_Click(object sender, EventArgs e)
 		{
 			this.Show_LimitLineMainLadyBug06(true);
-			this.Show_GraphMainLadyBug06(0, PCNW_S3Parameter.Remote[6].LastDisplayed);
+			this.Show_GraphMainLadyBug06(0, PCNW_S3Parameter.Remote[6].LastDisplayed - 1);
 		}
 
 		/// <summary>
 		/// A repaint draws samples 1 through LastDisplayed - 1. A click on the graph box draws from
-		/// 0 through LastDisplayed instead.
+		/// 0 through LastDisplayed - 1 instead.
 		/// </summary>
 		private void GraphBoxLadyBug06_Paint(object sender, PaintEventArgs e)
 		{
