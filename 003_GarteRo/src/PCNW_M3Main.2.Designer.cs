@@ -21,10 +21,10 @@ namespace GarteRo
             {
                 strTemp = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Parameter.Remote[15].Sensor2.Kind);
                 strTemp += "\n";
-                strTemp += string.Format("下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[15].Sensor2.Kind), PCNW_S3Parameter.Remote[15].Sensor2.PermittedMax);
+                strTemp += string.Format("下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[15].Sensor2.Kind), PCNW_S3Parameter.Remote[15].Sensor2.PermittedMin);
                 strTemp += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[15].Sensor2.Kind);
                 strTemp += "\n";
-                strTemp += string.Format("上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[15].Sensor2.Kind), PCNW_S3Parameter.Remote[15].Sensor2.PermittedMin);
+                strTemp += string.Format("上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[15].Sensor2.Kind), PCNW_S3Parameter.Remote[15].Sensor2.PermittedMax);
                 strTemp += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[15].Sensor2.Kind);
                 toolTipPCNWM3Main.Show(strTemp, buttonR15S2);
             }
@@ -55,10 +55,10 @@ namespace GarteRo
             {
                 strTemp = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Parameter.Remote[15].Sensor3.Kind);
                 strTemp += "\n";
-                strTemp += string.Format("下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[15].Sensor3.Kind), PCNW_S3Parameter.Remote[15].Sensor3.PermittedMax);
+                strTemp += string.Format("下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[15].Sensor3.Kind), PCNW_S3Parameter.Remote[15].Sensor3.PermittedMin);
                 strTemp += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[15].Sensor3.Kind);
                 strTemp += "\n";
-                strTemp += string.Format("上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[15].Sensor3.Kind), PCNW_S3Parameter.Remote[15].Sensor3.PermittedMin);
+                strTemp += string.Format("上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[15].Sensor3.Kind), PCNW_S3Parameter.Remote[15].Sensor3.PermittedMax);
                 strTemp += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[15].Sensor3.Kind);
                 toolTipPCNWM3Main.Show(strTemp, buttonR15S3);
             }
