@@ -327,13 +327,13 @@ namespace GarteRo
                 strms = strms + "\n";                                           ///////////////2010.2.25
 
                 //下限値設定
-                strms = strms + string.Format( "下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[8].Sensor1.Kind), PCNW_S3Parameter.Remote[8].Sensor1.PermittedMax );
+                strms = strms + string.Format( "下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[8].Sensor1.Kind), PCNW_S3Parameter.Remote[8].Sensor1.PermittedMin );
                 strms = strms + PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[8].Sensor1.Kind);
 
                 strms = strms + "\n";                                           ///////////////2010.2.25
 
                 //上限値設定
-                strms = strms + string.Format( "上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[8].Sensor1.Kind), PCNW_S3Parameter.Remote[8].Sensor1.PermittedMin );
+                strms = strms + string.Format( "上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[8].Sensor1.Kind), PCNW_S3Parameter.Remote[8].Sensor1.PermittedMax );
                 strms = strms + PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[8].Sensor1.Kind);
 
                 this.toolTipPCNWM3Main.Show(strms, this.buttonR08S1 );
@@ -372,13 +372,13 @@ namespace GarteRo
                 strms = strms + "\n";                                          //////////////2010.2.25
 
                 //下限値設定
-                strms = strms + string.Format( "下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[8].Sensor2.Kind), PCNW_S3Parameter.Remote[8].Sensor2.PermittedMax );
+                strms = strms + string.Format( "下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[8].Sensor2.Kind), PCNW_S3Parameter.Remote[8].Sensor2.PermittedMin );
                 strms = strms + PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[8].Sensor2.Kind);
 
                 strms = strms + "\n";                                           //////////////2010.2.25
 
                 //上限値設定
-                strms = strms + string.Format( "上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[8].Sensor2.Kind), PCNW_S3Parameter.Remote[8].Sensor2.PermittedMin );
+                strms = strms + string.Format( "上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[8].Sensor2.Kind), PCNW_S3Parameter.Remote[8].Sensor2.PermittedMax );
                 strms = strms + PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[8].Sensor2.Kind);
 
                 this.toolTipPCNWM3Main.Show(strms, this.buttonR08S2 );
@@ -410,13 +410,13 @@ namespace GarteRo
                 strms = strms + "\n";                                         ////////////////2010.2.25
 
                 //下限値設定
-                strms = strms + string.Format( "下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[8].Sensor3.Kind), PCNW_S3Parameter.Remote[8].Sensor3.PermittedMax );
+                strms = strms + string.Format( "下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[8].Sensor3.Kind), PCNW_S3Parameter.Remote[8].Sensor3.PermittedMin );
                 strms = strms + PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[8].Sensor3.Kind);
 
                 strms = strms + "\n";                                          ///////////////2010.2.25
 
                 //上限値設定
-                strms = strms + string.Format( "上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[8].Sensor3.Kind), PCNW_S3Parameter.Remote[8].Sensor3.PermittedMin );
+                strms = strms + string.Format( "上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[8].Sensor3.Kind), PCNW_S3Parameter.Remote[8].Sensor3.PermittedMax );
                 strms = strms + PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[8].Sensor3.Kind);
 
                 this.toolTipPCNWM3Main.Show(strms, this.buttonR08S3 );
