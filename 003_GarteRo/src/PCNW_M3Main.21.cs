@@ -131,10 +131,10 @@ namespace GarteRo
             {
                 msg = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Parameter.Remote[9].Sensor1.Kind);
                 msg += "\n";
-                msg += string.Format("下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[9].Sensor1.Kind), PCNW_S3Parameter.Remote[9].Sensor1.PermittedMax);
+                msg += string.Format("下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[9].Sensor1.Kind), PCNW_S3Parameter.Remote[9].Sensor1.PermittedMin);
                 msg += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[9].Sensor1.Kind);
                 msg += "\n";
-                msg += string.Format("上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[9].Sensor1.Kind), PCNW_S3Parameter.Remote[9].Sensor1.PermittedMin);
+                msg += string.Format("上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[9].Sensor1.Kind), PCNW_S3Parameter.Remote[9].Sensor1.PermittedMax);
                 msg += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[9].Sensor1.Kind);
 
                 toolTipPCNWM3Main.Show(msg, buttonR09S1);
