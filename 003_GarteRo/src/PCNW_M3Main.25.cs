@@ -160,10 +160,10 @@ namespace GarteRo
             {
                 buffer = PCNW_M3.PCNW_S3Constant.EnumName_SensorKind(PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor1.Kind);
                 buffer += "\n";
-                buffer += String.Format("下限:" + PCNW_M3.PCNW_S3Constant.EnumFormat_Data(PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor1.Kind), PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor1.PermittedMax);
+                buffer += String.Format("下限:" + PCNW_M3.PCNW_S3Constant.EnumFormat_Data(PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor1.Kind), PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor1.PermittedMin);
                 buffer += PCNW_M3.PCNW_S3Constant.EnumName_Unit(PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor1.Kind);
                 buffer += "\n";
-                buffer += String.Format("上限:" + PCNW_M3.PCNW_S3Constant.EnumFormat_Data(PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor1.Kind), PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor1.PermittedMin);
+                buffer += String.Format("上限:" + PCNW_M3.PCNW_S3Constant.EnumFormat_Data(PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor1.Kind), PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor1.PermittedMax);
                 buffer += PCNW_M3.PCNW_S3Constant.EnumName_Unit(PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor1.Kind);
                 toolTipPCNWM3Main.Show(buffer, buttonR14S1);
             }
@@ -202,10 +202,10 @@ namespace GarteRo
             {
                 buffer = PCNW_M3.PCNW_S3Constant.EnumName_SensorKind(PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor2.Kind);
                 buffer += "\n";
-                buffer += String.Format("下限:" + PCNW_M3.PCNW_S3Constant.EnumFormat_Data(PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor2.Kind), PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor2.PermittedMax);
+                buffer += String.Format("下限:" + PCNW_M3.PCNW_S3Constant.EnumFormat_Data(PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor2.Kind), PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor2.PermittedMin);
                 buffer += PCNW_M3.PCNW_S3Constant.EnumName_Unit(PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor2.Kind);
                 buffer += "\n";
-                buffer += String.Format("上限:" + PCNW_M3.PCNW_S3Constant.EnumFormat_Data(PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor2.Kind), PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor2.PermittedMin);
+                buffer += String.Format("上限:" + PCNW_M3.PCNW_S3Constant.EnumFormat_Data(PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor2.Kind), PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor2.PermittedMax);
                 buffer += PCNW_M3.PCNW_S3Constant.EnumName_Unit(PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor2.Kind);
                 toolTipPCNWM3Main.Show(buffer, buttonR14S2);
             }
@@ -238,10 +238,10 @@ namespace GarteRo
             {
                 buffer = PCNW_M3.PCNW_S3Constant.EnumName_SensorKind(PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor3.Kind);
                 buffer += "\n";
-                buffer += String.Format("下限:" + PCNW_M3.PCNW_S3Constant.EnumFormat_Data(PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor3.Kind), PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor3.PermittedMax);
+                buffer += String.Format("下限:" + PCNW_M3.PCNW_S3Constant.EnumFormat_Data(PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor3.Kind), PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor3.PermittedMin);
                 buffer += PCNW_M3.PCNW_S3Constant.EnumName_Unit(PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor3.Kind);
                 buffer += "\n";
-                buffer += String.Format("上限:" + PCNW_M3.PCNW_S3Constant.EnumFormat_Data(PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor3.Kind), PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor3.PermittedMin);
+                buffer += String.Format("上限:" + PCNW_M3.PCNW_S3Constant.EnumFormat_Data(PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor3.Kind), PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor3.PermittedMax);
                 buffer += PCNW_M3.PCNW_S3Constant.EnumName_Unit(PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor3.Kind);
                 toolTipPCNWM3Main.Show(buffer, buttonR14S3);
             }
@@ -356,7 +356,7 @@ namespace GarteRo
 
                         for (Int32 i = Start; i <= Stop; i++)
                         {
-                            w = PCNW_M3.PCNW_S3Parameter.Data[14].CalculatedData1[i] - PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor2.AbsoluteMin;
+                            w = PCNW_M3.PCNW_S3Parameter.Data[14].CalculatedData2[i] - PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor2.AbsoluteMin;
                             int X = (int)(i * PCNW_M3.PCNW_S3Parameter.Rect[14].Coef_SX);
                             po[i - Start].X = X;
                             int Y = (int)((PCNW_M3.PCNW_S3Parameter.Rect[14].Coef_SY) * w);
@@ -370,7 +370,7 @@ namespace GarteRo
 
                         for (Int32 i = Start; i <= Stop; i++)
                         {
-                            w = PCNW_M3.PCNW_S3Parameter.Data[14].CalculatedData1[i] - PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor3.AbsoluteMin;
+                            w = PCNW_M3.PCNW_S3Parameter.Data[14].CalculatedData3[i] - PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor3.AbsoluteMin;
                             int X = (int)(i * PCNW_M3.PCNW_S3Parameter.Rect[14].Coef_SX);
                             po[i - Start].X = X;
                             int Y = (int)((PCNW_M3.PCNW_S3Parameter.Rect[14].Coef_SY) * w);
@@ -450,7 +450,7 @@ namespace GarteRo
 
                     for (Int32 i = 0; i < si; i++)
                     {
-                        p = PCNW_M3.PCNW_S3Parameter.Data[14].CalculatedData1[i] - PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor2.AbsoluteMin;
+                        p = PCNW_M3.PCNW_S3Parameter.Data[14].CalculatedData2[i] - PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor2.AbsoluteMin;
                         int X = (int)(i * PCNW_M3.PCNW_S3Parameter.Rect[14].Coef_LX);
                         po[i].X = X;
                         int Y = (int)((PCNW_M3.PCNW_S3Parameter.Rect[14].Coef_LY) * p);
@@ -464,7 +464,7 @@ namespace GarteRo
 
                     for (Int32 i = 0; i < si; i++)
                     {
-                        p = PCNW_M3.PCNW_S3Parameter.Data[14].CalculatedData1[i] - PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor3.AbsoluteMin;
+                        p = PCNW_M3.PCNW_S3Parameter.Data[14].CalculatedData3[i] - PCNW_M3.PCNW_S3Parameter.Remote[14].Sensor3.AbsoluteMin;
                         int X = (int)(i * PCNW_M3.PCNW_S3Parameter.Rect[14].Coef_LX);
                         po[i].X = X;
                         int Y = (int)((PCNW_M3.PCNW_S3Parameter.Rect[14].Coef_LY) * p);
@@ -681,10 +681,10 @@ namespace GarteRo
             {
                 buffer = PCNW_M3.PCNW_S3Constant.EnumName_SensorKind(PCNW_M3.PCNW_S3Parameter.Remote[15].Sensor1.Kind);
                 buffer += "\n";
-                buffer += String.Format("下限:" + PCNW_M3.PCNW_S3Constant.EnumFormat_Data(PCNW_M3.PCNW_S3Parameter.Remote[15].Sensor1.Kind), PCNW_M3.PCNW_S3Parameter.Remote[15].Sensor1.PermittedMax);
+                buffer += String.Format("下限:" + PCNW_M3.PCNW_S3Constant.EnumFormat_Data(PCNW_M3.PCNW_S3Parameter.Remote[15].Sensor1.Kind), PCNW_M3.PCNW_S3Parameter.Remote[15].Sensor1.PermittedMin);
                 buffer += PCNW_M3.PCNW_S3Constant.EnumName_Unit(PCNW_M3.PCNW_S3Parameter.Remote[15].Sensor1.Kind);
                 buffer += "\n";
-                buffer += String.Format("上限:" + PCNW_M3.PCNW_S3Constant.EnumFormat_Data(PCNW_M3.PCNW_S3Parameter.Remote[15].Sensor1.Kind), PCNW_M3.PCNW_S3Parameter.Remote[15].Sensor1.PermittedMin);
+                buffer += String.Format("上限:" + PCNW_M3.PCNW_S3Constant.EnumFormat_Data(PCNW_M3.PCNW_S3Parameter.Remote[15].Sensor1.Kind), PCNW_M3.PCNW_S3Parameter.Remote[15].Sensor1.PermittedMax);
                 buffer += PCNW_M3.PCNW_S3Constant.EnumName_Unit(PCNW_M3.PCNW_S3Parameter.Remote[15].Sensor1.Kind);
                 toolTipPCNWM3Main.Show(buffer, buttonR15S1);
             }
