@@ -402,10 +402,9 @@ namespace GarteRo
             }
 
             string s = "所要時間：";
-            // Day starts at 1, hence the minus one. Only days, hours and minutes are shown;
-            // seconds are dropped, and past about one month Day wraps into the month, which is not
-            // shown.
-            if ((t.Day - 1) > 0) { s += string.Format("{0}日", t.Day - 1); }
+            // Whole days are taken from the span since MinValue. Only days, hours and minutes are
+            // shown; seconds are dropped.
+            if ((t - DateTime.MinValue).Days > 0) { s += string.Format("{0}日", (t - DateTime.MinValue).Days); }
             if ((t.Hour) > 0) { s += string.Format("{0}時間", t.Hour); }
             if ((t.Minute) > 0) { s += string.Format("{0}分", t.Minute); }
 
