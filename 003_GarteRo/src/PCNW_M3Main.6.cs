@@ -231,8 +231,8 @@ namespace GarteRo
             labelYDispMax06.Text = string.Format("{0:0.0}", work.AbsoluteMax);
             labelYDispMin06.Text = string.Format("{0:0.0}", work.AbsoluteMin);
 
-            // Starts at the default DateTime, which is day 1 of the first month, so Day minus 1 is
-            // the number of whole days added.
+            // Starts at the default DateTime, so the time elapsed since it gives the number of
+            // whole days added.
             DateTime tmDateTime = new DateTime();
 
             // Adds the sampling interval 2048 times to get the time one measurement run covers.
@@ -248,7 +248,7 @@ namespace GarteRo
             string work2 = "所要時間：";
             // Only nonzero parts are appended, so a run of exactly 2 hours reads as hours with no
             // minutes, and seconds never appear.
-            if (tmDateTime.Day - 1 > 0) work2 += string.Format("{0}日", tmDateTime.Day - 1);
+            if ((tmDateTime - new DateTime()).Days > 0) work2 += string.Format("{0}日", (tmDateTime - new DateTime()).Days);
             if (tmDateTime.Hour > 0) work2 += string.Format("{0}時間", tmDateTime.Hour);
             if (tmDateTime.Minute > 0) work2 += string.Format("{0}分", tmDateTime.Minute);
             labelXDispMax06.Text = work2;
@@ -638,10 +638,10 @@ namespace GarteRo
               tmDateTime = tmDateTime.AddMilliseconds(PCNW_S3Parameter.Remote[7].Sampling);
           }
 
-          // Day counts from 1 on the default DateTime, hence the minus 1; zero-valued parts are
+          // Whole days are counted from the default DateTime; zero-valued parts are
           // left out of the text.
           string work2 = "所要時間：";
-          if (tmDateTime.Day - 1 > 0) work2 += string.Format("{0}日", tmDateTime.Day - 1);
+          if ((tmDateTime - new DateTime()).Days > 0) work2 += string.Format("{0}日", (tmDateTime - new DateTime()).Days);
           if (tmDateTime.Hour > 0) work2 += string.Format("{0}時間", tmDateTime.Hour);
           if (tmDateTime.Minute > 0) work2 += string.Format("{0}分", tmDateTime.Minute);
           labelXDispMax07.Text = work2;
