@@ -411,9 +411,9 @@ namespace GarteRo
             // lines and data.
             PCNW_S3Parameter.Set_Rect(7);
             Show_LimitLineMainLadyBug07(true);
-            // This redraw runs from index 0 to LastDisplayed. The Paint handler draws only 1 to
+            // This redraw runs from index 0 to LastDisplayed - 1. The Paint handler draws only 1 to
             // LastDisplayed - 1, so a later repaint can show fewer samples.
-            Show_GraphMainLadyBug07(0, PCNW_S3Parameter.Remote[7].LastDisplayed);
+            Show_GraphMainLadyBug07(0, PCNW_S3Parameter.Remote[7].LastDisplayed - 1);
         }
 
         private void buttonR07S2_MouseHover(object sender, EventArgs e)
@@ -448,7 +448,7 @@ namespace GarteRo
 
             PCNW_S3Parameter.Set_Rect(7);
             Show_LimitLineMainLadyBug07(true);
-            Show_GraphMainLadyBug07(0, PCNW_S3Parameter.Remote[7].LastDisplayed);
+            Show_GraphMainLadyBug07(0, PCNW_S3Parameter.Remote[7].LastDisplayed - 1);
         }
 
         private void buttonR07S3_MouseHover(object sender, EventArgs e)
@@ -486,7 +486,7 @@ namespace GarteRo
                 PCNW_S3Parameter.Remote[7].DispSensor, false);
             PCNW_S3Parameter.Set_Rect(7);
             Show_LimitLineMainLadyBug07(true);
-            Show_GraphMainLadyBug07(0, PCNW_S3Parameter.Remote[7].LastDisplayed);
+            Show_GraphMainLadyBug07(0, PCNW_S3Parameter.Remote[7].LastDisplayed - 1);
         }
         /*-2------------------------------------------------------------------------------------*/
         private void buttonWarning07_MouseHover(object sender, EventArgs e)
@@ -505,7 +505,7 @@ namespace GarteRo
         private void GraphBoxLadyBug07_Click(object sender, EventArgs e)
         {
             Show_LimitLineMainLadyBug07(true);
-            Show_GraphMainLadyBug07(0, PCNW_S3Parameter.Remote[7].LastDisplayed);
+            Show_GraphMainLadyBug07(0, PCNW_S3Parameter.Remote[7].LastDisplayed - 1);
         }
 
         private void GraphBoxLadyBug07_Paint(object sender, PaintEventArgs e)
@@ -515,7 +515,7 @@ namespace GarteRo
 
             Draw_LimitLineMainLadyBug07(g);
             // Repaints plot samples 1 to LastDisplayed - 1, while clicks plot from 0 to
-            // LastDisplayed.
+            // LastDisplayed - 1.
             Draw_GraphMainLadyBug07(g, 1, PCNW_S3Parameter.Remote[7].LastDisplayed - 1);
         }
 
