@@ -480,10 +480,9 @@ namespace GarteRo
 			// 呼び出しで再描画
 			// 一度クリアしてしまう
 			this.Show_LimitLineMainLadyBug00(true);
-			// This passes LastDisplayed as Stop, while Paint and the sensor buttons pass
-			// LastDisplayed-1. Because the drawing loop includes Stop, this path plots one sample
-			// more than the others.
-			this.Show_GraphMainLadyBug00(0,PCNW_S3Parameter.Remote[0].LastDisplayed);
+			// Like Paint and the sensor buttons, this passes LastDisplayed-1 as Stop, because the
+			// drawing loop includes Stop.
+			this.Show_GraphMainLadyBug00(0,PCNW_S3Parameter.Remote[0].LastDisplayed-1);
 		}
 		void GraphBoxLadyBug00_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
 		{

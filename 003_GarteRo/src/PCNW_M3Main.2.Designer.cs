@@ -42,7 +42,7 @@ namespace GarteRo
             labelYDispMin15.Text = PCNW_S3Parameter.EnumValue_SensorPermitted(15, PCNW_S3Parameter.Remote[15].DispSensor, false);
             PCNW_S3Parameter.Set_Rect(15);
             Show_LimitLineMainLadyBug15(true);
-            Show_GraphMainLadyBug15(0, PCNW_S3Parameter.Remote[15].LastDisplayed);
+            Show_GraphMainLadyBug15(0, PCNW_S3Parameter.Remote[15].LastDisplayed - 1);
         }
 
         #endregion
@@ -75,7 +75,7 @@ namespace GarteRo
             labelYDispMin15.Text = PCNW_S3Parameter.EnumValue_SensorPermitted(15, PCNW_S3Parameter.Remote[15].DispSensor, false);
             PCNW_S3Parameter.Set_Rect(15);
             Show_LimitLineMainLadyBug15(true);
-            Show_GraphMainLadyBug15(0, PCNW_S3Parameter.Remote[15].LastDisplayed);
+            Show_GraphMainLadyBug15(0, PCNW_S3Parameter.Remote[15].LastDisplayed - 1);
         }
         #endregion
 
@@ -95,7 +95,7 @@ namespace GarteRo
         private void GraphBoxLadyBug15_Click(object sender, EventArgs e)
         {
             Show_LimitLineMainLadyBug15(true);
-            Show_GraphMainLadyBug15(0, PCNW_S3Parameter.Remote[15].LastDisplayed);
+            Show_GraphMainLadyBug15(0, PCNW_S3Parameter.Remote[15].LastDisplayed - 1);
         }
 
         private void GraphBoxLadyBug15_Paint(object sender, PaintEventArgs e)

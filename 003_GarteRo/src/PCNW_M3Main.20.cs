@@ -356,9 +356,9 @@ namespace GarteRo
             // lines and the curve match the newly chosen sensor.
             PCNW_S3Parameter.Set_Rect(8);
             Show_LimitLineMainLadyBug08( true );
-            // The range passed here is 0 to LastDisplayed, while the Paint handler uses 1 to
+            // The range passed here is 0 to LastDisplayed - 1, while the Paint handler uses 1 to
             // LastDisplayed - 1.
-            Show_GraphMainLadyBug08(0, PCNW_S3Parameter.Remote[8].LastDisplayed);
+            Show_GraphMainLadyBug08(0, PCNW_S3Parameter.Remote[8].LastDisplayed - 1);
         }
 
         private void buttonR08S2_MouseHover(object sender, EventArgs e)    //2010.1.23
@@ -396,7 +396,7 @@ namespace GarteRo
             labelYDispMin08.Text = PCNW_S3Parameter.EnumValue_SensorPermitted(8, PCNW_S3Parameter.Remote[8].DispSensor, false );
             PCNW_S3Parameter.Set_Rect(8);
             Show_LimitLineMainLadyBug08( true );
-            Show_GraphMainLadyBug08(0, PCNW_S3Parameter.Remote[8].LastDisplayed);
+            Show_GraphMainLadyBug08(0, PCNW_S3Parameter.Remote[8].LastDisplayed - 1);
         }
 
         private void buttonR08S3_MouseHover(object sender, EventArgs e)    //2010.1.23
@@ -434,7 +434,7 @@ namespace GarteRo
             labelYDispMin08.Text = PCNW_S3Parameter.EnumValue_SensorPermitted(8, PCNW_S3Parameter.Remote[8].DispSensor, false );
             PCNW_S3Parameter.Set_Rect(8);
             Show_LimitLineMainLadyBug08( true );
-            Show_GraphMainLadyBug08(0, PCNW_S3Parameter.Remote[8].LastDisplayed);
+            Show_GraphMainLadyBug08(0, PCNW_S3Parameter.Remote[8].LastDisplayed - 1);
         }
 
         private void buttonWarning08_MouseHover(object sender, EventArgs e)
@@ -456,7 +456,7 @@ namespace GarteRo
         private void GraphBoxLadyBug08_Click(object sender, EventArgs e)
         {
             Show_LimitLineMainLadyBug08( true );
-            Show_GraphMainLadyBug08(0, PCNW_S3Parameter.Remote[8].LastDisplayed);
+            Show_GraphMainLadyBug08(0, PCNW_S3Parameter.Remote[8].LastDisplayed - 1);
         }
         
         /// <summary>

@@ -159,8 +159,8 @@ namespace GarteRo
             // by the scaling.
             PCNW_S3Parameter.Set_Rect(9);
             Show_LimitLineMainLadyBug09(true);
-            // The graph redraws from sample 0 up to LastDisplayed.
-            Show_GraphMainLadyBug09(0, PCNW_S3Parameter.Remote[9].LastDisplayed);
+            // The graph redraws from sample 0 up to LastDisplayed - 1.
+            Show_GraphMainLadyBug09(0, PCNW_S3Parameter.Remote[9].LastDisplayed - 1);
         }
         void buttonR09S2_MouseHover(object sender, EventArgs e)
         {
@@ -192,7 +192,7 @@ namespace GarteRo
 
             PCNW_S3Parameter.Set_Rect(9);
             Show_LimitLineMainLadyBug09(true);
-            Show_GraphMainLadyBug09(0, PCNW_S3Parameter.Remote[9].LastDisplayed);
+            Show_GraphMainLadyBug09(0, PCNW_S3Parameter.Remote[9].LastDisplayed - 1);
         }
         void buttonR09S3_MouseHover(object sender, EventArgs e)
         {
@@ -224,7 +224,7 @@ namespace GarteRo
 
             PCNW_S3Parameter.Set_Rect(9);
             Show_LimitLineMainLadyBug09(true);
-            Show_GraphMainLadyBug09(0, PCNW_S3Parameter.Remote[9].LastDisplayed);
+            Show_GraphMainLadyBug09(0, PCNW_S3Parameter.Remote[9].LastDisplayed - 1);
         }
         void buttonWarning09_MouseHover(object sender, EventArgs e)
         {
@@ -244,7 +244,7 @@ namespace GarteRo
         void GraphBoxLadyBug09_Click(object sender, EventArgs e)
         {
             Show_LimitLineMainLadyBug09(true);
-            Show_GraphMainLadyBug09(0, PCNW_S3Parameter.Remote[9].LastDisplayed);
+            Show_GraphMainLadyBug09(0, PCNW_S3Parameter.Remote[9].LastDisplayed - 1);
         }
         /// <summary>
         /// The paint handler uses the Graphics supplied with the event, which it does not own, so

@@ -26,7 +26,7 @@ namespace GarteRo
             Show_LimitLineMainLadyBug10(true);
             // This redraw clears the box again and then draws the limit lines, so the limit-line
             // call just above is repeated.
-            Show_GraphMainLadyBug10(0, PCNW_S3Parameter.Remote[PosYLimit].LastDisplayed);
+            Show_GraphMainLadyBug10(0, PCNW_S3Parameter.Remote[PosYLimit].LastDisplayed - 1);
         }
 
         private void buttonR10S2_MouseHover(object sender, EventArgs e)
@@ -65,7 +65,7 @@ namespace GarteRo
             labelYDispMin10.Text = PCNW_S3Parameter.EnumValue_SensorPermitted(PosYLimit, PCNW_S3Parameter.Remote[PosYLimit].DispSensor, false);
             PCNW_S3Parameter.Set_Rect(PosYLimit);
             Show_LimitLineMainLadyBug10(true);
-            Show_GraphMainLadyBug10(0, PCNW_S3Parameter.Remote[PosYLimit].LastDisplayed);
+            Show_GraphMainLadyBug10(0, PCNW_S3Parameter.Remote[PosYLimit].LastDisplayed - 1);
         }
 
         private void buttonR10S3_MouseHover(object sender, EventArgs e)
@@ -101,7 +101,7 @@ namespace GarteRo
             labelYDispMin10.Text = PCNW_S3Parameter.EnumValue_SensorPermitted(PosYLimit, PCNW_S3Parameter.Remote[PosYLimit].DispSensor, false);
             PCNW_S3Parameter.Set_Rect(PosYLimit);
             Show_LimitLineMainLadyBug10(true);
-            Show_GraphMainLadyBug10(0, PCNW_S3Parameter.Remote[PosYLimit].LastDisplayed);
+            Show_GraphMainLadyBug10(0, PCNW_S3Parameter.Remote[PosYLimit].LastDisplayed - 1);
         }
 
         private void buttonWarning10_MouseHover(object sender, EventArgs e)
@@ -122,7 +122,7 @@ namespace GarteRo
         private void GraphBoxLadyBug10_Click(object sender, EventArgs e)
         {
             Show_LimitLineMainLadyBug10(true);
-            Show_GraphMainLadyBug10(0, PCNW_S3Parameter.Remote[PosYLimit].LastDisplayed);
+            Show_GraphMainLadyBug10(0, PCNW_S3Parameter.Remote[PosYLimit].LastDisplayed - 1);
         }
 
         private void GraphBoxLadyBug10_Paint(object sender, PaintEventArgs e)
@@ -540,7 +540,7 @@ namespace GarteRo
             labelYDispMin11.Text = PCNW_S3Parameter.EnumValue_SensorPermitted(11, PCNW_S3Parameter.Remote[11].DispSensor, false);
             PCNW_S3Parameter.Set_Rect(11);
             Show_LimitLineMainLadyBug11(true);
-            Show_GraphMainLadyBug11(0, PCNW_S3Parameter.Remote[11].LastDisplayed);
+            Show_GraphMainLadyBug11(0, PCNW_S3Parameter.Remote[11].LastDisplayed - 1);
         }
 
         private void buttonR11S2_MouseHover(object sender, EventArgs e)
@@ -576,7 +576,7 @@ namespace GarteRo
             labelYDispMin11.Text = PCNW_S3Parameter.EnumValue_SensorPermitted(11, PCNW_S3Parameter.Remote[11].DispSensor, false);
             PCNW_S3Parameter.Set_Rect(11);
             Show_LimitLineMainLadyBug11(true);
-            Show_GraphMainLadyBug11(0, PCNW_S3Parameter.Remote[11].LastDisplayed);
+            Show_GraphMainLadyBug11(0, PCNW_S3Parameter.Remote[11].LastDisplayed - 1);
         }
 
         private void buttonR11S3_MouseHover(object sender, EventArgs e)

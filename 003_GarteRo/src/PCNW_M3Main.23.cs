@@ -27,7 +27,7 @@ namespace GarteRo
 		    // old sensor's range.
 		    PCNW_S3Parameter.Set_Rect(11);
 		    Show_LimitLineMainLadyBug11(true);
-		    Show_GraphMainLadyBug11(0,PCNW_S3Parameter.Remote[11].LastDisplayed);
+		    Show_GraphMainLadyBug11(0,PCNW_S3Parameter.Remote[11].LastDisplayed-1);
 		}
 		private void buttonWarning11_MouseHover(object sender, EventArgs e)
         {
@@ -43,7 +43,7 @@ namespace GarteRo
 		private void GraphBoxLadyBug11_Click(object sender, EventArgs e)
         {
 		    Show_LimitLineMainLadyBug11(true);
-		    Show_GraphMainLadyBug11(0,PCNW_S3Parameter.Remote[11].LastDisplayed);
+		    Show_GraphMainLadyBug11(0,PCNW_S3Parameter.Remote[11].LastDisplayed-1);
 		}
 		private void GraphBoxLadyBug11_Paint(object sender, PaintEventArgs e)
 		{
@@ -363,7 +363,7 @@ namespace GarteRo
 		    labelYDispMin12.Text   = PCNW_S3Parameter.EnumValue_SensorPermitted(12,PCNW_S3Parameter.Remote[12].DispSensor,false);
 		    PCNW_S3Parameter.Set_Rect(12);
 		    Show_LimitLineMainLadyBug12(true);
-		    Show_GraphMainLadyBug12(0,PCNW_S3Parameter.Remote[12].LastDisplayed);
+		    Show_GraphMainLadyBug12(0,PCNW_S3Parameter.Remote[12].LastDisplayed-1);
 		}
 		private void buttonR12S2_MouseHover(object sender, EventArgs e)
 		{
@@ -391,7 +391,7 @@ namespace GarteRo
 		    labelYDispMin12.Text   = PCNW_S3Parameter.EnumValue_SensorPermitted(12,PCNW_S3Parameter.Remote[12].DispSensor,false);
 		    PCNW_S3Parameter.Set_Rect(12);
 		    Show_LimitLineMainLadyBug12(true);
-		    Show_GraphMainLadyBug12(0,PCNW_S3Parameter.Remote[12].LastDisplayed);
+		    Show_GraphMainLadyBug12(0,PCNW_S3Parameter.Remote[12].LastDisplayed-1);
 		}
 		private void buttonR12S3_MouseHover(object sender, EventArgs e)
 		{
@@ -419,7 +419,7 @@ namespace GarteRo
 		    labelYDispMin12.Text   = PCNW_S3Parameter.EnumValue_SensorPermitted(12,PCNW_S3Parameter.Remote[12].DispSensor,false);
 		    PCNW_S3Parameter.Set_Rect(12);
 		    Show_LimitLineMainLadyBug12(true);
-		    Show_GraphMainLadyBug12(0,PCNW_S3Parameter.Remote[12].LastDisplayed);
+		    Show_GraphMainLadyBug12(0,PCNW_S3Parameter.Remote[12].LastDisplayed-1);
 		}
 		private void buttonWarning12_MouseHover(object sender, EventArgs e)
 		{
@@ -433,7 +433,7 @@ namespace GarteRo
 		private void GraphBoxLadyBug12_Click(object sender, EventArgs e)
 		{
 		    Show_LimitLineMainLadyBug12(true);
-		    Show_GraphMainLadyBug12(0,PCNW_S3Parameter.Remote[12].LastDisplayed);
+		    Show_GraphMainLadyBug12(0,PCNW_S3Parameter.Remote[12].LastDisplayed-1);
 		}
 		private void GraphBoxLadyBug12_Paint(object sender, PaintEventArgs e)
 		{

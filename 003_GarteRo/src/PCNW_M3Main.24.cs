@@ -386,7 +386,7 @@ namespace GarteRo
             // Clears the box and draws the limit lines. The graph call below clears and redraws
             // them again together with the data.
             Show_LimitLineMainLadyBug13(true);
-            Show_GraphMainLadyBug13(0, PCNW_S3Parameter.Remote[13].LastDisplayed);
+            Show_GraphMainLadyBug13(0, PCNW_S3Parameter.Remote[13].LastDisplayed - 1);
         }
 
         /// <summary>
@@ -429,7 +429,7 @@ namespace GarteRo
             // グラフ表示用
             PCNW_S3Parameter.Set_Rect(13);
             Show_LimitLineMainLadyBug13(true);
-            Show_GraphMainLadyBug13(0, PCNW_S3Parameter.Remote[13].LastDisplayed);
+            Show_GraphMainLadyBug13(0, PCNW_S3Parameter.Remote[13].LastDisplayed - 1);
 
         }
 
@@ -472,7 +472,7 @@ namespace GarteRo
             PCNW_S3Parameter.Set_Rect(13);
 
             Show_LimitLineMainLadyBug13(true);
-            Show_GraphMainLadyBug13(0, PCNW_S3Parameter.Remote[13].LastDisplayed);
+            Show_GraphMainLadyBug13(0, PCNW_S3Parameter.Remote[13].LastDisplayed - 1);
         }
 
 
@@ -499,7 +499,7 @@ namespace GarteRo
         private void GraphBoxLadyBug13_Click(object sender, EventArgs e)
         {
             Show_LimitLineMainLadyBug13(true);
-            Show_GraphMainLadyBug13(0, PCNW_S3Parameter.Remote[13].LastDisplayed);
+            Show_GraphMainLadyBug13(0, PCNW_S3Parameter.Remote[13].LastDisplayed - 1);
         }
         /// <summary>
         /// 肝膓13グラフボックスを再表示する
@@ -512,8 +512,8 @@ namespace GarteRo
             g.Clear(Color.FromName("Gray"));
             Draw_LimitLineMainLadyBug13(g);
             // The repaint draws indices 1 to LastDisplayed - 1. Click and sensor-button redraws
-            // pass 0 to LastDisplayed, and the range check in Draw_GraphMainLadyBug13 applies to
-            // both.
+            // pass 0 to LastDisplayed - 1, and the range check in Draw_GraphMainLadyBug13 applies
+            // to both.
             Draw_GraphMainLadyBug13(g, 1, PCNW_S3Parameter.Remote[13].LastDisplayed - 1);
         }
         /// <summary>

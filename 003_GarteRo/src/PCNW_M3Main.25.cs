@@ -187,9 +187,9 @@ namespace GarteRo
             // Rect[14].
             PCNW_M3.PCNW_S3Parameter.Set_Rect(14);
             // The limit lines are drawn with a clear, then Show_GraphMainLadyBug14 clears and
-            // redraws them along with the curve from sample 0 to LastDisplayed.
+            // redraws them along with the curve from sample 0 to LastDisplayed - 1.
             Show_LimitLineMainLadyBug14(true);
-            Show_GraphMainLadyBug14(0, PCNW_M3.PCNW_S3Parameter.Remote[14].LastDisplayed);
+            Show_GraphMainLadyBug14(0, PCNW_M3.PCNW_S3Parameter.Remote[14].LastDisplayed - 1);
         }
         #endregion
 
@@ -225,7 +225,7 @@ namespace GarteRo
 
             PCNW_M3.PCNW_S3Parameter.Set_Rect(14);
             Show_LimitLineMainLadyBug14(true);
-            Show_GraphMainLadyBug14(0, PCNW_M3.PCNW_S3Parameter.Remote[14].LastDisplayed);
+            Show_GraphMainLadyBug14(0, PCNW_M3.PCNW_S3Parameter.Remote[14].LastDisplayed - 1);
         }
         #endregion
 
@@ -260,7 +260,7 @@ namespace GarteRo
 
             PCNW_M3.PCNW_S3Parameter.Set_Rect(14);
             Show_LimitLineMainLadyBug14(true);
-            Show_GraphMainLadyBug14(0, PCNW_M3.PCNW_S3Parameter.Remote[14].LastDisplayed);
+            Show_GraphMainLadyBug14(0, PCNW_M3.PCNW_S3Parameter.Remote[14].LastDisplayed - 1);
         }
         #endregion
         #endregion
@@ -285,10 +285,10 @@ namespace GarteRo
         //Main画面のグラフ
         private void GraphBoxLadyBug14_Click(object sender, EventArgs e)
         {
-            // Redraws through CreateGraphics on click, using the range 0 to LastDisplayed, which
-            // differs from the range used by Paint.
+            // Redraws through CreateGraphics on click, using the range 0 to LastDisplayed - 1,
+            // which starts one sample before the range used by Paint.
             Show_LimitLineMainLadyBug14(true);
-            Show_GraphMainLadyBug14(0, PCNW_M3.PCNW_S3Parameter.Remote[14].LastDisplayed);
+            Show_GraphMainLadyBug14(0, PCNW_M3.PCNW_S3Parameter.Remote[14].LastDisplayed - 1);
         }
 
         /// <summary>
@@ -708,7 +708,7 @@ namespace GarteRo
 
             PCNW_M3.PCNW_S3Parameter.Set_Rect(15);
             Show_LimitLineMainLadyBug15(true);
-            Show_GraphMainLadyBug15(0, PCNW_M3.PCNW_S3Parameter.Remote[15].LastDisplayed);
+            Show_GraphMainLadyBug15(0, PCNW_M3.PCNW_S3Parameter.Remote[15].LastDisplayed - 1);
         }
         #endregion
         #endregion

@@ -427,7 +427,7 @@ namespace GarteRo
             // Set_Rect comes before both redraws so they use the scale for the new sensor.
             PCNW_S3Parameter.Set_Rect ( 3 ) ;
             Show_LimitLineMainLadyBug03 ( true ) ;
-            Show_GraphMainLadyBug03 ( 0 , PCNW_S3Parameter.Remote [ 3 ].LastDisplayed ) ;
+            Show_GraphMainLadyBug03 ( 0 , PCNW_S3Parameter.Remote [ 3 ].LastDisplayed - 1 ) ;
         }
 
         private void buttonR03S2_MouseHover ( object sender , EventArgs e )
@@ -458,7 +458,7 @@ namespace GarteRo
             labelYDispMin03.Text = PCNW_S3Parameter.EnumValue_SensorPermitted ( 3 , PCNW_S3Parameter.Remote [ 3 ].DispSensor , false ) ;
             PCNW_S3Parameter.Set_Rect ( 3 ) ;
             Show_LimitLineMainLadyBug03 ( true ) ;
-            Show_GraphMainLadyBug03 ( 0 , PCNW_S3Parameter.Remote [ 3 ].LastDisplayed ) ;
+            Show_GraphMainLadyBug03 ( 0 , PCNW_S3Parameter.Remote [ 3 ].LastDisplayed - 1 ) ;
         }
 
         private void buttonR03S3_MouseHover ( object sender , EventArgs e )
@@ -490,7 +490,7 @@ namespace GarteRo
             labelYDispMin03.Text = PCNW_S3Parameter.EnumValue_SensorPermitted ( 3 , PCNW_S3Parameter.Remote [ 3 ].DispSensor , false ) ;
             PCNW_S3Parameter.Set_Rect ( 3 ) ;
             Show_LimitLineMainLadyBug03 ( true ) ;
-            Show_GraphMainLadyBug03 ( 0 , PCNW_S3Parameter.Remote [ 3 ].LastDisplayed ) ;
+            Show_GraphMainLadyBug03 ( 0 , PCNW_S3Parameter.Remote [ 3 ].LastDisplayed - 1 ) ;
         }
 
         private void buttonWarning03_MouseHover ( object sender , EventArgs e )
@@ -508,9 +508,9 @@ namespace GarteRo
 
         private void GraphBoxLadyBug03_Click ( object sender , EventArgs e )
         {
-            // Clicking the box forces a full redraw over indexes 0 to LastDisplayed.
+            // Clicking the box forces a full redraw over indexes 0 to LastDisplayed - 1.
             Show_LimitLineMainLadyBug03 ( true ) ;
-            Show_GraphMainLadyBug03 ( 0 , PCNW_S3Parameter.Remote [ 3 ].LastDisplayed ) ;
+            Show_GraphMainLadyBug03 ( 0 , PCNW_S3Parameter.Remote [ 3 ].LastDisplayed - 1 ) ;
         }
 
         private void GraphBoxLadyBug03_Paint ( object sender , PaintEventArgs e )
