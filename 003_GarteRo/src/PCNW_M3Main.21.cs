@@ -169,10 +169,10 @@ namespace GarteRo
             {
                 msg = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Parameter.Remote[9].Sensor2.Kind);
                 msg += "\n";
-                msg += string.Format("下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[9].Sensor2.Kind), PCNW_S3Parameter.Remote[9].Sensor2.PermittedMax);
+                msg += string.Format("下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[9].Sensor2.Kind), PCNW_S3Parameter.Remote[9].Sensor2.PermittedMin);
                 msg += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[9].Sensor2.Kind);
                 msg += "\n";
-                msg += string.Format("上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[9].Sensor2.Kind), PCNW_S3Parameter.Remote[9].Sensor2.PermittedMin);
+                msg += string.Format("上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[9].Sensor2.Kind), PCNW_S3Parameter.Remote[9].Sensor2.PermittedMax);
                 msg += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[9].Sensor2.Kind);
                 toolTipPCNWM3Main.Show(msg, buttonR09S2);
             }
@@ -201,10 +201,10 @@ namespace GarteRo
             {
                 msg = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Parameter.Remote[9].Sensor3.Kind);
                 msg += "\n";
-                msg += string.Format("下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[9].Sensor3.Kind), PCNW_S3Parameter.Remote[9].Sensor3.PermittedMax);
+                msg += string.Format("下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[9].Sensor3.Kind), PCNW_S3Parameter.Remote[9].Sensor3.PermittedMin);
                 msg += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[9].Sensor3.Kind);
                 msg += "\n";
-                msg += string.Format("上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[9].Sensor3.Kind), PCNW_S3Parameter.Remote[9].Sensor3.PermittedMin);
+                msg += string.Format("上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[9].Sensor3.Kind), PCNW_S3Parameter.Remote[9].Sensor3.PermittedMax);
                 msg += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[9].Sensor3.Kind);
                 toolTipPCNWM3Main.Show(msg, buttonR09S3);
             }
@@ -561,10 +561,10 @@ namespace GarteRo
             {
                 msg = PCNW_S3Constant.EnumName_SensorKind(PCNW_S3Parameter.Remote[PosYLimit].Sensor1.Kind);
                 msg += "\n";
-                msg += string.Format("下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[PosYLimit].Sensor1.Kind), PCNW_S3Parameter.Remote[PosYLimit].Sensor1.PermittedMax);
+                msg += string.Format("下限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[PosYLimit].Sensor1.Kind), PCNW_S3Parameter.Remote[PosYLimit].Sensor1.PermittedMin);
                 msg += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[PosYLimit].Sensor1.Kind);
                 msg += "\n";
-                msg += string.Format("上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[PosYLimit].Sensor1.Kind), PCNW_S3Parameter.Remote[PosYLimit].Sensor1.PermittedMin);
+                msg += string.Format("上限:" + PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[PosYLimit].Sensor1.Kind), PCNW_S3Parameter.Remote[PosYLimit].Sensor1.PermittedMax);
                 msg += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[PosYLimit].Sensor1.Kind);
 
                 toolTipPCNWM3Main.Show(msg, buttonR10S1);
