@@ -139,7 +139,7 @@ namespace GarteRo
                             Point[] drawPointOrange = new Point[Stop - Start + 1];
                             for (int j = Start; j <= Stop; j++)
                             {
-                                temp = PCNW_S3Parameter.Data[15].CalculatedData1[j] - PCNW_S3Parameter.Remote[15].Sensor2.AbsoluteMin;
+                                temp = PCNW_S3Parameter.Data[15].CalculatedData2[j] - PCNW_S3Parameter.Remote[15].Sensor2.AbsoluteMin;
                                 double conv = j * PCNW_S3Parameter.Rect[15].Coef_SX;
                                 drawPointOrange[j - Start].X = (int)conv;
                                 conv = PCNW_S3Parameter.Rect[15].Coef_SY * temp;
@@ -153,7 +153,7 @@ namespace GarteRo
                             Point[] drawPointMagenta = new Point[Stop - Start + 1];
                             for (int j = Start; j <= Stop; j++)
                             {
-                                temp = PCNW_S3Parameter.Data[15].CalculatedData1[j] - PCNW_S3Parameter.Remote[15].Sensor3.AbsoluteMin;
+                                temp = PCNW_S3Parameter.Data[15].CalculatedData3[j] - PCNW_S3Parameter.Remote[15].Sensor3.AbsoluteMin;
                                 double conv = j * PCNW_S3Parameter.Rect[15].Coef_SX;
                                 drawPointMagenta[j - Start].X = (int)conv;
                                 conv = PCNW_S3Parameter.Rect[15].Coef_SY * temp;
@@ -222,7 +222,7 @@ namespace GarteRo
                         Point[] drawPointOrange = new Point[end];
                         for (int j = 0; j < end; j++)
                         {
-                            temp = PCNW_S3Parameter.Data[15].CalculatedData1[j] - PCNW_S3Parameter.Remote[15].Sensor2.AbsoluteMin;
+                            temp = PCNW_S3Parameter.Data[15].CalculatedData2[j] - PCNW_S3Parameter.Remote[15].Sensor2.AbsoluteMin;
                             double conv = j * PCNW_S3Parameter.Rect[15].Coef_LX;       // 横軸
                             drawPointOrange[j].X = (int)conv;
                             conv = PCNW_S3Parameter.Rect[15].Coef_LY * temp;
@@ -235,7 +235,7 @@ namespace GarteRo
                         Point[] drawPointMagenta = new Point[end];
                         for (int j = 0; j < end; j++)
                         {
-                            temp = PCNW_S3Parameter.Data[15].CalculatedData1[j] - PCNW_S3Parameter.Remote[15].Sensor3.AbsoluteMin;
+                            temp = PCNW_S3Parameter.Data[15].CalculatedData3[j] - PCNW_S3Parameter.Remote[15].Sensor3.AbsoluteMin;
                             double conv = j * PCNW_S3Parameter.Rect[15].Coef_LX;       // 横軸
                             drawPointMagenta[j].X = (int)conv;
                             conv = PCNW_S3Parameter.Rect[15].Coef_LY * temp;

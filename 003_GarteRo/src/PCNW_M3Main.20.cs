@@ -86,7 +86,7 @@ namespace GarteRo
                         Point[] BluePoint = new Point[lastdisp];
                         for( int i = 0; i < lastdisp; i++ )
                         {
-                            d  = PCNW_S3Parameter.Data[7].CalculatedData1[i] - PCNW_S3Parameter.Remote[7].Sensor2.AbsoluteMin;
+                            d  = PCNW_S3Parameter.Data[7].CalculatedData2[i] - PCNW_S3Parameter.Remote[7].Sensor2.AbsoluteMin;
                             BluePoint[i].X = (int)(i * PCNW_S3Parameter.Rect[7].Coef_LX);
                             BluePoint[i].Y = 260 - (int)(PCNW_S3Parameter.Rect[7].Coef_LY * d);
                         }
@@ -98,7 +98,7 @@ namespace GarteRo
                         Point[] MagentaPoint = new Point[lastdisp];
                         for( int i = 0; i < lastdisp; i++ )
                         {
-                            d  = PCNW_S3Parameter.Data[7].CalculatedData1[i] - PCNW_S3Parameter.Remote[7].Sensor3.AbsoluteMin;
+                            d  = PCNW_S3Parameter.Data[7].CalculatedData3[i] - PCNW_S3Parameter.Remote[7].Sensor3.AbsoluteMin;
                             MagentaPoint[i].X = (int)(i * PCNW_S3Parameter.Rect[7].Coef_LX);
                             MagentaPoint[i].Y = 260 - (int)(PCNW_S3Parameter.Rect[7].Coef_LY * d);
                         }
@@ -521,7 +521,7 @@ namespace GarteRo
                     Point[] BluePoint = new Point[Stop - Start + 1];
                     for( int i = Start; i <= Stop; i++ )
                     {
-                        d  = PCNW_S3Parameter.Data[8].CalculatedData1[i] - PCNW_S3Parameter.Remote[8].Sensor2.AbsoluteMin;
+                        d  = PCNW_S3Parameter.Data[8].CalculatedData2[i] - PCNW_S3Parameter.Remote[8].Sensor2.AbsoluteMin;
                         BluePoint[i - Start].X = (int)(i * PCNW_S3Parameter.Rect[8].Coef_SX);
                         BluePoint[i - Start].Y = 260 - (int)(PCNW_S3Parameter.Rect[8].Coef_SY * d);     //////////////////////////
                     }
@@ -533,7 +533,7 @@ namespace GarteRo
                     Point[] MagentaPoint = new Point[Stop - Start + 1];
                     for( int i = Start; i <= Stop; i++ )
                     {
-                        d  = PCNW_S3Parameter.Data[8].CalculatedData1[i] - PCNW_S3Parameter.Remote[8].Sensor3.AbsoluteMin;
+                        d  = PCNW_S3Parameter.Data[8].CalculatedData3[i] - PCNW_S3Parameter.Remote[8].Sensor3.AbsoluteMin;
                         MagentaPoint[i - Start].X = (int)(i * PCNW_S3Parameter.Rect[8].Coef_SX);
                         MagentaPoint[i - Start].Y = 260 - (int)(PCNW_S3Parameter.Rect[8].Coef_SY * d);     //////////////////////////
                     }
@@ -594,7 +594,7 @@ namespace GarteRo
                         Point[] BluePoint = new Point[lastdisp];
                         for( int i = 0; i < lastdisp; i++ )
                         {
-                            d  = PCNW_S3Parameter.Data[8].CalculatedData1[i] - PCNW_S3Parameter.Remote[8].Sensor2.AbsoluteMin;
+                            d  = PCNW_S3Parameter.Data[8].CalculatedData2[i] - PCNW_S3Parameter.Remote[8].Sensor2.AbsoluteMin;
                             BluePoint[i].X = (int)(i * PCNW_S3Parameter.Rect[8].Coef_LX);
                             BluePoint[i].Y = 260 - (int)(PCNW_S3Parameter.Rect[8].Coef_LY * d);
                         }
@@ -606,7 +606,7 @@ namespace GarteRo
                         Point[] MagentaPoint = new Point[lastdisp];
                         for( int i = 0; i < lastdisp; i++ )
                         {
-                            d  = PCNW_S3Parameter.Data[8].CalculatedData1[i] - PCNW_S3Parameter.Remote[8].Sensor3.AbsoluteMin;
+                            d  = PCNW_S3Parameter.Data[8].CalculatedData3[i] - PCNW_S3Parameter.Remote[8].Sensor3.AbsoluteMin;
                             MagentaPoint[i].X = (int)(i * PCNW_S3Parameter.Rect[8].Coef_LX);
                             MagentaPoint[i].Y = 260 - (int)(PCNW_S3Parameter.Rect[8].Coef_LY * d);
                         }

@@ -293,7 +293,7 @@ namespace GarteRo
                     Point[] RawData2 = new Point[Stop - Start + 1];
                     for (int i = Start; i <= Stop; i++)
                     {
-                        post = PCNW_S3Parameter.Data[9].CalculatedData1[i] - PCNW_S3Parameter.Remote[9].Sensor2.AbsoluteMin;
+                        post = PCNW_S3Parameter.Data[9].CalculatedData2[i] - PCNW_S3Parameter.Remote[9].Sensor2.AbsoluteMin;
                         RawData2[i - Start].X = (int)(i * PCNW_S3Parameter.Rect[9].Coef_SX);
                         RawData2[i - Start].Y = 260 - (int)(PCNW_S3Parameter.Rect[9].Coef_SY * post);
                     }
@@ -304,7 +304,7 @@ namespace GarteRo
                     Point[] RawData3 = new Point[Stop - Start + 1];
                     for (int i = Start; i <= Stop; i++)
                     {
-                        post = PCNW_S3Parameter.Data[9].CalculatedData1[i] - PCNW_S3Parameter.Remote[9].Sensor3.AbsoluteMin;
+                        post = PCNW_S3Parameter.Data[9].CalculatedData3[i] - PCNW_S3Parameter.Remote[9].Sensor3.AbsoluteMin;
                         RawData3[i - Start].X = (int)(i * PCNW_S3Parameter.Rect[9].Coef_SX);
                         RawData3[i - Start].Y = 260 - (int)(PCNW_S3Parameter.Rect[9].Coef_SY * post);
                     }
@@ -365,7 +365,7 @@ namespace GarteRo
                         Point[] MainData2 = new Point[end];
                         for (int i = 0; i < end; i++)
                         {
-                            post = PCNW_S3Parameter.Data[9].CalculatedData1[i] - PCNW_S3Parameter.Remote[9].Sensor2.AbsoluteMin;
+                            post = PCNW_S3Parameter.Data[9].CalculatedData2[i] - PCNW_S3Parameter.Remote[9].Sensor2.AbsoluteMin;
                             MainData2[i].X = (int)(i * PCNW_S3Parameter.Rect[9].Coef_LX);
                             MainData2[i].Y = 260 - (int)(PCNW_S3Parameter.Rect[9].Coef_LY * post);
                         }
@@ -376,7 +376,7 @@ namespace GarteRo
                         Point[] MainData3 = new Point[end];
                         for (int i = 0; i < end; i++)
                         {
-                            post = PCNW_S3Parameter.Data[9].CalculatedData1[i] - PCNW_S3Parameter.Remote[9].Sensor3.AbsoluteMin;
+                            post = PCNW_S3Parameter.Data[9].CalculatedData3[i] - PCNW_S3Parameter.Remote[9].Sensor3.AbsoluteMin;
                             MainData3[i].X = (int)(i * PCNW_S3Parameter.Rect[9].Coef_LX);
                             MainData3[i].Y = 260 - (int)(PCNW_S3Parameter.Rect[9].Coef_LY * post);
                         }

@@ -184,7 +184,7 @@ namespace GarteRo
                         points = new Point[Stop - Start + 1];
                         for (int i = Start; i <= Stop; i++)
                         {
-                            dbl = PCNW_S3Parameter.Data[PosYLimit].CalculatedData1[i] -
+                            dbl = PCNW_S3Parameter.Data[PosYLimit].CalculatedData2[i] -
                                 PCNW_S3Parameter.Remote[PosYLimit].Sensor2.AbsoluteMin;
                             double x = i * PCNW_S3Parameter.Rect[PosYLimit].Coef_SX;
                             points[i - Start].X = (int)x;
@@ -198,7 +198,7 @@ namespace GarteRo
                         points = new Point[Stop - Start + 1];
                         for (int i = Start; i <= Stop; i++)
                         {
-                            dbl = PCNW_S3Parameter.Data[PosYLimit].CalculatedData1[i] -
+                            dbl = PCNW_S3Parameter.Data[PosYLimit].CalculatedData3[i] -
                                 PCNW_S3Parameter.Remote[PosYLimit].Sensor3.AbsoluteMin;
                             double x = i * PCNW_S3Parameter.Rect[PosYLimit].Coef_SX;
                             points[i - Start].X = (int)x;
@@ -275,7 +275,7 @@ namespace GarteRo
                         points = new Point[lngMax];
                         for (int i = 0; i < lngMax; i++)
                         {
-                            dbl = PCNW_S3Parameter.Data[PosYLimit].CalculatedData1[i] -
+                            dbl = PCNW_S3Parameter.Data[PosYLimit].CalculatedData2[i] -
                                 PCNW_S3Parameter.Remote[PosYLimit].Sensor2.AbsoluteMin;
                             double x = i * PCNW_S3Parameter.Rect[PosYLimit].Coef_LX;
                             points[i].X = (int)x;
@@ -289,7 +289,7 @@ namespace GarteRo
                         points = new Point[lngMax];
                         for (int i = 0; i < lngMax; i++)
                         {
-                            dbl = PCNW_S3Parameter.Data[PosYLimit].CalculatedData1[i] -
+                            dbl = PCNW_S3Parameter.Data[PosYLimit].CalculatedData3[i] -
                                 PCNW_S3Parameter.Remote[PosYLimit].Sensor3.AbsoluteMin;
                             double x = i * PCNW_S3Parameter.Rect[PosYLimit].Coef_LX;
                             points[i].X = (int)x;

@@ -92,7 +92,7 @@ namespace GarteRo
                     System.Drawing.Point[] p2=new System.Drawing.Point[(Stop-Start)+1];
 		            for (int i=Start;i<=Stop;i++)
                     {
-		                diff=PCNW_S3Parameter.Data[11].CalculatedData1[i]-PCNW_S3Parameter.Remote[11].Sensor2.AbsoluteMin;
+		                diff=PCNW_S3Parameter.Data[11].CalculatedData2[i]-PCNW_S3Parameter.Remote[11].Sensor2.AbsoluteMin;
                         p2[i-Start].X=(int)(Convert.ToDouble(i)*PCNW_S3Parameter.Rect[11].Coef_SX);
                         p2[i-Start].Y=260-(int)(PCNW_S3Parameter.Rect[11].Coef_SY*diff);
 		            }
@@ -103,7 +103,7 @@ namespace GarteRo
                     System.Drawing.Point[] p3=new System.Drawing.Point[(Stop-Start)+1];
 		            for (int i=Start;i<=Stop;i++)
                     {
-		                diff=PCNW_S3Parameter.Data[11].CalculatedData1[i]-PCNW_S3Parameter.Remote[11].Sensor3.AbsoluteMin;
+		                diff=PCNW_S3Parameter.Data[11].CalculatedData3[i]-PCNW_S3Parameter.Remote[11].Sensor3.AbsoluteMin;
                         p3[i-Start].X=(int)(Convert.ToDouble(i)*PCNW_S3Parameter.Rect[11].Coef_SX);
                         p3[i-Start].Y=260-(int)(PCNW_S3Parameter.Rect[11].Coef_SY*diff);
 		            }
@@ -160,7 +160,7 @@ namespace GarteRo
                         System.Drawing.Point[] p2=new System.Drawing.Point[Stop];
 		                for (int i=0;i<Stop;i++)
                         {
-		                    diff=PCNW_S3Parameter.Data[11].CalculatedData1[i]-PCNW_S3Parameter.Remote[11].Sensor2.AbsoluteMin;
+		                    diff=PCNW_S3Parameter.Data[11].CalculatedData2[i]-PCNW_S3Parameter.Remote[11].Sensor2.AbsoluteMin;
                             p2[i].X=(int)(Convert.ToDouble(i)*PCNW_S3Parameter.Rect[11].Coef_LX);
                             p2[i].Y=260-(int)(PCNW_S3Parameter.Rect[11].Coef_LY*diff);
 		                }
@@ -171,7 +171,7 @@ namespace GarteRo
                         System.Drawing.Point[] p3=new System.Drawing.Point[Stop];
 		                for (int i=0;i<Stop;i++)
                         {
-		                    diff=PCNW_S3Parameter.Data[11].CalculatedData1[i]-PCNW_S3Parameter.Remote[11].Sensor3.AbsoluteMin;
+		                    diff=PCNW_S3Parameter.Data[11].CalculatedData3[i]-PCNW_S3Parameter.Remote[11].Sensor3.AbsoluteMin;
                             p3[i].X=(int)(Convert.ToDouble(i)*PCNW_S3Parameter.Rect[11].Coef_LX);
                             p3[i].Y=260-(int)(PCNW_S3Parameter.Rect[11].Coef_LY*diff);
 		                }
@@ -467,7 +467,7 @@ namespace GarteRo
                     System.Drawing.Point[] p2=new System.Drawing.Point[(Stop-Start)+1];
 		            for (int i=Start;i<=Stop;i++)
                     {
-		                diff=PCNW_S3Parameter.Data[12].CalculatedData1[i]-PCNW_S3Parameter.Remote[12].Sensor2.AbsoluteMin;
+		                diff=PCNW_S3Parameter.Data[12].CalculatedData2[i]-PCNW_S3Parameter.Remote[12].Sensor2.AbsoluteMin;
                         p2[i-Start].X=(int)(Convert.ToDouble(i)*PCNW_S3Parameter.Rect[12].Coef_SX);
                         p2[i-Start].Y=260-(int)(PCNW_S3Parameter.Rect[12].Coef_SY*diff);
 		            }
@@ -478,7 +478,7 @@ namespace GarteRo
                     System.Drawing.Point[] p3=new System.Drawing.Point[(Stop-Start)+1];
 		            for (int i=Start;i<=Stop;i++)
                     {
-		                diff=PCNW_S3Parameter.Data[12].CalculatedData1[i]-PCNW_S3Parameter.Remote[12].Sensor3.AbsoluteMin;
+		                diff=PCNW_S3Parameter.Data[12].CalculatedData3[i]-PCNW_S3Parameter.Remote[12].Sensor3.AbsoluteMin;
                         p3[i-Start].X=(int)(Convert.ToDouble(i)*PCNW_S3Parameter.Rect[12].Coef_SX);
                         p3[i-Start].Y=260-(int)(PCNW_S3Parameter.Rect[12].Coef_SY*diff);
 		            }

@@ -70,7 +70,7 @@ namespace GarteRo
                         for (int i = 0; i < data_size; i++)
                         {
 
-                            tmp = PCNW_S3Parameter.Data[12].CalculatedData1[i] - PCNW_S3Parameter.Remote[12].Sensor2.AbsoluteMin;
+                            tmp = PCNW_S3Parameter.Data[12].CalculatedData2[i] - PCNW_S3Parameter.Remote[12].Sensor2.AbsoluteMin;
 
                             double buf = i * PCNW_S3Parameter.Rect[12].Coef_LX;
                             Point_DataLine1[i].X = (int)buf;
@@ -91,7 +91,7 @@ namespace GarteRo
                         for (int i = 0; i < data_size; i++)
                         {
 
-                            tmp = PCNW_S3Parameter.Data[12].CalculatedData1[i] - PCNW_S3Parameter.Remote[12].Sensor3.AbsoluteMin;
+                            tmp = PCNW_S3Parameter.Data[12].CalculatedData3[i] - PCNW_S3Parameter.Remote[12].Sensor3.AbsoluteMin;
 
                             double buf = i * PCNW_S3Parameter.Rect[12].Coef_LX;
                             Point_DataLine2[i].X = (int)buf;
@@ -578,7 +578,7 @@ namespace GarteRo
                     for (int i = Start; i <= Stop; i++)
                     {
 
-                        tmp = PCNW_S3Parameter.Data[13].CalculatedData1[i] - PCNW_S3Parameter.Remote[13].Sensor2.AbsoluteMin;
+                        tmp = PCNW_S3Parameter.Data[13].CalculatedData2[i] - PCNW_S3Parameter.Remote[13].Sensor2.AbsoluteMin;
 
                         double buf = i * PCNW_S3Parameter.Rect[13].Coef_SX;
                         Point_DataLine1[i - Start].X = (int)buf;
@@ -599,7 +599,7 @@ namespace GarteRo
                     for (int i = Start; i <= Stop; i++)
                     {
 
-                        tmp = PCNW_S3Parameter.Data[13].CalculatedData1[i] - PCNW_S3Parameter.Remote[13].Sensor3.AbsoluteMin;
+                        tmp = PCNW_S3Parameter.Data[13].CalculatedData3[i] - PCNW_S3Parameter.Remote[13].Sensor3.AbsoluteMin;
 
                         double buf = i * PCNW_S3Parameter.Rect[13].Coef_SX;
                         Point_DataLine2[i - Start].X = (int)buf;
@@ -679,7 +679,7 @@ namespace GarteRo
                         for (int i = 0; i < data_size; i++)
                         {
 
-                            tmp = PCNW_S3Parameter.Data[13].CalculatedData1[i] - PCNW_S3Parameter.Remote[13].Sensor2.AbsoluteMin;
+                            tmp = PCNW_S3Parameter.Data[13].CalculatedData2[i] - PCNW_S3Parameter.Remote[13].Sensor2.AbsoluteMin;
 
                             double buf = i * PCNW_S3Parameter.Rect[13].Coef_LX;
                             Point_DataLine1[i].X = (int)buf;
@@ -700,7 +700,7 @@ namespace GarteRo
                         for (int i = 0; i < data_size; i++)
                         {
 
-                            tmp = PCNW_S3Parameter.Data[13].CalculatedData1[i] - PCNW_S3Parameter.Remote[13].Sensor3.AbsoluteMin;
+                            tmp = PCNW_S3Parameter.Data[13].CalculatedData3[i] - PCNW_S3Parameter.Remote[13].Sensor3.AbsoluteMin;
 
                             double buf = i * PCNW_S3Parameter.Rect[13].Coef_LX;
                             Point_DataLine2[i].X = (int)buf;
