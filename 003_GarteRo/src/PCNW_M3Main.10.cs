@@ -362,11 +362,10 @@ namespace GarteRo
 				dt = dt.AddMilliseconds( PCNW_S3Parameter.Remote[14].Sampling );
 
 			string text = "所要時間：";
-			// The default DateTime starts on day 1, so Day - 1 is the number of whole days
-			// elapsed. For example, 2048 × 60000 ms is about 34 h 8 min, which lands on day 2 at
-			// 10:08 and gives 1日10時間8分.
-			if( ( dt.Day - 1 ) > 0 ) // now + 1d = 2... = -1
-				text += string.Format( "{0}日", dt.Day - 1 );
+			// The whole days elapsed are counted from the default DateTime. For example, 2048 ×
+			// 60000 ms is about 34 h 8 min, which lands on day 2 at 10:08 and gives 1日10時間8分.
+			if( ( (dt - new DateTime()).Days ) > 0 )
+				text += string.Format( "{0}日", (dt - new DateTime()).Days );
 			// Zero parts are omitted, and seconds are never shown. A total under one minute leaves
 			// only the prefix text.
 			if( dt.Hour > 0 )

@@ -133,12 +133,10 @@ namespace GarteRo
             }
             string timeText;
             timeText = "所要時間：";
-            // A default DateTime starts on day 1, so Day - 1 is the count of whole days elapsed.
-            // Past about a month the days roll into Month, which is never read, so longer buffers
-            // show a wrapped day count.
-            if (td_time.Day - 1 > 0)
+            // Whole days elapsed are counted from the default DateTime, also past a month.
+            if ((td_time - new DateTime()).Days > 0)
             {
-                timeText += String.Format("{0}日", td_time.Day - 1); ;
+                timeText += String.Format("{0}日", (td_time - new DateTime()).Days); ;
             }
             // Seconds are never shown, so the 1000 ms example reads "所要時間：34分". A buffer shorter
             // than one minute leaves only the "所要時間：" prefix.

@@ -157,7 +157,8 @@ namespace GarteRo
             labelYDispMin01.Text = string.Format("{0:0.0}", sense.AbsoluteMin);
             DateTime  TimerPeriod;
             // The count starts from DateTime's default of day 1 at midnight, so the elapsed days
-            // are Day minus 1 and hours and minutes can be read directly from the time of day.
+            // are the whole days since it and hours and minutes can be read directly from the
+            // time of day.
             TimerPeriod = new DateTime();
             // The span covers 2048 samples: Sampling is in milliseconds per sample and is added
             // 2048 times, so 1000 ms gives 2,048,000 ms, which is 34 minutes 8 seconds and
@@ -169,11 +170,11 @@ namespace GarteRo
                 TimerPeriod = TimerPeriod.AddMilliseconds(PCNW_S3Parameter.Remote[1].Sampling);
             }
             string DispText = "所要時間：";
-            // Day only covers spans within the first month. A span of 31 days or more rolls into
-            // Month and drops out of the displayed day count.
-            if(TimerPeriod.Day-1>0)
+            // Whole days are counted from the default DateTime, so a span past a month keeps its
+            // full day count.
+            if((TimerPeriod - new DateTime()).Days>0)
             {
-                DispText += string.Format("{0}日", TimerPeriod.Day - 1);
+                DispText += string.Format("{0}日", (TimerPeriod - new DateTime()).Days);
             }
             if (TimerPeriod.Hour> 0)
             {
@@ -590,11 +591,10 @@ namespace GarteRo
                 TimerPeriod = TimerPeriod.AddMilliseconds(PCNW_S3Parameter.Remote[2].Sampling);
             }
             string DispText = "所要時間：";
-            // The day count is Day minus 1, because the count starts on day 1 of the default
-            // DateTime.
-            if(TimerPeriod.Day-1>0)
+            // The day count is the whole days since the default DateTime.
+            if((TimerPeriod - new DateTime()).Days>0)
             {
-                DispText += string.Format("{0}日", TimerPeriod.Day - 1); 
+                DispText += string.Format("{0}日", (TimerPeriod - new DateTime()).Days); 
             }
             if (TimerPeriod.Hour> 0)
             {

@@ -552,7 +552,7 @@ namespace GarteRo
 
 
             // new DateTime() is midnight of day 1, month 1, year 1. The time added to it is read
-            // back through Day, Hour and Minute as a duration.
+            // back as whole days since it, Hour and Minute as a duration.
             DateTime tmpDateTime = new DateTime();
 
             // The loop adds Sampling milliseconds 2048 times, so the total span is 2048 × Sampling
@@ -567,11 +567,10 @@ namespace GarteRo
 
             string TimeStr = "所要時間：";
 
-            // Day starts at 1, so Day - 1 is the number of whole days elapsed. This holds only
-            // while the span stays inside the first month (under 31 days); months are not shown.
-            if ((tmpDateTime.Day - 1) > 0)
+            // The whole days elapsed are counted from the default DateTime, also past a month.
+            if (((tmpDateTime - new DateTime()).Days) > 0)
             {
-                TimeStr += string.Format("{0}日", tmpDateTime.Day - 1);
+                TimeStr += string.Format("{0}日", (tmpDateTime - new DateTime()).Days);
             }
             // Zero parts are left out of the text. Seconds are never shown, so a span under one
             // minute leaves only the prefix.

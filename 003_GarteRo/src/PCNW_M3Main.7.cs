@@ -501,11 +501,11 @@ namespace GarteRo
                 elapsed = elapsed.AddMilliseconds(PCNW_M3.PCNW_S3Parameter.Remote[8].Sampling);
             }
             string text = "所要時間：";
-            // DateTime starts counting at day 1, so one is subtracted to get whole elapsed days; a
-            // span of 30 days or more rolls into the month, which this text never shows.
-            if (elapsed.Day - 1 > 0)
+            // Whole elapsed days are counted from the default DateTime, also for a span of 30
+            // days or more.
+            if ((elapsed - new DateTime()).Days > 0)
             {
-                text += string.Format("{0}日", elapsed.Day - 1);
+                text += string.Format("{0}日", (elapsed - new DateTime()).Days);
             }
             // Parts that are zero are left out, so a span of exactly 2 hours reads 2時間 with no
             // minutes, and a span under one minute leaves only the prefix.

@@ -219,10 +219,10 @@ namespace GarteRo
                 _Time = _Time.AddMilliseconds(PCNW_S3Parameter.Remote[9].Sampling);
             }
             string _Disp = "所要時間：";
-            // Day starts at 1, so Day - 1 is the number of whole days. Example: Sampling 60000 ms
+            // Whole days are counted from the default DateTime. Example: Sampling 60000 ms
             // gives 2048 min, which is shown as "1日10時間8分".
-            if (_Time.Day - 1 > 0)
-                _Disp += string.Format("{0}日", _Time.Day - 1);
+            if ((_Time - new DateTime()).Days > 0)
+                _Disp += string.Format("{0}日", (_Time - new DateTime()).Days);
             if ((_Time.Hour) > 0)
                 _Disp += string.Format("{0}時間", _Time.Hour);
             // Seconds are dropped. A span under one minute leaves only the "所要時間：" prefix, and the
@@ -688,9 +688,9 @@ namespace GarteRo
                 _Time = _Time.AddMilliseconds(PCNW_S3Parameter.Remote[PosYLimit].Sampling);
             }
             string _Disp = "所要時間：";
-            // Day - 1 is the number of whole days, because DateTime starts on day 1.
-            if (_Time.Day - 1 > 0)
-                _Disp += string.Format("{0}日", _Time.Day - 1);
+            // Whole days are counted from the default DateTime.
+            if ((_Time - new DateTime()).Days > 0)
+                _Disp += string.Format("{0}日", (_Time - new DateTime()).Days);
             if ((_Time.Hour) > 0)
                 _Disp += string.Format("{0}時間", _Time.Hour);
             if ((_Time.Minute) > 0)

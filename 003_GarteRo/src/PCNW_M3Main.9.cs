@@ -337,8 +337,7 @@ namespace GarteRo
             labelYDispMax11.Text = string.Format("{0:0.0}", s1.AbsoluteMax);
             labelYDispMin11.Text = string.Format("{0:0.0}", s1.AbsoluteMin);
             // Starts from the default DateTime (year 1, January 1, midnight) so that the time of
-            // day and the day of the month read directly as elapsed time. Day starts at 1, so the
-            // day count is Day - 1.
+            // day reads directly as elapsed time. The day count is the whole days since it.
             DateTime elapsed = new DateTime();
             // Adds one sampling interval (Sampling, in milliseconds) for each of 2048 samples.
             // This gives the time the whole graph covers. For example, Sampling = 1000 gives 2048
@@ -351,8 +350,8 @@ namespace GarteRo
             string str2 = "所要時間：";
             // A day count of zero is left out. Hours and minutes below are also left out when
             // zero, so 90 000 ms × 2048 (51.2 h) shows "2日3時間12分".
-            if (elapsed.Day - 1 > 0)
-                str2 += string.Format("{0}日", elapsed.Day - 1);
+            if ((elapsed - new DateTime()).Days > 0)
+                str2 += string.Format("{0}日", (elapsed - new DateTime()).Days);
             if (elapsed.Hour > 0)
                 str2 += string.Format("{0}時間", elapsed.Hour);
             if (elapsed.Minute > 0)

@@ -109,9 +109,9 @@ for (i = 0; i < 2048; i++)
     Time = Time.AddMilliseconds(PCNW_S3Parameter.Remote[12].Sampling);
 }
 string XTime = "所要時間：";
-if (Time.Day - 1 > 0)
+if ((Time - new DateTime()).Days > 0)
 {
-    XTime += String.Format("{0}日", Time.Day - 1);
+    XTime += String.Format("{0}日", (Time - new DateTime()).Days);
 }
 if (Time.Hour > 0)
 {
@@ -517,9 +517,9 @@ for (i = 0; i < 2048; i++)
     Time = Time.AddMilliseconds(PCNW_S3Parameter.Remote[13].Sampling);
 }
 string XTime = "所要時間：";
-if (Time.Day - 1 > 0)
+if ((Time - new DateTime()).Days > 0)
 {
-    XTime += String.Format("{0}日", Time.Day - 1);
+    XTime += String.Format("{0}日", (Time - new DateTime()).Days);
 }
 if (Time.Hour > 0)
 {

@@ -343,11 +343,11 @@ namespace GarteRo
                 mydateT = mydateT.AddMilliseconds( PCNW_S3Parameter.Remote[5].Sampling);   //period
             }
             string myst = "所要時間：";
-            // Day starts at 1 on the default date, so one is subtracted to get whole elapsed days.
+            // Whole elapsed days are counted from the default date.
             // Seconds are never shown, and a span under one minute leaves only the prefix text.
-            if ((mydateT.Day - 1) > 0)
+            if (((mydateT - new DateTime()).Days) > 0)
             {
-                myst = myst + string.Format("{0}日", mydateT.Day - 1);
+                myst = myst + string.Format("{0}日", (mydateT - new DateTime()).Days);
             }
             if (mydateT.Hour > 0)
             {
@@ -430,8 +430,8 @@ namespace GarteRo
             labelYDispMax04.Text = string.Format("{0:0.0}", myKind.AbsoluteMax);  // プロット範囲＆警報値&許容値　変更
             labelYDispMin04.Text = string.Format("{0:0.0}", myKind.AbsoluteMin);  // プロット範囲＆警報値&許容値　変更
 
-            // Like receiver 5, the span is 2048 times Sampling from the default date, with Day
-            // minus 1 giving whole days and seconds dropped.
+            // Like receiver 5, the span is 2048 times Sampling from the default date, with whole
+            // days counted from it and seconds dropped.
             DateTime mydateT = new DateTime();             // X軸 経過時間文字列
             mydateT = default(System.DateTime);
             for (int kk = 0; kk < 2048; kk++)
@@ -439,9 +439,9 @@ namespace GarteRo
                 mydateT = mydateT.AddMilliseconds(PCNW_S3Parameter.Remote[4].Sampling);   //period
             }
             string myst = "所要時間：";
-            if ((mydateT.Day - 1) > 0)
+            if (((mydateT - new DateTime()).Days) > 0)
             {
-                myst = myst + string.Format("{0}日", mydateT.Day - 1);
+                myst = myst + string.Format("{0}日", (mydateT - new DateTime()).Days);
             }
             if (mydateT.Hour > 0)
             {
