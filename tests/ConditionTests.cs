@@ -32,7 +32,7 @@ namespace SystemTests
         {
             PCNW_S3Parameter.Remote_Type saved = default(PCNW_S3Parameter.Remote_Type);
             ulong picked = 0;
-            string programButton = null;
+            string programButton = null, span = null;
             FormDriver.Run(() =>
             {
                 var main = new PCNW_M3Main();
@@ -56,6 +56,13 @@ namespace SystemTests
                 Click(main, "buttonLadyBugConditionSave_Click");
                 PCNW_S3FileSystem.Remote_File(true);
                 saved = PCNW_S3Parameter.Remote[0];
+
+                // 2048 readings 30 minutes apart take more than a month.
+                Click(main, "panelLadyBug_DoubleClick");
+                Click(main, "textBoxLadyBugConditionMeasureTimeMinute_DoubleClick");
+                Pick(main, "comboBoxLadyBugConditionMeasureMinuteSelect", 30);
+                Click(main, "buttonLadyBugConditionSave_Click");
+                span = AnalysisProgramTests.Field<Label>(main, "labelXDispMax00").Text;
             }, answer: caption => caption == "プログラム値の反映" ? DialogResult.No : DialogResult.OK);
 
             Assert.Equal("圧力計", saved.Sensor2.SensorInfo);
@@ -63,13 +70,14 @@ namespace SystemTests
             Assert.Equal("第３プログラム", programButton);
             Assert.Equal(2UL, picked / 60000);
             Assert.Equal(2UL, saved.Sampling / 60000);
+            Assert.Equal("所要時間：42日16時間", span);
         }
 
         [Fact]
         public void ConditionWindowFromTheContextMenuReadsTheBaseAndSetsTheChannelMask()
         {
             MeasuringProgramTests.NewWorkFolder();
-            bool loaded = false, maskAccepted = false;
+            bool loaded = false, maskAccepted = false, saveOffered = false;
             byte[] read = null;
             // A base whose device mode (bank 0) differs from its protocol mode (bank 4), which the
             // start sets to Protocol.
@@ -90,6 +98,12 @@ namespace SystemTests
                         maskAccepted = PCNW_S3Parameter.Others.ChannelMask[1] == 0x3F;
                         Click(condition, "buttonGetBseInfo_Click");
                         read = PCNW_S3Parameter.Others.ChannelMask;
+                        AnalysisProgramTests.Field<TabControl>(condition, "tabControlCondition").SelectedTab = AnalysisProgramTests.Field<TabPage>(condition, "tabPageOthers");
+                        Click(condition, "buttonSaveOthers_Click");
+                        var timeout = AnalysisProgramTests.Field<CheckBox>(condition, "checkBoxOthersMeasureTimeOut");
+                        timeout.Checked = !timeout.Checked;
+                        Click(condition, "checkBoxOthersMeasureTimeOut_Click");
+                        saveOffered = AnalysisProgramTests.Field<Button>(condition, "buttonSaveOthers").Visible;
                         condition.Close();
                         main.Close();
                     };
@@ -98,6 +112,7 @@ namespace SystemTests
 
             Assert.True(loaded);
             Assert.True(maskAccepted);
+            Assert.True(saveOffered);
             Assert.Equal(new byte[] { 0xFF, 0x3F }, read);
             Assert.Equal(Constant.ProtocolMode.Protocol, PCNW_S3Parameter.Others.ProtocolMode);
         }
