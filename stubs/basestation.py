@@ -8,7 +8,7 @@ from the input file. Mono needs stubs/ptyserial.so preloaded to open the pty as 
 
     make -C stubs
     python3 stubs/basestation.py [-v] [--link /dev/ttyUSB0] stubs/sample-units.json &
-    LD_PRELOAD=$PWD/stubs/ptyserial.so mono 003_GarteRo/bin/Debug/net48/GarteRo.exe
+    LD_PRELOAD=$PWD/stubs/ptyserial.so mono GarteRo/bin/Debug/net48/GarteRo.exe
 
 Frame: FB LEN TID TYPE payload, LEN = total bytes - 2; a reply has TYPE + 0x10 and the same TID.
 Handled: 00/01 enter/exit protocol mode (ack 10/11), 02 software reset (ack 12, then announce 27

@@ -9,7 +9,7 @@
  * remembered set of modem bits instead. Every other call passes through unchanged.
  *
  * Build:  make -C stubs            (or: gcc -shared -fPIC -O2 -o stubs/ptyserial.so stubs/ptyserial.c -ldl)
- * Use:    LD_PRELOAD=$PWD/stubs/ptyserial.so mono 003_GarteRo/bin/Debug/net48/GarteRo.exe
+ * Use:    LD_PRELOAD=$PWD/stubs/ptyserial.so mono GarteRo/bin/Debug/net48/GarteRo.exe
  */
 #define _GNU_SOURCE
 #include <dlfcn.h>
