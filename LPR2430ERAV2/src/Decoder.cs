@@ -999,7 +999,7 @@ namespace LPR2430ERAV2
 		public static void Message_Decoder()
 		{
 			Parameter.Valid = true;
-			if (Parameter.USB_Receive_Buffer[0] != 251)
+			if (Parameter.USB_Receive_Buffer[0] != Constant.SOP)
 			{
 				Parameter.Valid = false;
 			}
@@ -1068,7 +1068,7 @@ namespace LPR2430ERAV2
 		{
 			bool result = false;
 			Parameter.Valid = true;
-			if (Parameter.USB_Receive_Buffer[0] != 251)
+			if (Parameter.USB_Receive_Buffer[0] != Constant.SOP)
 			{
 				Parameter.Valid = false;
 			}

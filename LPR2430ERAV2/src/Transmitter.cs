@@ -32,7 +32,7 @@ namespace LPR2430ERAV2
                     // was gathered and starts a fresh 257-byte buffer. 257 is the largest frame
                     // possible: a start byte, a length byte of at most 255, and the 255 bytes it
                     // counts.
-                    if (MyReadByte == 251)
+                    if (MyReadByte == Constant.SOP)
                     {
                         Parameter.Receive_Buffer_Length = 0;
                         Parameter.USB_Receive_Buffer = new byte[257];
@@ -221,7 +221,7 @@ namespace LPR2430ERAV2
             Parameter.TransID.Remote_Num[Parameter.TransID.Current] = 0;
             Parameter.TransID.Done[Parameter.TransID.Current] = 1; 
 
-            Parameter.USB_Send_Buffer[0] = 251;
+            Parameter.USB_Send_Buffer[0] = Constant.SOP;
             
             Parameter.USB_Send_Buffer[2] = Parameter.TransID.Current;
             Parameter.USB_Send_Buffer[3] = 0;
@@ -251,7 +251,7 @@ namespace LPR2430ERAV2
             Parameter.TransID.Remote_Num[Parameter.TransID.Current] = 0;
             Parameter.TransID.Done[Parameter.TransID.Current] = 1; 
 
-            Parameter.USB_Send_Buffer[0] = 251;
+            Parameter.USB_Send_Buffer[0] = Constant.SOP;
             
             Parameter.USB_Send_Buffer[2] = Parameter.TransID.Current;
             Parameter.USB_Send_Buffer[3] = 1;
@@ -271,7 +271,7 @@ namespace LPR2430ERAV2
             Parameter.TransID.Remote_Num[Parameter.TransID.Current] = 0;
             Parameter.TransID.Done[Parameter.TransID.Current] = 1; 
 
-            Parameter.USB_Send_Buffer[0] = 251;
+            Parameter.USB_Send_Buffer[0] = Constant.SOP;
             
             Parameter.USB_Send_Buffer[2] = Parameter.TransID.Current;
             Parameter.USB_Send_Buffer[3] = 2;
@@ -291,7 +291,7 @@ namespace LPR2430ERAV2
             Parameter.TransID.Remote_Num[Parameter.TransID.Current] = 0;
             Parameter.TransID.Done[Parameter.TransID.Current] = 1; 
 
-            Parameter.USB_Send_Buffer[0] = 251;
+            Parameter.USB_Send_Buffer[0] = Constant.SOP;
             
             Parameter.USB_Send_Buffer[2] = Parameter.TransID.Current;
             Parameter.USB_Send_Buffer[3] = 4;
@@ -318,7 +318,7 @@ namespace LPR2430ERAV2
             Parameter.TransID.Remote_Num[Parameter.TransID.Current] = 0;
             Parameter.TransID.Done[Parameter.TransID.Current] = 1; 
 
-            Parameter.USB_Send_Buffer[0] = 251;
+            Parameter.USB_Send_Buffer[0] = Constant.SOP;
             
             Parameter.USB_Send_Buffer[2] = Parameter.TransID.Current;
             Parameter.USB_Send_Buffer[3] = 4;
@@ -353,7 +353,7 @@ namespace LPR2430ERAV2
             Parameter.TransID.Remote_Num[Parameter.TransID.Current] = 0;
             Parameter.TransID.Done[Parameter.TransID.Current] = 1; 
 
-            Parameter.USB_Send_Buffer[0] = 251;
+            Parameter.USB_Send_Buffer[0] = Constant.SOP;
             
             Parameter.USB_Send_Buffer[2] = Parameter.TransID.Current;
             Parameter.USB_Send_Buffer[3] = 3;
@@ -376,7 +376,7 @@ namespace LPR2430ERAV2
             Parameter.TransID.Remote_Num[Parameter.TransID.Current] = 0;
             Parameter.TransID.Done[Parameter.TransID.Current] = 1; 
 
-            Parameter.USB_Send_Buffer[0] = 251;
+            Parameter.USB_Send_Buffer[0] = Constant.SOP;
             
             Parameter.USB_Send_Buffer[2] = Parameter.TransID.Current;
             Parameter.USB_Send_Buffer[3] = 4;
@@ -417,7 +417,7 @@ namespace LPR2430ERAV2
             Parameter.TransID.Remote_Num[Parameter.TransID.Current] = Remote_Addr[0];
             Parameter.TransID.Done[Parameter.TransID.Current] = 1; 
 
-            Parameter.USB_Send_Buffer[0] = 251;
+            Parameter.USB_Send_Buffer[0] = Constant.SOP;
             
             Parameter.USB_Send_Buffer[2] = Parameter.TransID.Current;
             Parameter.USB_Send_Buffer[3] = 10;
@@ -441,7 +441,7 @@ namespace LPR2430ERAV2
             Parameter.TransID.Remote_Num[Parameter.TransID.Current] = Remote_Addr[0];
             Parameter.TransID.Done[Parameter.TransID.Current] = 1; 
 
-            Parameter.USB_Send_Buffer[0] = 251;
+            Parameter.USB_Send_Buffer[0] = Constant.SOP;
             
             Parameter.USB_Send_Buffer[2] = Parameter.TransID.Current;
             Parameter.USB_Send_Buffer[3] = 11;
@@ -480,7 +480,7 @@ namespace LPR2430ERAV2
             Parameter.TransID.Remote_Num[Parameter.TransID.Current] = Remote_Addr[0];
             Parameter.TransID.Done[Parameter.TransID.Current] = 1; 
 
-            Parameter.USB_Send_Buffer[0] = 251;
+            Parameter.USB_Send_Buffer[0] = Constant.SOP;
             
             Parameter.USB_Send_Buffer[2] = Parameter.TransID.Current;
             Parameter.USB_Send_Buffer[3] = 5;
@@ -512,7 +512,7 @@ namespace LPR2430ERAV2
             Parameter.TransID.Remote_Num[Parameter.TransID.Current] = Remote_Addr[0];
             Parameter.TransID.Done[Parameter.TransID.Current] = 1; 
 
-            Parameter.USB_Send_Buffer[0] = 251;
+            Parameter.USB_Send_Buffer[0] = Constant.SOP;
             
             Parameter.USB_Send_Buffer[2] = Parameter.TransID.Current;
             Parameter.USB_Send_Buffer[3] = 11;
