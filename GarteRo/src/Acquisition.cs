@@ -627,7 +627,7 @@ namespace GarteRo
                             // CurrentPosition counts samples modulo 2048. The buffers themselves
                             // are shifted so that index 0 is always the newest entry.
                             PCNW_S3Parameter.Remote[i].CurrentPosition++;
-                            PCNW_S3Parameter.Remote[i].CurrentPosition %= 2048;
+                            PCNW_S3Parameter.Remote[i].CurrentPosition %= PCNW_S3Constant.Max_Measurement;
 
                             // Every entry moves up one place and index 2047 is dropped. This costs
                             // about 2047 copies per array per sample.
@@ -779,7 +779,7 @@ namespace GarteRo
             short Result_Sensor = 0;
 
             PCNW_S3Parameter.Remote[Remote_Number].CurrentPosition++;
-            PCNW_S3Parameter.Remote[Remote_Number].CurrentPosition %= 2048;
+            PCNW_S3Parameter.Remote[Remote_Number].CurrentPosition %= PCNW_S3Constant.Max_Measurement;
 
             PCNW_S3Parameter.Remote[Remote_Number].DataStatus = PCNW_S3Parameter.Init_DataStatus();
 
@@ -1045,7 +1045,7 @@ namespace GarteRo
         private static void Find_OutLimits(int Remote_Number)
         {
             if ((PCNW_S3Parameter.Remote[Remote_Number].CurrentPosition >= 0)
-            && (PCNW_S3Parameter.Remote[Remote_Number].CurrentPosition < 2048)
+            && (PCNW_S3Parameter.Remote[Remote_Number].CurrentPosition < PCNW_S3Constant.Max_Measurement)
             && (PCNW_S3Parameter.Remote[Remote_Number].MeasureStatus))
             {
                 bool SensorZeroted = false, AnyReplied = false;
@@ -1104,7 +1104,7 @@ namespace GarteRo
                 if (PCNW_S3Parameter.Remote[Remote_Number].MeasureStatus)
                 {
                     int CurrentPosition = PCNW_S3Parameter.Remote[Remote_Number].CurrentPosition;
-                    bool NewPortion = ((CurrentPosition + 1) == 2048);
+                    bool NewPortion = ((CurrentPosition + 1) == PCNW_S3Constant.Max_Measurement);
 
                     if (NewPortion)
                         PCNW_S3FileSystem.Save_Acquired_Data(Remote_Number);
@@ -1219,7 +1219,7 @@ namespace GarteRo
             if (PCNW_S3Parameter.Remote[RemoteNumber].MeasureStatus)
             {
                 Position++;
-                Position %= 2048;
+                Position %= PCNW_S3Constant.Max_Measurement;
 
                 PCNW_S3Parameter.Remote[RemoteNumber].CurrentPosition = Position;
                 PCNW_S3Parameter.Data[RemoteNumber].MeasuredTime[Position] = System.DateTime.Now;

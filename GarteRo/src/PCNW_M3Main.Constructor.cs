@@ -127,7 +127,7 @@ namespace GarteRo
             // one 2048-sample buffer. Each step adds whole milliseconds, which keeps the total
             // exact. For example, a Sampling of 1000 ms gives 2,048,000 ms, which is 34 minutes 8
             // seconds.
-            for (int i = 0; i < 2048; i++)
+            for (int i = 0; i < PCNW_S3Constant.Max_Measurement; i++)
             {
                 td_time = td_time.AddMilliseconds(PCNW_S3Parameter.Remote[15].Sampling);
             }

@@ -627,12 +627,12 @@ namespace GarteRo
                 case (1):
                     MaxSize_X = this.panelLadyBug00.Width;
                     // Example: a 1024-pixel-wide panel gives 0.5 pixels per sample.
-                    PCNW_S3Parameter.Rect[Remote].Coef_LX = MaxSize_X / 2048;
+                    PCNW_S3Parameter.Rect[Remote].Coef_LX = MaxSize_X / PCNW_S3Constant.Max_Measurement;
                     PCNW_S3Parameter.Rect[Remote].Coef_LY = panelLadyBug00.Height / MaxSize_Y; ;
                     break;
                 default:
                     MaxSize_X = 460;
-                    PCNW_S3Parameter.Rect[Remote].Coef_SX = MaxSize_X / 2048;
+                    PCNW_S3Parameter.Rect[Remote].Coef_SX = MaxSize_X / PCNW_S3Constant.Max_Measurement;
                     // Example: a range of -20 to 80 gives 100 units, so Coef_SY is 2.6 pixels per
                     // unit.
                     PCNW_S3Parameter.Rect[Remote].Coef_SY = 260 / MaxSize_Y;

@@ -394,7 +394,7 @@ namespace GarteRo
             // accumulated on a DateTime starting at day 1. E.g. 60000 ms gives 2048 minutes = 1
             // day 10 h 8 min, so Day becomes 2.
             DateTime t = DateTime.MinValue;
-            for(int i=0;i<2048;i++)
+            for(int i=0;i<PCNW_S3Constant.Max_Measurement;i++)
             {
                 // Sampling of zero leaves t at MinValue, and every part below stays zero, so the
                 // label shows only the prefix.

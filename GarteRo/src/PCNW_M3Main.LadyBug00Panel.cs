@@ -507,8 +507,8 @@ namespace GarteRo
 				// The modulo only wraps Stop. Start already passed the range check, so it is
 				// unchanged. A wrapped Stop can fall below Start and make the point array length
 				// negative.
-				Start=Start % 2048;
-				Stop=Stop % 2048;
+				Start=Start % PCNW_S3Constant.Max_Measurement;
+				Stop=Stop % PCNW_S3Constant.Max_Measurement;
 				switch(PCNW_S3Parameter.Remote[0].DispSensor)
 				{
 					case 0: // センサー１はSensor1

@@ -163,7 +163,7 @@ namespace GarteRo
             // The span covers 2048 samples: Sampling is in milliseconds per sample and is added
             // 2048 times, so 1000 ms gives 2,048,000 ms, which is 34 minutes 8 seconds and
             // displays as "34分".
-            for (int i = 0; i < 2048 ; i++)
+            for (int i = 0; i < PCNW_S3Constant.Max_Measurement ; i++)
             {
                 // AddMilliseconds throws ArgumentOutOfRangeException if the running total moves
                 // before DateTime.MinValue, so a negative Sampling fails on the first step.
@@ -586,7 +586,7 @@ namespace GarteRo
             TimerPeriod = new DateTime();
             // The same 2048-sample rule applies here: Sampling in milliseconds times 2048 gives
             // the span. For example, 60000 ms gives 34 hours 8 minutes and shows as "1日10時間8分".
-            for (int i = 0; i < 2048; i++)
+            for (int i = 0; i < PCNW_S3Constant.Max_Measurement; i++)
             {
                 TimerPeriod = TimerPeriod.AddMilliseconds(PCNW_S3Parameter.Remote[2].Sampling);
             }

@@ -510,12 +510,12 @@ namespace GarteRo
         {
             // A negative Start, a Start of 2048 or more, or a Start not below Stop draws nothing.
             // This also keeps DrawLines from getting fewer than two points.
-            if (Start < 0 || Start >= 2048 || Start >= Stop)
+            if (Start < 0 || Start >= PCNW_S3Constant.Max_Measurement || Start >= Stop)
             {
                 return;
             }
-            Start %= 2048;
-            Stop %= 2048;
+            Start %= PCNW_S3Constant.Max_Measurement;
+            Stop %= PCNW_S3Constant.Max_Measurement;
             double Value;
             switch (PCNW_S3Parameter.Remote[1].DispSensor)
             {

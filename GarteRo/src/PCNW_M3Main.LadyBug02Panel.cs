@@ -468,12 +468,12 @@ namespace GarteRo
         {
             // Start < Stop guarantees at least two points for DrawLines, because Stop is
             // inclusive. For example, Start = 0 and Stop = 3 give four points.
-            if ((Start >= 0) && (Start < 2048) && (Start < Stop))
+            if ((Start >= 0) && (Start < PCNW_S3Constant.Max_Measurement) && (Start < Stop))
             {
                 double y1 = 0;
                 // Start is already known to be below 2048, so the modulo leaves it unchanged.
-                Start %= 2048;
-                Stop %= 2048;
+                Start %= PCNW_S3Constant.Max_Measurement;
+                Stop %= PCNW_S3Constant.Max_Measurement;
                 switch (PCNW_S3Parameter.Remote[2].DispSensor)
                 {
                     case 0:

@@ -557,7 +557,7 @@ namespace GarteRo
 
             // The loop adds Sampling milliseconds 2048 times, so the total span is 2048 × Sampling
             // ms, the time one full record takes.
-            for (int i = 0; i < 2048; i++)
+            for (int i = 0; i < PCNW_M3.PCNW_S3Constant.Max_Measurement; i++)
             {
                 // Example: Sampling = 1000 ms gives 2,048,000 ms = 34 min 8 s, which shows as
                 // "所要時間：34分". Sampling = 60000 ms gives 2048 min = 1 day 10 h 8 min, shown as

@@ -528,11 +528,11 @@ namespace GarteRo
             // Needs Start < Stop, so the array below has at least two points, which
             // Graphics.DrawLines requires. Start is already below 2048, so only Stop can wrap. For
             // example, Stop 2050 becomes 2.
-            if ( Start >= 0 && Start < 2048 && Start < Stop )
+            if ( Start >= 0 && Start < PCNW_M3.PCNW_S3Constant.Max_Measurement && Start < Stop )
             {
                 double Y ;
-                Start %= 2048 ;
-                Stop %= 2048 ;
+                Start %= PCNW_M3.PCNW_S3Constant.Max_Measurement ;
+                Stop %= PCNW_M3.PCNW_S3Constant.Max_Measurement ;
                 switch ( PCNW_S3Parameter.Remote [ 3 ].DispSensor )
                 {
                     case 0 :

@@ -567,7 +567,7 @@ namespace GarteRo
 			{
 				return;
 			}
-			if (Start >= 2048)
+			if (Start >= PCNW_S3Constant.Max_Measurement)
 			{
 				return;
 			}
@@ -577,8 +577,8 @@ namespace GarteRo
 			}
 			double _stmp = 0;
 			// ハードに依存した値を使っている
-			Start %= 2048;
-			Stop %= 2048;
+			Start %= PCNW_S3Constant.Max_Measurement;
+			Stop %= PCNW_S3Constant.Max_Measurement;
 			switch (PCNW_S3Parameter.Remote[4].DispSensor)
 			{
 				case 0:	// Ｌ１センサ

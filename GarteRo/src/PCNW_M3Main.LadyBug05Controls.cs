@@ -338,7 +338,7 @@ namespace GarteRo
             // Sampling. AddMilliseconds throws ArgumentOutOfRangeException if the running date
             // goes past DateTime.MaxValue or before MinValue, for example with a negative
             // Sampling.
-            for (int kk = 0; kk < 2048; kk++)
+            for (int kk = 0; kk < PCNW_S3Constant.Max_Measurement; kk++)
             {
                 mydateT = mydateT.AddMilliseconds( PCNW_S3Parameter.Remote[5].Sampling);   //period
             }
@@ -434,7 +434,7 @@ namespace GarteRo
             // days counted from it and seconds dropped.
             DateTime mydateT = new DateTime();             // X軸 経過時間文字列
             mydateT = default(System.DateTime);
-            for (int kk = 0; kk < 2048; kk++)
+            for (int kk = 0; kk < PCNW_S3Constant.Max_Measurement; kk++)
             {
                 mydateT = mydateT.AddMilliseconds(PCNW_S3Parameter.Remote[4].Sampling);   //period
             }

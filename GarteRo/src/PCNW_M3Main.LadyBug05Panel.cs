@@ -519,13 +519,13 @@ namespace GarteRo
 
             // Nothing is drawn unless Start lies in 0..2047 and is below Stop. A Stop of 2048 or
             // more is reduced modulo 2048; for example, 2050 becomes 2.
-            if (Start >= 0 && Start < 2048 && Start < Stop)
+            if (Start >= 0 && Start < PCNW_S3Constant.Max_Measurement && Start < Stop)
             {
-                if (Stop >= 2048)
+                if (Stop >= PCNW_S3Constant.Max_Measurement)
                 {
-                    Stop = Stop % 2048;
+                    Stop = Stop % PCNW_S3Constant.Max_Measurement;
                 }
-                Start = Start % 2048;
+                Start = Start % PCNW_S3Constant.Max_Measurement;
                 switch (PCNW_S3Parameter.Remote[5].DispSensor)
                 {
                     case (int)PCNW_S3Constant.Sensor_Number.Sensor1:

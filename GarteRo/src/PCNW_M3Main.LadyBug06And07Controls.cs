@@ -240,7 +240,7 @@ namespace GarteRo
             // dropped, and 60000 gives 2048 minutes, shown as 1 day 10 hours 8 minutes. A Sampling
             // of 0 leaves only the prefix text, and a negative one makes AddMilliseconds throw
             // because the sum goes before DateTime.MinValue.
-            for (int lp = 0; lp < 2048; lp++)
+            for (int lp = 0; lp < PCNW_S3Constant.Max_Measurement; lp++)
             {
                 tmDateTime = tmDateTime.AddMilliseconds(PCNW_S3Parameter.Remote[6].Sampling);
             }
@@ -633,7 +633,7 @@ namespace GarteRo
 
           // Same 2048-step sum as for unit 06: Sampling is in milliseconds, and the label shows
           // whole days, hours and minutes only.
-          for (int lp = 0; lp < 2048; lp++)
+          for (int lp = 0; lp < PCNW_S3Constant.Max_Measurement; lp++)
           {
               tmDateTime = tmDateTime.AddMilliseconds(PCNW_S3Parameter.Remote[7].Sampling);
           }

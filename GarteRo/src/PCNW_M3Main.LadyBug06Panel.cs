@@ -494,15 +494,15 @@ namespace GarteRo
 		/// </summary>
 		private void Draw_GraphMainLadyBug06(System.Drawing.Graphics g, int Start, int Stop)
 		{
-			if (Start < 0 || Start >= 2048 || Start >= Stop)
+			if (Start < 0 || Start >= PCNW_S3Constant.Max_Measurement || Start >= Stop)
 			{
 				return;
 			}
 			double num = 0.0;
 			// Indices are folded into 0..2047, the range the checks above allow for the data
 			// arrays.
-			Start %= 2048;
-			Stop %= 2048;
+			Start %= PCNW_S3Constant.Max_Measurement;
+			Stop %= PCNW_S3Constant.Max_Measurement;
 			switch (PCNW_S3Parameter.Remote[6].DispSensor)
 			{
 			case 0:

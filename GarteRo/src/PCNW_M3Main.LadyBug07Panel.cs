@@ -528,13 +528,13 @@ namespace GarteRo
         {
             // Start must lie within the 2048-sample buffer and be below Stop. This guarantees the
             // at least two points that DrawLines needs.
-            if ((Start >= 0) && (Start < 2048) && (Start < Stop))
+            if ((Start >= 0) && (Start < PCNW_S3Constant.Max_Measurement) && (Start < Stop))
             {
                 double data;
                 // Both ends are wrapped into the 2048-sample buffer. Start is already inside it,
                 // so only Stop can change here.
-                Start %= 2048;
-                Stop %= 2048;
+                Start %= PCNW_S3Constant.Max_Measurement;
+                Stop %= PCNW_S3Constant.Max_Measurement;
                 int i;
                 double x;
                 Pen pen;

@@ -496,7 +496,7 @@ namespace GarteRo
             DateTime elapsed = new DateTime();
             // The loop adds the same interval 2048 times; each AddMilliseconds rounds to whole
             // milliseconds and throws if the total passes DateTime's maximum.
-            for (int i = 0; i < 2048; i++)
+            for (int i = 0; i < PCNW_S3Constant.Max_Measurement; i++)
             {
                 elapsed = elapsed.AddMilliseconds(PCNW_M3.PCNW_S3Parameter.Remote[8].Sampling);
             }

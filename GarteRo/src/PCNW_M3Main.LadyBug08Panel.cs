@@ -479,7 +479,7 @@ namespace GarteRo
             double  d;
             
             // Start must lie in 0..2047, the range of the sample buffer index used below.
-            if( Start >= 2048 )
+            if( Start >= PCNW_S3Constant.Max_Measurement )
             {
                 return;
             }
@@ -494,8 +494,8 @@ namespace GarteRo
             }
 
           // The modulo keeps both indices inside 0..2047, so Stop 2050 becomes 2.
-          Start %= 2048;
-          Stop %= 2048;
+          Start %= PCNW_S3Constant.Max_Measurement;
+          Stop %= PCNW_S3Constant.Max_Measurement;
 
             switch( PCNW_S3Parameter.Remote[8].DispSensor )
             {

@@ -212,7 +212,7 @@ namespace GarteRo
             // The graph span is 2048 samples times Sampling milliseconds, added onto DateTime's
             // minimum value, which is day 1.
             DateTime _Time = new DateTime();
-            for (int i = 0; i < 2048; i++)
+            for (int i = 0; i < PCNW_S3Constant.Max_Measurement; i++)
             {
                 // Adding in a loop gives the same total as one addition of 2048 × Sampling ms.
                 // Example: 1000 ms gives 2048 s, which is 34 min 8 s.
@@ -683,7 +683,7 @@ namespace GarteRo
             // Span = 2048 × Sampling ms, counted from day 1. Example: 500 ms gives 1024 s, shown
             // as "17分".
             DateTime _Time = new DateTime();
-            for (int i = 0; i < 2048; i++)
+            for (int i = 0; i < PCNW_S3Constant.Max_Measurement; i++)
             {
                 _Time = _Time.AddMilliseconds(PCNW_S3Parameter.Remote[PosYLimit].Sampling);
             }

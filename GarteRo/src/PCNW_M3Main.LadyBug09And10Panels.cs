@@ -264,9 +264,9 @@ namespace GarteRo
             // The guard leaves at least two points (Start < Stop), which Graphics.DrawLines needs,
             // and keeps Start within the 2048-entry buffer. Because Start is already below 2048,
             // the modulo never changes it.
-            if (Start < 0 || Start >= 2048 || Start >= Stop) return;
-            Start %= 2048;
-            Stop %= 2048;
+            if (Start < 0 || Start >= PCNW_S3Constant.Max_Measurement || Start >= Stop) return;
+            Start %= PCNW_S3Constant.Max_Measurement;
+            Stop %= PCNW_S3Constant.Max_Measurement;
             switch (PCNW_S3Parameter.Remote[9].DispSensor)
             {
                 case 0:

@@ -142,15 +142,15 @@ namespace GarteRo
         {
             // Start must lie inside the 2048-slot buffer and be below Stop, so at least two points
             // reach DrawLines, which needs two or more; otherwise nothing is drawn.
-            if (Start >= 0 && Start < 2048 &&
+            if (Start >= 0 && Start < PCNW_S3Constant.Max_Measurement &&
                 Start < Stop)
             {
                 double dbl = 0;
                 // Both ends are wrapped into 0..2047 after the check, so a Stop past the buffer
                 // end can wrap below Start and give a negative array size; callers keep Stop
                 // within the buffer.
-                Start %= 2048;
-                Stop %= 2048;
+                Start %= PCNW_S3Constant.Max_Measurement;
+                Stop %= PCNW_S3Constant.Max_Measurement;
                 Pen pen;
                 Point[] points;
                 switch (PCNW_S3Parameter.Remote[PosYLimit].DispSensor)

@@ -343,7 +343,7 @@ namespace GarteRo
             // This gives the time the whole graph covers. For example, Sampling = 1000 gives 2048
             // s, which is 34 min 8 s. A negative Sampling makes AddMilliseconds throw, because the
             // date would fall before year 1.
-            for (int i = 0; i < 2048; i++)
+            for (int i = 0; i < PCNW_S3Constant.Max_Measurement; i++)
                 elapsed = elapsed.AddMilliseconds(PCNW_S3Parameter.Remote[11].Sampling);
             // Seconds are never shown, so the 1000 ms example reads "所要時間：34分". A span under one
             // minute leaves only the prefix.

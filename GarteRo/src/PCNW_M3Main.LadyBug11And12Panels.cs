@@ -60,12 +60,12 @@ namespace GarteRo
         {
 		    // Nothing is drawn unless 0 <= Start < 2048 and Start < Stop. Start < Stop also
 		    // guarantees at least two points, which DrawLines requires.
-		    if ((Start<0)||(Start>=2048)||(Start>=Stop))
+		    if ((Start<0)||(Start>=PCNW_S3Constant.Max_Measurement)||(Start>=Stop))
 		    {return;}
 		    // Both ends are reduced into the 2048-slot range used to index the sample buffer.
 		    // Start already passed the check above, so it is unchanged.
-		    Start=Start%2048;
-		    Stop=Stop%2048;
+		    Start=Start%PCNW_S3Constant.Max_Measurement;
+		    Stop=Stop%PCNW_S3Constant.Max_Measurement;
 		    double diff=0;
 		    switch (PCNW_S3Parameter.Remote[11].DispSensor)
 		    {
@@ -444,10 +444,10 @@ namespace GarteRo
 		}
 		private void Draw_GraphMainLadyBug12(System.Drawing.Graphics g,int Start,int Stop)
         {
-		    if ((Start<0)||(Start>=2048)||(Start>=Stop))
+		    if ((Start<0)||(Start>=PCNW_S3Constant.Max_Measurement)||(Start>=Stop))
 		    {return;}
-		    Start=Start%2048;
-		    Stop=Stop%2048;
+		    Start=Start%PCNW_S3Constant.Max_Measurement;
+		    Stop=Stop%PCNW_S3Constant.Max_Measurement;
 		    double diff=0;
 		    switch (PCNW_S3Parameter.Remote[12].DispSensor)
 		    {

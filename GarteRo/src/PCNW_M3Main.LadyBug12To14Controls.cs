@@ -104,7 +104,7 @@ labelYDispMax12.Text = String.Format("{0:0.0}", Sensor.AbsoluteMax);
 labelYDispMin12.Text = String.Format("{0:0.0}", Sensor.AbsoluteMin);
 DateTime Time = new DateTime();
 Time = new DateTime();
-for (i = 0; i < 2048; i++)
+for (i = 0; i < PCNW_S3Constant.Max_Measurement; i++)
 {
     Time = Time.AddMilliseconds(PCNW_S3Parameter.Remote[12].Sampling);
 }
@@ -512,7 +512,7 @@ labelYDispMax13.Text = String.Format("{0:0.0}", Sensor.AbsoluteMax);
 labelYDispMin13.Text = String.Format("{0:0.0}", Sensor.AbsoluteMin);
 DateTime Time = new DateTime();
 Time = new DateTime();
-for (i = 0; i < 2048; i++)
+for (i = 0; i < PCNW_S3Constant.Max_Measurement; i++)
 {
     Time = Time.AddMilliseconds(PCNW_S3Parameter.Remote[13].Sampling);
 }

@@ -527,15 +527,15 @@ namespace GarteRo
             // Returns before any drawing unless 0 <= Start < 2048 and Start < Stop. So every line
             // gets at least two points, which Graphics.DrawLines needs, and Start is a valid index
             // into the data buffer.
-            if ((Start < 0) || (Start >= 2048) || (Start >= Stop)) return;
+            if ((Start < 0) || (Start >= PCNW_S3Constant.Max_Measurement) || (Start >= Stop)) return;
 
             double tmp = 0;
 
             // Start already passed the range check above, so this modulo leaves it unchanged. It
             // is only the wrapping of Stop that changes anything.
-            Start %= 2048;
+            Start %= PCNW_S3Constant.Max_Measurement;
             // Stop is folded into 0..2047. For example, 2049 becomes 1 and 2047 stays 2047.
-            Stop %= 2048;
+            Stop %= PCNW_S3Constant.Max_Measurement;
 
             switch (PCNW_S3Parameter.Remote[13].DispSensor)
             {

@@ -358,7 +358,7 @@ namespace GarteRo
 			// split into days, hours and minutes. For example, Sampling = 1000 gives 2048 s, which
 			// is 34 min 8 s, and the label reads 所要時間：34分.
 			DateTime dt = new DateTime();
-			for( int i = 0; i < 2048; i++ )
+			for( int i = 0; i < PCNW_S3Constant.Max_Measurement; i++ )
 				dt = dt.AddMilliseconds( PCNW_S3Parameter.Remote[14].Sampling );
 
 			string text = "所要時間：";

@@ -320,13 +320,13 @@ namespace GarteRo
             // points, which Graphics.DrawLines requires; otherwise it throws an ArgumentException.
             // When the range is rejected, nothing is drawn and the box keeps whatever was cleared
             // before.
-            if (Start >= 0 && Start < 2048 && Start < Stop)
+            if (Start >= 0 && Start < PCNW_M3.PCNW_S3Constant.Max_Measurement && Start < Stop)
             {
                 // Both ends are wrapped into the 2048-sample range. Stop is checked against Start
                 // only before this wrap. For example, Start 10 and Stop 2050 becomes Stop 2, so
                 // Stop - Start + 1 is negative and the array allocation fails.
-                Start = Start % 2048;
-                Stop = Stop % 2048;
+                Start = Start % PCNW_M3.PCNW_S3Constant.Max_Measurement;
+                Stop = Stop % PCNW_M3.PCNW_S3Constant.Max_Measurement;
 
                 switch (PCNW_M3.PCNW_S3Parameter.Remote[14].DispSensor)
                 {

@@ -112,13 +112,13 @@ namespace GarteRo
         #region グラフ描写
         private void Draw_GraphMainLadyBug15(Graphics g, int Start, int Stop)
         {
-            if (Start >= 0 && (Start < 2048))
+            if (Start >= 0 && (Start < PCNW_S3Constant.Max_Measurement))
             {
                 if (Start < Stop)
                 {
                     double temp = 0;
-                    Start = Start % 2048;
-                    Stop = Stop % 2048;
+                    Start = Start % PCNW_S3Constant.Max_Measurement;
+                    Stop = Stop % PCNW_S3Constant.Max_Measurement;
                     switch (PCNW_S3Parameter.Remote[15].DispSensor)
                     {
                         case 0:

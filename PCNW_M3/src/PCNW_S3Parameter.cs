@@ -254,9 +254,9 @@ namespace PCNW_M3
             {
                 // Spreads the 2048 buffer samples over the large graph's width. 630 / 2048 is
                 // about 0.3076 per sample, so the last sample lands at 630.
-                Rect[r].Coef_LX = 630.0/2048.0;
+                Rect[r].Coef_LX = 630.0/PCNW_S3Constant.Max_Measurement;
                 // 460 / 2048 is about 0.2246 per sample for the small graph.
-                Rect[r].Coef_SX = 460.0/2048.0;
+                Rect[r].Coef_SX = 460.0/PCNW_S3Constant.Max_Measurement;
                 Rect[r].Coef_LY = (double)1.0;
                 Rect[r].Coef_SY = (double)1.0;
             }
@@ -754,7 +754,7 @@ namespace PCNW_M3
             for (int rn = 0; rn < Max_Remote; rn++)
             {
                 Remote[rn] = Init_SingleRemote();
-                GraphPosMaxX[rn] = 2048;
+                GraphPosMaxX[rn] = PCNW_S3Constant.Max_Measurement;
             }
         }
 
@@ -765,15 +765,15 @@ namespace PCNW_M3
         public static Data_Type Init_DataPortion()
         {
             Data_Type tmpData = new Data_Type();
-            tmpData.MeasuredTime = new DateTime[2048];
-            tmpData.MeasuredStatus = new Byte[2048];
-            tmpData.MeasuredData1 = new Int16[2048];
-            tmpData.MeasuredData2 = new Int16[2048];
-            tmpData.MeasuredData3 = new Int16[2048];
-            tmpData.CalculatedData1 = new double[2048];
-            tmpData.CalculatedData2 = new double[2048];
-            tmpData.CalculatedData3 = new double[2048];
-            for (int d = 0; d < 2048; d++)
+            tmpData.MeasuredTime = new DateTime[PCNW_S3Constant.Max_Measurement];
+            tmpData.MeasuredStatus = new Byte[PCNW_S3Constant.Max_Measurement];
+            tmpData.MeasuredData1 = new Int16[PCNW_S3Constant.Max_Measurement];
+            tmpData.MeasuredData2 = new Int16[PCNW_S3Constant.Max_Measurement];
+            tmpData.MeasuredData3 = new Int16[PCNW_S3Constant.Max_Measurement];
+            tmpData.CalculatedData1 = new double[PCNW_S3Constant.Max_Measurement];
+            tmpData.CalculatedData2 = new double[PCNW_S3Constant.Max_Measurement];
+            tmpData.CalculatedData3 = new double[PCNW_S3Constant.Max_Measurement];
+            for (int d = 0; d < PCNW_S3Constant.Max_Measurement; d++)
             {
                 tmpData.MeasuredStatus[d] = 0;
                 tmpData.MeasuredData1[d] = 0;
