@@ -916,8 +916,7 @@ namespace GarteRo
         /// </summary>
         internal static void Measurement()
         {
-            bool[] IndexTimeup = new bool[2048];
-            IndexTimeup = Set_TimeupLocation();
+            bool[] IndexTimeup = Set_TimeupLocation();
 
             for (int i = 0; i < 16; i++)
             {

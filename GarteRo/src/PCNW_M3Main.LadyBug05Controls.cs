@@ -333,7 +333,6 @@ namespace GarteRo
             // DateTime's default, which is day 1 at midnight. For example, a Sampling of 1000
             // gives 2048 s, which is 34 min 8 s, so the label reads 34分.
             DateTime mydateT = new DateTime();             // X軸 経過時間文字列
-            mydateT = default(System.DateTime);
             // The loop adds the same Sampling value on every pass, so the total is 2048 times
             // Sampling. AddMilliseconds throws ArgumentOutOfRangeException if the running date
             // goes past DateTime.MaxValue or before MinValue, for example with a negative
@@ -433,7 +432,6 @@ namespace GarteRo
             // Like receiver 5, the span is 2048 times Sampling from the default date, with whole
             // days counted from it and seconds dropped.
             DateTime mydateT = new DateTime();             // X軸 経過時間文字列
-            mydateT = default(System.DateTime);
             for (int kk = 0; kk < PCNW_S3Constant.Max_Measurement; kk++)
             {
                 mydateT = mydateT.AddMilliseconds(PCNW_S3Parameter.Remote[4].Sampling);   //period

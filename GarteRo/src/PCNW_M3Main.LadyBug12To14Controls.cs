@@ -103,7 +103,6 @@ labelPermitMin12.Text = String.Format("許容最小：{0:0.00} {1}", Sensor.Perm
 labelYDispMax12.Text = String.Format("{0:0.0}", Sensor.AbsoluteMax);
 labelYDispMin12.Text = String.Format("{0:0.0}", Sensor.AbsoluteMin);
 DateTime Time = new DateTime();
-Time = new DateTime();
 for (i = 0; i < PCNW_S3Constant.Max_Measurement; i++)
 {
     Time = Time.AddMilliseconds(PCNW_S3Parameter.Remote[12].Sampling);
@@ -511,7 +510,6 @@ labelPermitMin13.Text = String.Format("許容最小：{0:0.00} {1}", Sensor.Perm
 labelYDispMax13.Text = String.Format("{0:0.0}", Sensor.AbsoluteMax);
 labelYDispMin13.Text = String.Format("{0:0.0}", Sensor.AbsoluteMin);
 DateTime Time = new DateTime();
-Time = new DateTime();
 for (i = 0; i < PCNW_S3Constant.Max_Measurement; i++)
 {
     Time = Time.AddMilliseconds(PCNW_S3Parameter.Remote[13].Sampling);
