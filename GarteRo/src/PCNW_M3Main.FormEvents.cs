@@ -720,7 +720,7 @@ namespace GarteRo
             {
                 // Outside graph mode a click selects unit 1, which is index 0, as the unit to
                 // display.
-                PCNW_S3Parameter.Selected_Remote = (int)(0);
+                PCNW_S3Parameter.Selected_Remote = 0;
                 toolStripStatusLabelComment.Text = string.Format("第{0}子機（測定子機）が選択されました", PCNW_S3Parameter.Selected_Remote + 1);
             }
         }
@@ -732,7 +732,7 @@ namespace GarteRo
         {
             if (!PCNW_S3Parameter.Go_Measure)
             {
-                PCNW_S3Parameter.Selected_Remote = (int)(0);
+                PCNW_S3Parameter.Selected_Remote = 0;
                 Set_Dummys();
                 Init_tabPageCondition();
                 tabControlMain.SelectTab(4);

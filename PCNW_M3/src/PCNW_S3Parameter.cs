@@ -257,8 +257,8 @@ namespace PCNW_M3
                 Rect[r].Coef_LX = 630.0/PCNW_S3Constant.Max_Measurement;
                 // 460 / 2048 is about 0.2246 per sample for the small graph.
                 Rect[r].Coef_SX = 460.0/PCNW_S3Constant.Max_Measurement;
-                Rect[r].Coef_LY = (double)1.0;
-                Rect[r].Coef_SY = (double)1.0;
+                Rect[r].Coef_LY = 1.0;
+                Rect[r].Coef_SY = 1.0;
             }
         }
         /// <summary>
