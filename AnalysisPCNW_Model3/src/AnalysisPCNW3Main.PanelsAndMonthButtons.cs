@@ -38,7 +38,7 @@ namespace AnalysisPCNW_Model3
             // Limits are shown with two decimals, so a limit of 12.345 appears as 12.35 (rounded
             // half away from zero) and 7 appears as 7.00. Text read back from this box has lost
             // the further digits.
-            textBoxRemotePermittedMax1.Text = string.Format("{0:0.00}", PCNW_A3Parameter.AnalyticalRemote.Sensor1.PermittedMax);
+            textBoxRemotePermittedMax1.Text = string.Format("{0:0.00}", PCNW_A3Parameter.AnalyticalRemote.Sensor2.PermittedMax);
             // Created hidden; something else shows it when the remote sensor view is displayed.
             textBoxRemotePermittedMax1.Visible = false;
         }
@@ -54,7 +54,7 @@ namespace AnalysisPCNW_Model3
             textBoxRemotePermittedMin1.Size = new Size(75, 20);
             textBoxRemotePermittedMin1.Location = new Point(150, 165);
             textBoxRemotePermittedMin1.Font = new Font(textBoxRemotePermittedMin1.Font.Name, 10);
-            textBoxRemotePermittedMin1.Text = string.Format("{0:0.00}", PCNW_A3Parameter.AnalyticalRemote.Sensor1.PermittedMin);
+            textBoxRemotePermittedMin1.Text = string.Format("{0:0.00}", PCNW_A3Parameter.AnalyticalRemote.Sensor2.PermittedMin);
             textBoxRemotePermittedMin1.Visible = false;
         }
         /// <summary>
@@ -75,9 +75,9 @@ namespace AnalysisPCNW_Model3
             // moves this box as well.
             textBoxRemoteADCA1.Location = new Point(150, TopXcomboBoxSearchDriveSelect);
             textBoxRemoteADCA1.Font = new Font(textBoxRemoteADCA1.Font.Name, 10);
-            // Sensor1's coefficient goes into column one at X 150. Column two at X 240 reads its
-            // coefficients from Sensor3, not Sensor2, while its limit boxes read Sensor2.
-            textBoxRemoteADCA1.Text = string.Format("{0:0.0000000000}", PCNW_A3Parameter.AnalyticalRemote.Sensor1.ADCA);
+            // Sensor2's coefficient goes into column one at X 150, and Sensor3's into column two at
+            // X 240, as Show_Remote fills them.
+            textBoxRemoteADCA1.Text = string.Format("{0:0.0000000000}", PCNW_A3Parameter.AnalyticalRemote.Sensor2.ADCA);
             textBoxRemoteADCA1.Visible = false;
         }
         private void Creat_textBoxRemoteADCB1()
@@ -92,7 +92,7 @@ namespace AnalysisPCNW_Model3
             textBoxRemoteADCB1.Location = new Point(150, 215);
             textBoxRemoteADCB1.Font = new Font(textBoxRemoteADCB1.Font.Name, 10);
             // Coefficient B uses six decimals, for example 1.5 appears as 1.500000.
-            textBoxRemoteADCB1.Text = string.Format("{0:0.000000}", PCNW_A3Parameter.AnalyticalRemote.Sensor1.ADCB);
+            textBoxRemoteADCB1.Text = string.Format("{0:0.000000}", PCNW_A3Parameter.AnalyticalRemote.Sensor2.ADCB);
             textBoxRemoteADCB1.Visible = false;
         }
         /// <summary>
@@ -125,7 +125,7 @@ namespace AnalysisPCNW_Model3
             textBoxRemotePermittedMax2.Size = new Size(75, 20);
             textBoxRemotePermittedMax2.Location = new Point(240, PosXRemoteSensor1);
             textBoxRemotePermittedMax2.Font = new Font(textBoxRemotePermittedMax2.Font.Name, 10);
-            textBoxRemotePermittedMax2.Text = string.Format("{0:0.00}", PCNW_A3Parameter.AnalyticalRemote.Sensor2.PermittedMax);
+            textBoxRemotePermittedMax2.Text = string.Format("{0:0.00}", PCNW_A3Parameter.AnalyticalRemote.Sensor3.PermittedMax);
             textBoxRemotePermittedMax2.Visible = false;
         }
 
@@ -144,7 +144,7 @@ namespace AnalysisPCNW_Model3
             textBoxRemotePermittedMin2.Size = new Size(75, 20);
             textBoxRemotePermittedMin2.Location = new Point(240, 165);
             textBoxRemotePermittedMin2.Font = new Font(textBoxRemotePermittedMin2.Font.Name, 10);
-            textBoxRemotePermittedMin2.Text = string.Format("{0:0.00}", PCNW_A3Parameter.AnalyticalRemote.Sensor2.PermittedMin);
+            textBoxRemotePermittedMin2.Text = string.Format("{0:0.00}", PCNW_A3Parameter.AnalyticalRemote.Sensor3.PermittedMin);
             textBoxRemotePermittedMin2.Visible = false;
         }
         private void Creat_textBoxRemoteADCA2()
@@ -158,7 +158,7 @@ namespace AnalysisPCNW_Model3
             textBoxRemoteADCA2.Size = new Size(75, 20);
             textBoxRemoteADCA2.Location = new Point(240, TopXcomboBoxSearchDriveSelect);
             textBoxRemoteADCA2.Font = new Font(textBoxRemoteADCA2.Font.Name, 10);
-            // This second-column box displays Sensor3.ADCA.
+            // This second-column box displays Sensor3.ADCA, like the column's limit boxes.
             textBoxRemoteADCA2.Text = string.Format("{0:0.0000000000}", PCNW_A3Parameter.AnalyticalRemote.Sensor3.ADCA);
             textBoxRemoteADCA2.Visible = false;
         }
