@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 
 
-#if REPEATED_DECLARATION
+#if UNDEFINED_NAMESPACES
 using DBCtrl;
 
 using aSqliteStoreCtrl;

@@ -4,7 +4,7 @@ using System.Windows;
 using System.Windows.Forms;
 using System.Drawing;
 using System.IO.Ports;
-#if REPEATED_DECLARATION
+#if UNDEFINED_NAMESPACES
 using PCNW_Global;
 #endif
 using PCNW_M3;
