@@ -262,7 +262,8 @@ namespace GarteRo
             bool CalcSelf;
             byte InternalTemp_Acquire = 0x00;
 
-            LPR2430ERAV2.Parameter.Sending.NwkAddr = PCNW_S3Parameter.Remote[Remote_Number].NetworkAddress;
+            LPR2430ERAV2.Parameter.Sending.NwkAddr[1] = PCNW_S3Parameter.Remote[Remote_Number].NetworkAddress[1];
+            LPR2430ERAV2.Parameter.Sending.NwkAddr[0] = PCNW_S3Parameter.Remote[Remote_Number].NetworkAddress[0];
 
             CalcSelf = (PCNW_S3Parameter.Remote[Remote_Number].Exist && PCNW_S3Parameter.Remote[Remote_Number].MeasureStatus);
 
