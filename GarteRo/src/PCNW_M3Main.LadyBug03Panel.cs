@@ -404,11 +404,11 @@ namespace GarteRo
                 word = PCNW_S3Constant.EnumName_SensorKind ( PCNW_S3Parameter.Remote [ 3 ].Sensor1.Kind ) ;
                 word += "\n" ;
                 word += string.Format ( "下限:" + PCNW_S3Constant.EnumFormat_Data ( PCNW_S3Parameter.Remote [ 3 ].Sensor1.Kind ) ,
-                    PCNW_S3Parameter.Remote [ 3 ].Sensor1.PermittedMax ) ;
+                    PCNW_S3Parameter.Remote [ 3 ].Sensor1.PermittedMin ) ;
                 word += PCNW_S3Constant.EnumName_Unit ( PCNW_S3Parameter.Remote [ 3 ].Sensor1.Kind ) ;
                 word += "\n" ;
                 word += string.Format ( "上限:" + PCNW_S3Constant.EnumFormat_Data ( PCNW_S3Parameter.Remote [ 3 ].Sensor1.Kind ) ,
-                    PCNW_S3Parameter.Remote [ 3 ].Sensor1.PermittedMin ) ;
+                    PCNW_S3Parameter.Remote [ 3 ].Sensor1.PermittedMax ) ;
                 word += PCNW_S3Constant.EnumName_Unit ( PCNW_S3Parameter.Remote [ 3 ].Sensor1.Kind ) ;
                 this.toolTipPCNWM3Main.Show ( word , this.buttonR03S1 ) ;
             }
@@ -438,11 +438,11 @@ namespace GarteRo
                 word = PCNW_S3Constant.EnumName_SensorKind ( PCNW_S3Parameter.Remote [ 3 ].Sensor2.Kind ) ;
                 word += "\n" ;
                 word += string.Format ( "下限:" + PCNW_S3Constant.EnumFormat_Data ( PCNW_S3Parameter.Remote [ 3 ].Sensor2.Kind ) ,
-                    PCNW_S3Parameter.Remote [ 3 ].Sensor2.PermittedMax ) ;
+                    PCNW_S3Parameter.Remote [ 3 ].Sensor2.PermittedMin ) ;
                 word += PCNW_S3Constant.EnumName_Unit ( PCNW_S3Parameter.Remote [ 3 ].Sensor2.Kind ) ;
                 word += "\n" ;
                 word += string.Format ( "上限:" + PCNW_S3Constant.EnumFormat_Data ( PCNW_S3Parameter.Remote [ 3 ].Sensor2.Kind ) ,
-                    PCNW_S3Parameter.Remote [ 3 ].Sensor2.PermittedMin ) ;
+                    PCNW_S3Parameter.Remote [ 3 ].Sensor2.PermittedMax ) ;
                 word += PCNW_S3Constant.EnumName_Unit ( PCNW_S3Parameter.Remote [ 3 ].Sensor2.Kind ) ;
                 this.toolTipPCNWM3Main.Show ( word , this.buttonR03S2 ) ;
             }
@@ -469,11 +469,11 @@ namespace GarteRo
                 word = PCNW_S3Constant.EnumName_SensorKind ( PCNW_S3Parameter.Remote [ 3 ].Sensor3.Kind ) ;
                 word += "\n" ;
                 word += string.Format ( "下限:" + PCNW_S3Constant.EnumFormat_Data ( PCNW_S3Parameter.Remote [ 3 ].Sensor3.Kind ) ,
-                    PCNW_S3Parameter.Remote [ 3 ].Sensor3.PermittedMax ) ;
+                    PCNW_S3Parameter.Remote [ 3 ].Sensor3.PermittedMin ) ;
                 word += PCNW_S3Constant.EnumName_Unit ( PCNW_S3Parameter.Remote [ 3 ].Sensor3.Kind ) ;
                 word += "\n" ;
                 word += string.Format ( "上限:" + PCNW_S3Constant.EnumFormat_Data ( PCNW_S3Parameter.Remote [ 3 ].Sensor3.Kind ) ,
-                    PCNW_S3Parameter.Remote [ 3 ].Sensor3.PermittedMin ) ;
+                    PCNW_S3Parameter.Remote [ 3 ].Sensor3.PermittedMax ) ;
                 word += PCNW_S3Constant.EnumName_Unit ( PCNW_S3Parameter.Remote [ 3 ].Sensor3.Kind ) ;
                 this.toolTipPCNWM3Main.Show ( word , this.buttonR03S3 ) ;
             }
