@@ -191,11 +191,11 @@ namespace AnalysisPCNW_Model3
 			Point[] myArray = new Point[PrintEndPoint - PrintStartPoint + 1];
 			for (UInt64 Index = PrintStartPoint; Index <= PrintEndPoint; Index++)
 			{
-				// Readings above AbsoluteMax are replaced with AbsoluteMax before scaling.
+				// Readings above AbsoluteMax are drawn at AbsoluteMax, the frame's top edge.
 				// Readings below AbsoluteMin are clamped to 0 below, which keeps that end of the
 				// trace on the frame's bottom edge.
 				if (PCNW_A3Parameter.DispData.CalculatedData1[Index] > PCNW_A3Parameter.AnalyticalRemote.Sensor1.AbsoluteMax) 
-					ScaledData = PCNW_A3Parameter.AnalyticalRemote.Sensor1.AbsoluteMax;
+					ScaledData = PCNW_A3Parameter.AnalyticalRemote.Sensor1.AbsoluteMax - PCNW_A3Parameter.AnalyticalRemote.Sensor1.AbsoluteMin;
 				else
 				{
                     ScaledData = 
@@ -271,7 +271,7 @@ namespace AnalysisPCNW_Model3
 			for (UInt64 Index = PrintStartPoint; Index <= PrintEndPoint; Index++)
 			{
 				if (PCNW_A3Parameter.DispData.CalculatedData2[Index] > PCNW_A3Parameter.AnalyticalRemote.Sensor2.AbsoluteMax) 
-					ScaledData = PCNW_A3Parameter.AnalyticalRemote.Sensor2.AbsoluteMax;
+					ScaledData = PCNW_A3Parameter.AnalyticalRemote.Sensor2.AbsoluteMax - PCNW_A3Parameter.AnalyticalRemote.Sensor2.AbsoluteMin;
 				else
 				{
 					ScaledData = PCNW_A3Parameter.DispData.CalculatedData2[Index] - PCNW_A3Parameter.AnalyticalRemote.Sensor2.AbsoluteMin;
@@ -336,7 +336,7 @@ namespace AnalysisPCNW_Model3
 			for (UInt64 Index = PrintStartPoint; Index <= PrintEndPoint; Index++)
 			{
 				if (PCNW_A3Parameter.DispData.CalculatedData3[Index] > PCNW_A3Parameter.AnalyticalRemote.Sensor3.AbsoluteMax) 
-					ScaledData = PCNW_A3Parameter.AnalyticalRemote.Sensor3.AbsoluteMax;
+					ScaledData = PCNW_A3Parameter.AnalyticalRemote.Sensor3.AbsoluteMax - PCNW_A3Parameter.AnalyticalRemote.Sensor3.AbsoluteMin;
 				else
 				{
 					ScaledData = PCNW_A3Parameter.DispData.CalculatedData3[Index] - PCNW_A3Parameter.AnalyticalRemote.Sensor3.AbsoluteMin;
