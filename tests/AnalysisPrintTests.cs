@@ -97,11 +97,14 @@ namespace SystemTests
             {
                 var form = OpenUnit(DateTime.Now, UnitA);
                 Call(form, "panelGraphBoxSensor1_DoubleClick", null, EventArgs.Empty);
+                // A reading over the absolute maximum (2.5) is drawn on the frame's top edge.
+                Field<double[]>(Param<object>("DispData"), "CalculatedData2")[8] = 10;
                 Bitmap page = Render(form, "graphToPrint", "graphToPrint_PrintPage");
                 Assert.True(Holds(page, form, "第２センサー図", 5, 5));
                 // Pressure limits 0.5..1.5 over -1.5..2.5: the upper limit line is 3/4 up the
                 // 300-high frame, at 32 + 300 - 225.
                 Assert.Equal(Color.Red.ToArgb(), page.GetPixel(400, 107).ToArgb());
+                Assert.Contains(Enumerable.Range(125, 630), x => page.GetPixel(x, 40).R < 100);
                 form.Close();
             }, tick: CancelPrint);
             Assert.Equal(1, dialogs);

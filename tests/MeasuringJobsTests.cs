@@ -79,15 +79,23 @@ namespace SystemTests
         public void RegistrationFindsTheUnitsThatAnswer()
         {
             WriteNetwork(1, 2, 3);
-            string name = null;
-            RunMain(main => { name = AnalysisProgramTests.Field<Label>(main, "labelLadyBugName01").Text; main.Close(); },
-                caption => DialogResult.Yes);
+            string name = null, tip = null;
+            RunMain(main =>
+            {
+                name = AnalysisProgramTests.Field<Label>(main, "labelLadyBugName01").Text;
+                AnalysisProgramTests.Call(main, "buttonR03S1_MouseHover", null, EventArgs.Empty);
+                tip = AnalysisProgramTests.Field<Control>(AnalysisProgramTests.Field<ToolTip>(main, "toolTipPCNWM3Main"), "tooltip_window").Text;
+                main.Close();
+            }, caption => DialogResult.Yes);
 
             Assert.Equal(2, Parameter.Registered_Remote);
             Assert.Equal("圧力子機2", name);
             Assert.True(PCNW_S3Parameter.Remote[1].Exist);
             Assert.False(PCNW_S3Parameter.Remote[2].Exist);
             Assert.Equal(24, PCNW_S3Parameter.Remote[0].InternalTemp);
+            // The fourth panel's first sensor tip shows each limit under its own label.
+            Assert.Contains("下限:150.0", tip);
+            Assert.Contains("上限:200.0", tip);
         }
 
         [Fact]
@@ -123,6 +131,8 @@ namespace SystemTests
             // The slow unit's first poll falls after the stop: it leaves no empty records.
             Assert.False(File.Exists(PCNW_S3FileSystem.ASCII_DataFileName(0)));
             Assert.False(File.Exists(PCNW_S3FileSystem.Binary_DataFileName(0)));
+            // After the health check each poll addresses its own unit: no slot takes another's address.
+            Assert.Equal(new byte[2], PCNW_S3Parameter.Remote[15].NetworkAddress);
         }
     }
 }
