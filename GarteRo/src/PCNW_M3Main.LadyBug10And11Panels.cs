@@ -42,12 +42,12 @@ namespace GarteRo
                 // precision, and the unit name is appended after it.
                 str += string.Format("下限:" +
                     PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[PosYLimit].Sensor2.Kind),
-                    PCNW_S3Parameter.Remote[PosYLimit].Sensor2.PermittedMax);
+                    PCNW_S3Parameter.Remote[PosYLimit].Sensor2.PermittedMin);
                 str += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[PosYLimit].Sensor2.Kind);
                 str += "\n";
                 str += string.Format("上限:" +
                     PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[PosYLimit].Sensor2.Kind),
-                    PCNW_S3Parameter.Remote[PosYLimit].Sensor2.PermittedMin);
+                    PCNW_S3Parameter.Remote[PosYLimit].Sensor2.PermittedMax);
                 str += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[PosYLimit].Sensor2.Kind);
                 toolTipPCNWM3Main.Show(str, buttonR10S2);
             }
@@ -78,12 +78,12 @@ namespace GarteRo
                 str += "\n";
                 str += string.Format("下限:" +
                     PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[PosYLimit].Sensor3.Kind),
-                    PCNW_S3Parameter.Remote[PosYLimit].Sensor3.PermittedMax);
+                    PCNW_S3Parameter.Remote[PosYLimit].Sensor3.PermittedMin);
                 str += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[PosYLimit].Sensor3.Kind);
                 str += "\n";
                 str += string.Format("上限:" +
                     PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[PosYLimit].Sensor3.Kind),
-                    PCNW_S3Parameter.Remote[PosYLimit].Sensor3.PermittedMin);
+                    PCNW_S3Parameter.Remote[PosYLimit].Sensor3.PermittedMax);
                 str += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[PosYLimit].Sensor3.Kind);
                 toolTipPCNWM3Main.Show(str, buttonR10S3);
             }
@@ -517,12 +517,12 @@ namespace GarteRo
                 str += "\n";
                 str += string.Format("下限:" +
                     PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[11].Sensor1.Kind),
-                    PCNW_S3Parameter.Remote[11].Sensor1.PermittedMax);
+                    PCNW_S3Parameter.Remote[11].Sensor1.PermittedMin);
                 str += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[11].Sensor1.Kind);
                 str += "\n";
                 str += string.Format("上限:" +
                     PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[11].Sensor1.Kind),
-                    PCNW_S3Parameter.Remote[11].Sensor1.PermittedMin);
+                    PCNW_S3Parameter.Remote[11].Sensor1.PermittedMax);
                 str += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[11].Sensor1.Kind);
                 toolTipPCNWM3Main.Show(str, buttonR11S1);
             }
@@ -553,12 +553,12 @@ namespace GarteRo
                 str += "\n";
                 str += string.Format("下限:" +
                     PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[11].Sensor2.Kind),
-                    PCNW_S3Parameter.Remote[11].Sensor2.PermittedMax);
+                    PCNW_S3Parameter.Remote[11].Sensor2.PermittedMin);
                 str += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[11].Sensor2.Kind);
                 str += "\n";
                 str += string.Format("上限:" +
                     PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[11].Sensor2.Kind),
-                    PCNW_S3Parameter.Remote[11].Sensor2.PermittedMin);
+                    PCNW_S3Parameter.Remote[11].Sensor2.PermittedMax);
                 str += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[11].Sensor2.Kind);
                 toolTipPCNWM3Main.Show(str, buttonR11S2);
             }
@@ -589,12 +589,12 @@ namespace GarteRo
                 str += "\n";
                 str += string.Format("下限:" +
                     PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[11].Sensor3.Kind),
-                    PCNW_S3Parameter.Remote[11].Sensor3.PermittedMax);
+                    PCNW_S3Parameter.Remote[11].Sensor3.PermittedMin);
                 str += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[11].Sensor3.Kind);
                 str += "\n";
                 str += string.Format("上限:" +
                     PCNW_S3Constant.EnumFormat_Data(PCNW_S3Parameter.Remote[11].Sensor3.Kind),
-                    PCNW_S3Parameter.Remote[11].Sensor3.PermittedMin);
+                    PCNW_S3Parameter.Remote[11].Sensor3.PermittedMax);
                 str += PCNW_S3Constant.EnumName_Unit(PCNW_S3Parameter.Remote[11].Sensor3.Kind);
                 toolTipPCNWM3Main.Show(str, buttonR11S3);
             }
