@@ -519,7 +519,7 @@ namespace LPR2430ERAV2
 
             Parameter.USB_Send_Buffer[4] = (byte)Permit;
 
-            int SendBufferLength = 4;
+            int SendBufferLength = 5;
             Parameter.USB_Send_Buffer[1] = (byte)(SendBufferLength - 2);
 
             return SendBufferLength;
