@@ -324,12 +324,12 @@ namespace GarteRo
 
 
             // Internal Temperature
-            PCNW_S3Parameter.Remote[Remote_Number].DataStatus.BattryLow = ((PCNW_S3Parameter.Remote[Remote_Number].InternalTemp < 110.0f) ? true : false);
-            abnormal |= PCNW_S3Parameter.Remote[Remote_Number].DataStatus.BattryLow;
+            PCNW_S3Parameter.Remote[Remote_Number].DataStatus.InterTempHigh = ((PCNW_S3Parameter.Remote[Remote_Number].InternalTemp > 110.0f) ? true : false);
+            abnormal |= PCNW_S3Parameter.Remote[Remote_Number].DataStatus.InterTempHigh;
 
             // Controller Temperature
-            PCNW_S3Parameter.Remote[Remote_Number].DataStatus.BattryLow = ((PCNW_S3Parameter.Remote[Remote_Number].InternalTemp < 110.0f) ? true : false);
-            abnormal |= PCNW_S3Parameter.Remote[Remote_Number].DataStatus.BattryLow;
+            PCNW_S3Parameter.Remote[Remote_Number].DataStatus.InterTempHigh = ((PCNW_S3Parameter.Remote[Remote_Number].InternalTemp > 110.0f) ? true : false);
+            abnormal |= PCNW_S3Parameter.Remote[Remote_Number].DataStatus.InterTempHigh;
 
             return abnormal;
         }
@@ -344,24 +344,24 @@ namespace GarteRo
             switch (Sensor_Number)
             {
                 case 0:
-                    if (PCNW_S3Parameter.Remote[Remote_Number].Sensor1.ADCA != 0)
+                    if (PCNW_S3Parameter.Remote[Remote_Number].Sensor1.ADCA != 0 && PCNW_S3Parameter.Remote[Remote_Number].Sensor1.CoefA != 0)
                     {
-                        Temp = (uint)((PCNW_S3Parameter.Remote[Remote_Number].Sensor1.PermittedMax - PCNW_S3Parameter.Remote[Remote_Number].Sensor1.ADCB) / PCNW_S3Parameter.Remote[Remote_Number].Sensor1.CoefA);
+                        Temp = (uint)(((PCNW_S3Parameter.Remote[Remote_Number].Sensor1.PermittedMax - PCNW_S3Parameter.Remote[Remote_Number].Sensor1.CoefB) / PCNW_S3Parameter.Remote[Remote_Number].Sensor1.CoefA - PCNW_S3Parameter.Remote[Remote_Number].Sensor1.ADCB) / PCNW_S3Parameter.Remote[Remote_Number].Sensor1.ADCA);
                         Temp_UpperLimit[1] = (byte)(Temp / 256);
                         Temp_UpperLimit[0] = (byte)(Temp % 256);
                     }
                     else
                     {
-                        // When ADCA is zero, a fixed byte pair is sent instead of a computed
-                        // limit.
+                        // When ADCA or CoefA is zero, a fixed byte pair is sent instead of a
+                        // computed limit.
                         byte[] _Temp_UpperLimit = { 0xFF, 0x0E };
                         Temp_UpperLimit = _Temp_UpperLimit;
                     }
                     break;
                 case 1:
-                    if (PCNW_S3Parameter.Remote[Remote_Number].Sensor2.ADCA != 0)
+                    if (PCNW_S3Parameter.Remote[Remote_Number].Sensor2.ADCA != 0 && PCNW_S3Parameter.Remote[Remote_Number].Sensor2.CoefA != 0)
                     {
-                        Temp = (uint)((PCNW_S3Parameter.Remote[Remote_Number].Sensor2.PermittedMax - PCNW_S3Parameter.Remote[Remote_Number].Sensor2.ADCB) / PCNW_S3Parameter.Remote[Remote_Number].Sensor2.CoefA);
+                        Temp = (uint)(((PCNW_S3Parameter.Remote[Remote_Number].Sensor2.PermittedMax - PCNW_S3Parameter.Remote[Remote_Number].Sensor2.CoefB) / PCNW_S3Parameter.Remote[Remote_Number].Sensor2.CoefA - PCNW_S3Parameter.Remote[Remote_Number].Sensor2.ADCB) / PCNW_S3Parameter.Remote[Remote_Number].Sensor2.ADCA);
                         Temp_UpperLimit[1] = (byte)(Temp / 256);
                         Temp_UpperLimit[0] = (byte)(Temp % 256);
                     }
@@ -372,9 +372,9 @@ namespace GarteRo
                     }
                     break;
                 case 2:
-                    if (PCNW_S3Parameter.Remote[Remote_Number].Sensor3.ADCA != 0)
+                    if (PCNW_S3Parameter.Remote[Remote_Number].Sensor3.ADCA != 0 && PCNW_S3Parameter.Remote[Remote_Number].Sensor3.CoefA != 0)
                     {
-                        Temp = (uint)((PCNW_S3Parameter.Remote[Remote_Number].Sensor3.PermittedMax - PCNW_S3Parameter.Remote[Remote_Number].Sensor3.ADCB) / PCNW_S3Parameter.Remote[Remote_Number].Sensor3.CoefA);
+                        Temp = (uint)(((PCNW_S3Parameter.Remote[Remote_Number].Sensor3.PermittedMax - PCNW_S3Parameter.Remote[Remote_Number].Sensor3.CoefB) / PCNW_S3Parameter.Remote[Remote_Number].Sensor3.CoefA - PCNW_S3Parameter.Remote[Remote_Number].Sensor3.ADCB) / PCNW_S3Parameter.Remote[Remote_Number].Sensor3.ADCA);
                         Temp_UpperLimit[1] = (byte)(Temp / 256);
                         Temp_UpperLimit[0] = (byte)(Temp % 256);
                     }
@@ -398,9 +398,9 @@ namespace GarteRo
             switch (Sensor_Number)
             {
                 case 0:
-                    if (PCNW_S3Parameter.Remote[Remote_Number].Sensor1.ADCA != 0)
+                    if (PCNW_S3Parameter.Remote[Remote_Number].Sensor1.ADCA != 0 && PCNW_S3Parameter.Remote[Remote_Number].Sensor1.CoefA != 0)
                     {
-                        Temp = (uint)((PCNW_S3Parameter.Remote[Remote_Number].Sensor1.PermittedMin - PCNW_S3Parameter.Remote[Remote_Number].Sensor1.ADCB) / PCNW_S3Parameter.Remote[Remote_Number].Sensor1.CoefA);
+                        Temp = (uint)(((PCNW_S3Parameter.Remote[Remote_Number].Sensor1.PermittedMin - PCNW_S3Parameter.Remote[Remote_Number].Sensor1.CoefB) / PCNW_S3Parameter.Remote[Remote_Number].Sensor1.CoefA - PCNW_S3Parameter.Remote[Remote_Number].Sensor1.ADCB) / PCNW_S3Parameter.Remote[Remote_Number].Sensor1.ADCA);
                         Temp_LowerLimit[1] = (byte)(Temp / 256);
                         Temp_LowerLimit[0] = (byte)(Temp % 256);
                     }
@@ -411,9 +411,9 @@ namespace GarteRo
                     }
                     break;
                 case 1:
-                    if (PCNW_S3Parameter.Remote[Remote_Number].Sensor2.ADCA != 0)
+                    if (PCNW_S3Parameter.Remote[Remote_Number].Sensor2.ADCA != 0 && PCNW_S3Parameter.Remote[Remote_Number].Sensor2.CoefA != 0)
                     {
-                        Temp = (uint)((PCNW_S3Parameter.Remote[Remote_Number].Sensor2.PermittedMin - PCNW_S3Parameter.Remote[Remote_Number].Sensor2.ADCB) / PCNW_S3Parameter.Remote[Remote_Number].Sensor2.CoefA);
+                        Temp = (uint)(((PCNW_S3Parameter.Remote[Remote_Number].Sensor2.PermittedMin - PCNW_S3Parameter.Remote[Remote_Number].Sensor2.CoefB) / PCNW_S3Parameter.Remote[Remote_Number].Sensor2.CoefA - PCNW_S3Parameter.Remote[Remote_Number].Sensor2.ADCB) / PCNW_S3Parameter.Remote[Remote_Number].Sensor2.ADCA);
                         Temp_LowerLimit[1] = (byte)(Temp / 256);
                         Temp_LowerLimit[0] = (byte)(Temp % 256);
                     }
@@ -424,9 +424,9 @@ namespace GarteRo
                     }
                     break;
                 case 2:
-                    if (PCNW_S3Parameter.Remote[Remote_Number].Sensor3.ADCA != 0)
+                    if (PCNW_S3Parameter.Remote[Remote_Number].Sensor3.ADCA != 0 && PCNW_S3Parameter.Remote[Remote_Number].Sensor3.CoefA != 0)
                     {
-                        Temp = (uint)((PCNW_S3Parameter.Remote[Remote_Number].Sensor3.PermittedMin - PCNW_S3Parameter.Remote[Remote_Number].Sensor3.ADCB) / PCNW_S3Parameter.Remote[Remote_Number].Sensor3.CoefA);
+                        Temp = (uint)(((PCNW_S3Parameter.Remote[Remote_Number].Sensor3.PermittedMin - PCNW_S3Parameter.Remote[Remote_Number].Sensor3.CoefB) / PCNW_S3Parameter.Remote[Remote_Number].Sensor3.CoefA - PCNW_S3Parameter.Remote[Remote_Number].Sensor3.ADCB) / PCNW_S3Parameter.Remote[Remote_Number].Sensor3.ADCA);
                         Temp_LowerLimit[1] = (byte)(Temp / 256);
                         Temp_LowerLimit[0] = (byte)(Temp % 256);
                     }
@@ -637,6 +637,8 @@ namespace GarteRo
                                 PCNW_S3Parameter.Data[i].MeasuredTime[k + 1] = PCNW_S3Parameter.Data[i].MeasuredTime[k];
                                 PCNW_S3Parameter.Data[i].MeasuredStatus[k + 1] = PCNW_S3Parameter.Data[i].MeasuredStatus[k];
                             }
+
+                            PCNW_S3Parameter.Data[i].MeasuredTime[0] = System.DateTime.Now;
 
                             if (PCNW_S3Parameter.Remote[i].Sensor1.Active)
                             {
