@@ -58,6 +58,16 @@ namespace SystemTests
             Assert.False(Parameter.Valid);
         }
 
+        [Fact]
+        public void JoinRequestIsAnsweredWithThePermitStatus()
+        {
+            Parameter.Init_Parameter();
+            Decode(0xFB, 14, 1, 0x2C, 1, 2, 3, 4, 5, 6, 7, 8, 5, 0, 1, 0);
+            Assert.Equal(5, Parameter.Send_Buffer_Length);
+            Assert.Equal(3, Parameter.USB_Send_Buffer[1]);
+            Assert.Equal((byte)Constant.PermitStatus.Permitted, Parameter.USB_Send_Buffer[4]);
+        }
+
         internal static void InitSystemTables(string folder)
         {
             Directory.CreateDirectory(folder);

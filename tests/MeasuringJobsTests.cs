@@ -80,11 +80,22 @@ namespace SystemTests
         {
             WriteNetwork(1, 2, 3);
             string name = null, tip = null;
+            var tips = new System.Collections.Generic.List<string>();
             RunMain(main =>
             {
                 name = AnalysisProgramTests.Field<Label>(main, "labelLadyBugName01").Text;
                 AnalysisProgramTests.Call(main, "buttonR03S1_MouseHover", null, EventArgs.Empty);
                 tip = AnalysisProgramTests.Field<Control>(AnalysisProgramTests.Field<ToolTip>(main, "toolTipPCNWM3Main"), "tooltip_window").Text;
+                foreach (int n in new[] { 10, 11 })
+                {
+                    PCNW_S3Parameter.Remote[n].Sensor1 = PCNW_S3Parameter.Remote[n].Sensor2 = PCNW_S3Parameter.Remote[n].Sensor3 =
+                        PCNW_S3Parameter.Set_SingleSensor(PCNW_S3Constant.SensorKind_Type.Pressure);
+                }
+                foreach (string button in new[] { "buttonR10S2", "buttonR10S3", "buttonR11S1", "buttonR11S2", "buttonR11S3" })
+                {
+                    AnalysisProgramTests.Call(main, button + "_MouseHover", null, EventArgs.Empty);
+                    tips.Add(AnalysisProgramTests.Field<Control>(AnalysisProgramTests.Field<ToolTip>(main, "toolTipPCNWM3Main"), "tooltip_window").Text);
+                }
                 main.Close();
             }, caption => DialogResult.Yes);
 
@@ -96,6 +107,9 @@ namespace SystemTests
             // The fourth panel's first sensor tip shows each limit under its own label.
             Assert.Contains("下限:150.0", tip);
             Assert.Contains("上限:200.0", tip);
+            // So do the sensor tips of the eleventh and twelfth panels.
+            Assert.Equal(5, tips.Count);
+            Assert.All(tips, t => { Assert.Contains("下限:0.50", t); Assert.Contains("上限:1.50", t); });
         }
 
         [Fact]
